@@ -1,0 +1,386 @@
+namespace VALTANIA.Domain.EFDAL.Entity
+{
+	#region
+
+	using System;
+	using System.Data.Objects.DataClasses;
+	using System.ComponentModel.DataAnnotations;
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Linq;
+	using System.Linq.Expressions;
+	using nHydrate.EFCore.DataAccess;
+	using nHydrate.EFCore.DataAccess.Query;
+	using nHydrate.EFCore.Attributes;
+	using nHydrate.EFCore.Validation;
+	using VALTANIA.Domain.EFDAL.Interfaces;
+	using VALTANIA.Domain.EFDAL.Interfaces.Entity;
+	using VALTANIA.Domain.EFDAL.Interfaces.Entity.Collections;
+	using VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata;
+
+	#endregion
+
+	public partial class privilegios_pos: NHEntityObject, IBusinessObject, IReadOnlyBusinessObject, INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, IEntityWithContext, IDataErrorInfo, Iprivilegios_pos, ICloneable, IEquatable<Iprivilegios_pos>
+	{
+		#region Internal helpers
+
+		/// <summary>
+		/// Maps a property name to its database column name. Every column here has the same name as
+		/// its property, so a match returns the input unchanged. Matching is exact and
+		/// case-sensitive. A name that is not listed, or a null, falls to default and yields
+		/// String.Empty, not an exception, so callers must test for an empty result. A new column
+		/// needs a case here as well as a comparison in Equals.
+		/// </summary>
+		internal static string GetDatabaseFieldName(string field)
+		{
+			switch(field)
+			{
+				case "ADM_PUN_VENTA":
+					return "ADM_PUN_VENTA";
+				case "AGENCIAS":
+					return "AGENCIAS";
+				case "AJUSTAR_INV":
+					return "AJUSTAR_INV";
+				case "ALMACENES":
+					return "ALMACENES";
+				case "APLI_SERV_PRES":
+					return "APLI_SERV_PRES";
+				case "AREAS":
+					return "AREAS";
+				case "AUTOCONSUMO":
+					return "AUTOCONSUMO";
+				case "CAMB_MONEDA":
+					return "CAMB_MONEDA";
+				case "CANCELAR_VENTA":
+					return "CANCELAR_VENTA";
+				case "CARG_HAB":
+					return "CARG_HAB";
+				case "CATEGORIAS":
+					return "CATEGORIAS";
+				case "CEN_PAGOS":
+					return "CEN_PAGOS";
+				case "CERRAR_FAC":
+					return "CERRAR_FAC";
+				case "CLIENTES":
+					return "CLIENTES";
+				case "CONFIGURACION":
+					return "CONFIGURACION";
+				case "CONFIGURACION_TERM":
+					return "CONFIGURACION_TERM";
+				case "COPIA_SEGURIDAD":
+					return "COPIA_SEGURIDAD";
+				case "CUENTAS":
+					return "CUENTAS";
+				case "DAT_EMPRESA":
+					return "DAT_EMPRESA";
+				case "DENOM_MONEDA":
+					return "DENOM_MONEDA";
+				case "DESCUENTOS":
+					return "DESCUENTOS";
+				case "DEVOLUCIONES":
+					return "DEVOLUCIONES";
+				case "DISP_MESAS":
+					return "DISP_MESAS";
+				case "DIV_VENTA":
+					return "DIV_VENTA";
+				case "EDITAR_INFO_VENTA":
+					return "EDITAR_INFO_VENTA";
+				case "ELIM_SERV_PRES":
+					return "ELIM_SERV_PRES";
+				case "ELIMINAR_IMP":
+					return "ELIMINAR_IMP";
+				case "ENT_PRODUCTOS":
+					return "ENT_PRODUCTOS";
+				case "ENVIAR_ORDEN":
+					return "ENVIAR_ORDEN";
+				case "ESTADISTICAS":
+					return "ESTADISTICAS";
+				case "ESTADISTICAS_COMPRA":
+					return "ESTADISTICAS_COMPRA";
+				case "EXISTENCIAS":
+					return "EXISTENCIAS";
+				case "FACTURAS":
+					return "FACTURAS";
+				case "GEN_RECIBO":
+					return "GEN_RECIBO";
+				case "H_CARGO_VENTAS":
+					return "H_CARGO_VENTAS";
+				case "ID_USUARIO":
+					return "ID_USUARIO";
+				case "IMPRESORAS":
+					return "IMPRESORAS";
+				case "INVENTARIO":
+					return "INVENTARIO";
+				case "INVITACION":
+					return "INVITACION";
+				case "MESAS":
+					return "MESAS";
+				case "MON_COCINA":
+					return "MON_COCINA";
+				case "MONITORES_COC":
+					return "MONITORES_COC";
+				case "MOTIVOS_CANCEL":
+					return "MOTIVOS_CANCEL";
+				case "MOV_CAJA":
+					return "MOV_CAJA";
+				case "OPC_COCINA":
+					return "OPC_COCINA";
+				case "ORDENAR_PROD":
+					return "ORDENAR_PROD";
+				case "OTROS_CONCEPTOS":
+					return "OTROS_CONCEPTOS";
+				case "P_CUENTA":
+					return "P_CUENTA";
+				case "P_TARJETA":
+					return "P_TARJETA";
+				case "P_TARJETA_BUSCAR":
+					return "P_TARJETA_BUSCAR";
+				case "P_TARJETA_MANUAL":
+					return "P_TARJETA_MANUAL";
+				case "PAISES":
+					return "PAISES";
+				case "PAN_COCINA":
+					return "PAN_COCINA";
+				case "PLANTILLA_TARJ":
+					return "PLANTILLA_TARJ";
+				case "PRECIO_MANUAL":
+					return "PRECIO_MANUAL";
+				case "PRODUCTOS":
+					return "PRODUCTOS";
+				case "PROM_ESPECIALES":
+					return "PROM_ESPECIALES";
+				case "PROVEEDORES":
+					return "PROVEEDORES";
+				case "PUN_VENTA":
+					return "PUN_VENTA";
+				case "RECIBOS":
+					return "RECIBOS";
+				case "RECUPERAR_VEN":
+					return "RECUPERAR_VEN";
+				case "RESERVAS":
+					return "RESERVAS";
+				case "ROTURA":
+					return "ROTURA";
+				case "SELECC_TARJ":
+					return "SELECC_TARJ";
+				case "TARJETAS":
+					return "TARJETAS";
+				case "TERM_VENTAS":
+					return "TERM_VENTAS";
+				case "TIP_CLIENTE":
+					return "TIP_CLIENTE";
+				case "TIP_CUENTA":
+					return "TIP_CUENTA";
+				case "TIP_DESCUENTO":
+					return "TIP_DESCUENTO";
+				case "TIP_DOCUMENTO":
+					return "TIP_DOCUMENTO";
+				case "TIP_FUENTE":
+					return "TIP_FUENTE";
+				case "TIP_PAGO":
+					return "TIP_PAGO";
+				case "TITULO_CLIE":
+					return "TITULO_CLIE";
+				case "TRANS_VENTAS":
+					return "TRANS_VENTAS";
+				case "TRANSF_PRODUCTOS":
+					return "TRANSF_PRODUCTOS";
+				case "UNIDAD_MEDIDA":
+					return "UNIDAD_MEDIDA";
+				case "USUARIOS":
+					return "USUARIOS";
+				case "VEN_CERRADAS":
+					return "VEN_CERRADAS";
+				case "VEN_PENDIENTES":
+					return "VEN_PENDIENTES";
+				case "VER_MAPA":
+					return "VER_MAPA";
+				case "VER_RESERV":
+					return "VER_RESERV";
+				case "VER_VEN_OT_USUARIOS":
+					return "VER_VEN_OT_USUARIOS";
+				// Empty string is the only "not found" signal this method gives.
+				default:
+					return String.Empty;
+			}
+		}
+
+		#endregion
+
+		#region Context
+
+		/// <summary>
+		/// Explicit implementation, so the context can only be read or replaced through an
+		/// IEntityWithContext reference. The setter stores the value as given, with no null check,
+		/// and replaces any earlier context.
+		/// </summary>
+		DomainEntities IEntityWithContext.Context
+		{
+			get { return _internalContext; }
+			set { _internalContext = value; }
+		}
+
+		#endregion
+
+		#region Metadata
+
+		/// <summary>
+		/// Builds the metadata object named by the MetadataTypeAttribute on this type. It returns
+		/// null rather than throwing when there is no attribute, when the attribute names no class,
+		/// or when the created object is not a privilegios_posMetadata. Each call creates a new
+		/// instance.
+		/// </summary>
+		public static VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.privilegios_posMetadata GetMetadata()
+		{
+			// Passing true also picks up the attribute when it is declared on a base type.
+			// FirstOrDefault keeps only the first one found.
+			var attribute = typeof(VALTANIA.Domain.EFDAL.Entity.privilegios_pos).GetCustomAttributes(typeof(MetadataTypeAttribute), true).FirstOrDefault();
+			if (attribute == null) return null;
+
+			var metaType = ((MetadataTypeAttribute)attribute).MetadataClassType;
+			if (metaType == null) return null;
+
+			// Activator.CreateInstance needs a public parameterless constructor on the metadata
+			// class. The chained "as" casts turn a type mismatch into null instead of an
+			// InvalidCastException.
+			return Activator.CreateInstance(metaType) as IMetadata as VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.privilegios_posMetadata;
+		}
+		#endregion
+
+		#region IEquatable<privilegios_pos> Members
+
+		/// <summary>
+		/// Routes the typed comparison through Equals(object). An Iprivilegios_pos that is not a
+		/// privilegios_pos therefore always compares unequal.
+		/// </summary>
+		bool IEquatable<Iprivilegios_pos>.Equals(Iprivilegios_pos other)
+		{
+			return Equals(other);
+		}
+		/// <summary>
+		/// Compares by value across every mapped column, ID_USUARIO included. Two records for the
+		/// same user with one flag changed are unequal, and two users with identical flags but
+		/// different ID_USUARIO are unequal too. A null argument, or an object of any other type,
+		/// returns false. The checks stop at the first differing field, so their order only affects
+		/// speed, not the result.
+		/// </summary>
+		public override bool Equals(object obj) 
+		{
+			var thisIPrivilegios_pos = (privilegios_pos)this;
+			var otherIPrivilegios_pos = obj as privilegios_pos;
+			// "as" yields null for both a null argument and a foreign type, so this single test
+			// covers both cases.
+			if (otherIPrivilegios_pos == null) return false;
+	
+			//Primitives
+			if(thisIPrivilegios_pos.ADM_PUN_VENTA != otherIPrivilegios_pos.ADM_PUN_VENTA) return false;
+			// The checks follow the same alphabetical column order as GetDatabaseFieldName. Keep
+			// the two lists in step when adding or removing a column.
+			if(thisIPrivilegios_pos.AGENCIAS != otherIPrivilegios_pos.AGENCIAS) return false;
+			if(thisIPrivilegios_pos.AJUSTAR_INV != otherIPrivilegios_pos.AJUSTAR_INV) return false;
+			if(thisIPrivilegios_pos.ALMACENES != otherIPrivilegios_pos.ALMACENES) return false;
+			if(thisIPrivilegios_pos.APLI_SERV_PRES != otherIPrivilegios_pos.APLI_SERV_PRES) return false;
+			if(thisIPrivilegios_pos.AREAS != otherIPrivilegios_pos.AREAS) return false;
+			if(thisIPrivilegios_pos.AUTOCONSUMO != otherIPrivilegios_pos.AUTOCONSUMO) return false;
+			if(thisIPrivilegios_pos.CAMB_MONEDA != otherIPrivilegios_pos.CAMB_MONEDA) return false;
+			if(thisIPrivilegios_pos.CANCELAR_VENTA != otherIPrivilegios_pos.CANCELAR_VENTA) return false;
+			if(thisIPrivilegios_pos.CARG_HAB != otherIPrivilegios_pos.CARG_HAB) return false;
+			if(thisIPrivilegios_pos.CATEGORIAS != otherIPrivilegios_pos.CATEGORIAS) return false;
+			if(thisIPrivilegios_pos.CEN_PAGOS != otherIPrivilegios_pos.CEN_PAGOS) return false;
+			if(thisIPrivilegios_pos.CERRAR_FAC != otherIPrivilegios_pos.CERRAR_FAC) return false;
+			if(thisIPrivilegios_pos.CLIENTES != otherIPrivilegios_pos.CLIENTES) return false;
+			if(thisIPrivilegios_pos.CONFIGURACION != otherIPrivilegios_pos.CONFIGURACION) return false;
+			if(thisIPrivilegios_pos.CONFIGURACION_TERM != otherIPrivilegios_pos.CONFIGURACION_TERM) return false;
+			if(thisIPrivilegios_pos.COPIA_SEGURIDAD != otherIPrivilegios_pos.COPIA_SEGURIDAD) return false;
+			if(thisIPrivilegios_pos.CUENTAS != otherIPrivilegios_pos.CUENTAS) return false;
+			if(thisIPrivilegios_pos.DAT_EMPRESA != otherIPrivilegios_pos.DAT_EMPRESA) return false;
+			if(thisIPrivilegios_pos.DENOM_MONEDA != otherIPrivilegios_pos.DENOM_MONEDA) return false;
+			if(thisIPrivilegios_pos.DESCUENTOS != otherIPrivilegios_pos.DESCUENTOS) return false;
+			if(thisIPrivilegios_pos.DEVOLUCIONES != otherIPrivilegios_pos.DEVOLUCIONES) return false;
+			if(thisIPrivilegios_pos.DISP_MESAS != otherIPrivilegios_pos.DISP_MESAS) return false;
+			if(thisIPrivilegios_pos.DIV_VENTA != otherIPrivilegios_pos.DIV_VENTA) return false;
+			if(thisIPrivilegios_pos.EDITAR_INFO_VENTA != otherIPrivilegios_pos.EDITAR_INFO_VENTA) return false;
+			if(thisIPrivilegios_pos.ELIM_SERV_PRES != otherIPrivilegios_pos.ELIM_SERV_PRES) return false;
+			if(thisIPrivilegios_pos.ELIMINAR_IMP != otherIPrivilegios_pos.ELIMINAR_IMP) return false;
+			if(thisIPrivilegios_pos.ENT_PRODUCTOS != otherIPrivilegios_pos.ENT_PRODUCTOS) return false;
+			if(thisIPrivilegios_pos.ENVIAR_ORDEN != otherIPrivilegios_pos.ENVIAR_ORDEN) return false;
+			if(thisIPrivilegios_pos.ESTADISTICAS != otherIPrivilegios_pos.ESTADISTICAS) return false;
+			if(thisIPrivilegios_pos.ESTADISTICAS_COMPRA != otherIPrivilegios_pos.ESTADISTICAS_COMPRA) return false;
+			if(thisIPrivilegios_pos.EXISTENCIAS != otherIPrivilegios_pos.EXISTENCIAS) return false;
+			if(thisIPrivilegios_pos.FACTURAS != otherIPrivilegios_pos.FACTURAS) return false;
+			if(thisIPrivilegios_pos.GEN_RECIBO != otherIPrivilegios_pos.GEN_RECIBO) return false;
+			if(thisIPrivilegios_pos.H_CARGO_VENTAS != otherIPrivilegios_pos.H_CARGO_VENTAS) return false;
+			if(thisIPrivilegios_pos.ID_USUARIO != otherIPrivilegios_pos.ID_USUARIO) return false;
+			if(thisIPrivilegios_pos.IMPRESORAS != otherIPrivilegios_pos.IMPRESORAS) return false;
+			if(thisIPrivilegios_pos.INVENTARIO != otherIPrivilegios_pos.INVENTARIO) return false;
+			if(thisIPrivilegios_pos.INVITACION != otherIPrivilegios_pos.INVITACION) return false;
+			if(thisIPrivilegios_pos.MESAS != otherIPrivilegios_pos.MESAS) return false;
+			if(thisIPrivilegios_pos.MON_COCINA != otherIPrivilegios_pos.MON_COCINA) return false;
+			if(thisIPrivilegios_pos.MONITORES_COC != otherIPrivilegios_pos.MONITORES_COC) return false;
+			if(thisIPrivilegios_pos.MOTIVOS_CANCEL != otherIPrivilegios_pos.MOTIVOS_CANCEL) return false;
+			if(thisIPrivilegios_pos.MOV_CAJA != otherIPrivilegios_pos.MOV_CAJA) return false;
+			if(thisIPrivilegios_pos.OPC_COCINA != otherIPrivilegios_pos.OPC_COCINA) return false;
+			if(thisIPrivilegios_pos.ORDENAR_PROD != otherIPrivilegios_pos.ORDENAR_PROD) return false;
+			if(thisIPrivilegios_pos.OTROS_CONCEPTOS != otherIPrivilegios_pos.OTROS_CONCEPTOS) return false;
+			if(thisIPrivilegios_pos.P_CUENTA != otherIPrivilegios_pos.P_CUENTA) return false;
+			if(thisIPrivilegios_pos.P_TARJETA != otherIPrivilegios_pos.P_TARJETA) return false;
+			if(thisIPrivilegios_pos.P_TARJETA_BUSCAR != otherIPrivilegios_pos.P_TARJETA_BUSCAR) return false;
+			if(thisIPrivilegios_pos.P_TARJETA_MANUAL != otherIPrivilegios_pos.P_TARJETA_MANUAL) return false;
+			if(thisIPrivilegios_pos.PAISES != otherIPrivilegios_pos.PAISES) return false;
+			if(thisIPrivilegios_pos.PAN_COCINA != otherIPrivilegios_pos.PAN_COCINA) return false;
+			if(thisIPrivilegios_pos.PLANTILLA_TARJ != otherIPrivilegios_pos.PLANTILLA_TARJ) return false;
+			if(thisIPrivilegios_pos.PRECIO_MANUAL != otherIPrivilegios_pos.PRECIO_MANUAL) return false;
+			if(thisIPrivilegios_pos.PRODUCTOS != otherIPrivilegios_pos.PRODUCTOS) return false;
+			if(thisIPrivilegios_pos.PROM_ESPECIALES != otherIPrivilegios_pos.PROM_ESPECIALES) return false;
+			if(thisIPrivilegios_pos.PROVEEDORES != otherIPrivilegios_pos.PROVEEDORES) return false;
+			if(thisIPrivilegios_pos.PUN_VENTA != otherIPrivilegios_pos.PUN_VENTA) return false;
+			if(thisIPrivilegios_pos.RECIBOS != otherIPrivilegios_pos.RECIBOS) return false;
+			if(thisIPrivilegios_pos.RECUPERAR_VEN != otherIPrivilegios_pos.RECUPERAR_VEN) return false;
+			if(thisIPrivilegios_pos.RESERVAS != otherIPrivilegios_pos.RESERVAS) return false;
+			if(thisIPrivilegios_pos.ROTURA != otherIPrivilegios_pos.ROTURA) return false;
+			if(thisIPrivilegios_pos.SELECC_TARJ != otherIPrivilegios_pos.SELECC_TARJ) return false;
+			if(thisIPrivilegios_pos.TARJETAS != otherIPrivilegios_pos.TARJETAS) return false;
+			if(thisIPrivilegios_pos.TERM_VENTAS != otherIPrivilegios_pos.TERM_VENTAS) return false;
+			if(thisIPrivilegios_pos.TIP_CLIENTE != otherIPrivilegios_pos.TIP_CLIENTE) return false;
+			if(thisIPrivilegios_pos.TIP_CUENTA != otherIPrivilegios_pos.TIP_CUENTA) return false;
+			if(thisIPrivilegios_pos.TIP_DESCUENTO != otherIPrivilegios_pos.TIP_DESCUENTO) return false;
+			if(thisIPrivilegios_pos.TIP_DOCUMENTO != otherIPrivilegios_pos.TIP_DOCUMENTO) return false;
+			if(thisIPrivilegios_pos.TIP_FUENTE != otherIPrivilegios_pos.TIP_FUENTE) return false;
+			if(thisIPrivilegios_pos.TIP_PAGO != otherIPrivilegios_pos.TIP_PAGO) return false;
+			if(thisIPrivilegios_pos.TITULO_CLIE != otherIPrivilegios_pos.TITULO_CLIE) return false;
+			if(thisIPrivilegios_pos.TRANS_VENTAS != otherIPrivilegios_pos.TRANS_VENTAS) return false;
+			if(thisIPrivilegios_pos.TRANSF_PRODUCTOS != otherIPrivilegios_pos.TRANSF_PRODUCTOS) return false;
+			if(thisIPrivilegios_pos.UNIDAD_MEDIDA != otherIPrivilegios_pos.UNIDAD_MEDIDA) return false;
+			if(thisIPrivilegios_pos.USUARIOS != otherIPrivilegios_pos.USUARIOS) return false;
+			if(thisIPrivilegios_pos.VEN_CERRADAS != otherIPrivilegios_pos.VEN_CERRADAS) return false;
+			if(thisIPrivilegios_pos.VEN_PENDIENTES != otherIPrivilegios_pos.VEN_PENDIENTES) return false;
+			if(thisIPrivilegios_pos.VER_MAPA != otherIPrivilegios_pos.VER_MAPA) return false;
+			if(thisIPrivilegios_pos.VER_RESERV != otherIPrivilegios_pos.VER_RESERV) return false;
+			if(thisIPrivilegios_pos.VER_VEN_OT_USUARIOS != otherIPrivilegios_pos.VER_VEN_OT_USUARIOS) return false;
+			// Reached only when every listed field matches.
+			return true;
+		}
+	
+		public override int GetHashCode() 
+		{
+			return base.GetHashCode();
+		}
+
+		#endregion
+		
+		#region IDataErrorInfo Members
+		
+		/// <summary>
+		/// Explicit implementation, so binding frameworks that read IDataErrorInfo see it, but it
+		/// does not appear as a public member of the entity. The object-level message is produced
+		/// by GetObjectDataErrorInfo.
+		/// </summary>
+		string IDataErrorInfo.Error
+		{
+			get { return this.GetObjectDataErrorInfo(); }
+		}
+		
+		#endregion
+
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata 
+{
+    [GeneratedCode("nHydrateModelGenerator","5.1.2")]
+	public class impresoraMetadata : IMetadata
+	{
+		[Display(Description = "",Name = "DESCRIPCION",AutoGenerateField = true)]
+		[StringLength(2147483647, ErrorMessage="The property 'DESCRIPCION' has a maximum length of 2147483647")]
+		public System.Object DESCRIPCION;
+
+		[ReadOnly(true)]
+		[Editable(false)]
+		[Required(ErrorMessage = "'ID_IMPRESORA' is required.")]
+		[Key()]
+		[Display(Description = "",Name = "ID_IMPRESORA",AutoGenerateField = true)]
+		public System.Object ID_IMPRESORA;
+
+		[StringLength(100, ErrorMessage="The property 'MAPEO_IMP' has a maximum length of 100")]
+		[Required(ErrorMessage = "'MAPEO_IMP' is required.")]
+		[Display(Description = "",Name = "MAPEO_IMP",AutoGenerateField = true)]
+		public System.Object MAPEO_IMP;
+
+		[Display(Description = "",Name = "NOMBRE",AutoGenerateField = true)]
+		[StringLength(100, ErrorMessage="The property 'NOMBRE' has a maximum length of 100")]
+		[Required(ErrorMessage = "'NOMBRE' is required.")]
+		public System.Object NOMBRE;
+
+		[Display(Description = "",Name = "TIMESPAN",AutoGenerateField = true)]
+		public System.Object TIMESPAN;
+
+	}
+	
+} // Namespace
