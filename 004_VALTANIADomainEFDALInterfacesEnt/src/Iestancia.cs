@@ -6,7 +6,6 @@ namespace VALTANIA.Domain.EFDAL.Interfaces.Entity
 	using System.Collections.Generic;
 	using System.Data.Objects;
 	using System.Data.Objects.DataClasses;
-	using System.Data.Entity.Infrastructure;
 	using System.Data.EntityClient;
 	using System.ComponentModel.DataAnnotations;
 	using System.Xml.Serialization;

@@ -4,7 +4,6 @@ namespace VALTANIA.Domain.EFDAL.Interfaces.Entity
 	using System.ComponentModel;
 	using System.CodeDom.Compiler;
 	using System.Data.Objects;
-	using System.Data.Entity.Infrastructure;
 	using System.Data.EntityClient;
 	using System.ComponentModel.DataAnnotations;
 	using System.Xml.Serialization;
