@@ -952,11 +952,11 @@ namespace VALTANIA.Domain.EFDAL
                 {
 					using (var context = new System.Data.Linq.DataContext(db))
 					{
-						var t = context.GetTable<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery>();
+						var t = context.GetTable<global::VALTANIA.Domain.EFDAL.almacenQuery>();
 						// The LINQ query is never enumerated. GetCommand is used only to obtain
 						// the SQL text and its parameters for the predicate, and that text is then
 						// replaced by the batch built below on the same command.
-						using (var cmd = BusinessEntityQuery.GetCommand<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery>(context, t, @where))
+						using (var cmd = BusinessEntityQuery.GetCommand<global::VALTANIA.Domain.EFDAL.almacenQuery>(context, t, @where))
 						{
 							// The timeout is fixed at 30 seconds on every call, whatever the
 							// generated command carried. A large delete that runs longer fails
@@ -1025,263 +1025,263 @@ namespace VALTANIA.Domain.EFDAL
             /// to BusinessObjectQuery. The select expression chooses the column to set, and the
             /// overload chosen by the value's type only fixes the type of newValue.
             /// </summary>
-            public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, int newValue)
+            public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, int>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, int newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, int>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, int? newValue)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, int?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, int? newValue)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, int?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, int newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, int>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, int newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, int>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, int? newValue, string connectionString)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, int?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, int? newValue, string connectionString)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, int?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 		    }
 
 			/// <summary>
 			/// This overload runs on the caller's connection and transaction instead of opening its
 			/// own connection from a connection string.
 			/// </summary>
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, int>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, int>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, int?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, int?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, int?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, float newValue)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, float>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, float newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, float>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, float? newValue)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, float?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, float? newValue)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, float?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, float newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, float>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, float newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, float>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, float? newValue, string connectionString)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, float?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, float? newValue, string connectionString)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, float?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, float>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, float>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, float?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, float?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, float?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, decimal newValue)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, decimal newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, decimal>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, decimal? newValue)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, decimal?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, decimal? newValue)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, decimal?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, decimal newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, decimal newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, decimal>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, decimal? newValue, string connectionString)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, decimal?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, decimal? newValue, string connectionString)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, decimal?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, decimal>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, decimal?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, decimal?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, decimal?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, double newValue)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, double newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, double>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, double? newValue)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, double?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, double? newValue)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, double?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, double newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, double newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, double>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, double? newValue, string connectionString)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, double?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, double? newValue, string connectionString)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, double?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, double>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, double?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, double?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, double?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, short newValue)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, short>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, short newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, short>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, short? newValue)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, short?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, short? newValue)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, short?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, short newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, short>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, short newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, short>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, short? newValue, string connectionString)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, short?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, short? newValue, string connectionString)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, short?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, short>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, short>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, short?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, short?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, short?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, string>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, string newValue)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, string>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, string newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, string>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, string>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, string>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, string newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, string>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, string newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, string>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, string>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, string>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, string>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, string>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, string>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, DateTime newValue)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, DateTime newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, DateTime? newValue)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, DateTime? newValue)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, DateTime newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, DateTime newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, DateTime? newValue, string connectionString)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, DateTime? newValue, string connectionString)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, DateTime?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, DateTime?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, bool newValue)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, bool newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, bool>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, bool? newValue)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, bool? newValue)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, bool?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, bool newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, bool newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, bool>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, bool? newValue, string connectionString)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, bool? newValue, string connectionString)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, bool?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, bool>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, bool?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, Guid newValue)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, Guid newValue)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, Guid>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, Guid? newValue)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, Guid?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, Guid? newValue)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, Guid?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, Guid newValue, string connectionString)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, Guid newValue, string connectionString)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, Guid>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, Guid? newValue, string connectionString)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, Guid?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, Guid? newValue, string connectionString)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, Guid?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connectionString);
 		    }
 
-			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+			public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 			{
-				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+				return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, Guid>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 			}
 
-		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, bool>> @where, Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		    public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, Guid?>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.almacenQuery, bool>> @where, Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		    {
-		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.Entity.almacenQuery, Guid?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
+		        return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.almacen, global::VALTANIA.Domain.EFDAL.almacenQuery, Guid?>.UpdateData(@select, @where, newValue, "almacen", GetDatabaseFieldName, false, connection, transaction);
 		    }
 
             internal static string GetDatabaseFieldName(FieldNameConstants field)

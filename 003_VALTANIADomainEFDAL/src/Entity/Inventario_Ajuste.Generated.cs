@@ -31,7 +31,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
     [FieldNameConstants(typeof(inventario_ajuste.FieldNameConstants))]
     [MetadataType(typeof(VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.inventario_ajusteMetadata))]
     [EntityMetadata("inventario_ajuste", false, false, false, false, "", true, false, false, "dbo")]
-    public partial class inventario_ajuste : NHEntityObject, IBusinessObject, IReadOnlyBusinessObject, INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, VALTANIA.Domain.EFDAL.Entity.IEntityWithContext, System.ComponentModel.IDataErrorInfo, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste, System.ICloneable, System.IEquatable<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste>
+    public partial class inventario_ajuste : NHEntityObject, IBusinessObject, IReadOnlyBusinessObject, INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, VALTANIA.Domain.EFDAL.IEntityWithContext, System.ComponentModel.IDataErrorInfo, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste, System.ICloneable, System.IEquatable<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste>
     {
     
         #region EventHooks
@@ -822,31 +822,31 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
         #region Delete Methods
 
-        public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where)
+        public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where)
         {
-            return DeleteData(where, new QueryOptimizer(), VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());    
+            return DeleteData(where, new QueryOptimizer(), VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());    
         }
 
-        public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, QueryOptimizer optimizer)
+        public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, QueryOptimizer optimizer)
         {
-            return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());    
+            return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());    
         }
 
-        public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, string connectionString)
+        public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, string connectionString)
         {
             return DeleteData(where, new QueryOptimizer(), connectionString);    
         }
 
-        public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, QueryOptimizer optimizer, string connectionString)
+        public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, QueryOptimizer optimizer, string connectionString)
         {
             if (optimizer == null)
                 optimizer = new QueryOptimizer();
             
-            using (var conn = DBHelper.GetConnection(VALTANIA.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+            using (var conn = DBHelper.GetConnection(VALTANIA.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
             {
                 using (var dataContext = new System.Data.Linq.DataContext(conn))
                 {
-                    System.Data.Linq.Table<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery> table = dataContext.GetTable<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery>();
+                    System.Data.Linq.Table<VALTANIA.Domain.EFDAL.inventario_ajusteQuery> table = dataContext.GetTable<VALTANIA.Domain.EFDAL.inventario_ajusteQuery>();
                     using (var command = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(dataContext, table, where))
                     {
                         command.CommandTimeout = 30;
@@ -875,267 +875,267 @@ namespace VALTANIA.Domain.EFDAL.Entity
         
         #region Update Methods
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, int newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, int newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, int? newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, int? newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, int newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, int newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, int? newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, int? newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, int?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
-        }
-
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, float newValue)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, float? newValue)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, float newValue, string connectionString)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, float? newValue, string connectionString)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, float?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, int?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, decimal newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, float newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, decimal? newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, float? newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, decimal newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, float newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, decimal? newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, float? newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, decimal?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
-        }
-
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, double newValue)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, double? newValue)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, double newValue, string connectionString)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, double? newValue, string connectionString)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, double?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, float?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, short newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, decimal newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, short? newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, decimal? newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, short newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, decimal newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, short? newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, decimal? newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, short?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
-        }
-
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, string newValue)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, string>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, string newValue, string connectionString)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, string>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, string>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, decimal?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.DateTime newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, double newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.DateTime? newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, double? newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.DateTime newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, double newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.DateTime? newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, double? newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
-        }
-
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, bool newValue)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, bool? newValue)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, bool newValue, string connectionString)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, bool? newValue, string connectionString)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
-        }
-
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
-        {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, double?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.Guid newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, short newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.Guid? newValue)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, short? newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.Guid newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, short newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.Guid? newValue, string connectionString)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, short? newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
-        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Entity.inventario_ajusteQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, short?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+        }
+
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, string newValue)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, string>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, string newValue, string connectionString)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, string>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, string>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+        }
+
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.DateTime newValue)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.DateTime? newValue)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.DateTime newValue, string connectionString)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.DateTime? newValue, string connectionString)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+        }
+
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, bool newValue)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, bool? newValue)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, bool newValue, string connectionString)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, bool? newValue, string connectionString)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+        }
+
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.Guid newValue)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.Guid? newValue)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.Guid newValue, string connectionString)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.Guid? newValue, string connectionString)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connectionString);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
+        }
+
+        public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.inventario_ajusteQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        {
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.inventario_ajusteQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_ajuste", GetDatabaseFieldName, false, connection, transaction);
         }
 
 

@@ -957,7 +957,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// matching case-insensitively. For example, "[T0].[Cantidad]" becomes "[t1].[cantidad]"
         /// when GetBaseAliasTable gives "t1".
         /// </summary>
-        internal static string GetRemappedLinqSql(string sql, string parentAlias, VALTANIA.Domain.EFDAL.Entity.LinqSQLFromClauseCollection childTables)
+        internal static string GetRemappedLinqSql(string sql, string parentAlias, VALTANIA.Domain.EFDAL.LinqSQLFromClauseCollection childTables)
         {
 			sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + parentAlias.ToLower() + @"\]\.\[cantidad\]", "[" + childTables.GetBaseAliasTable(parentAlias, "composicion") + "].[cantidad]", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + parentAlias.ToLower() + @"\]\.\[id_categoria\]", "[" + childTables.GetBaseAliasTable(parentAlias, "composicion") + "].[id_categoria]", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -982,7 +982,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
 		{
 			// Uses a fresh optimizer and the default connection string from
 			// DomainEntities.GetConnectionString. The return value is the number of rows deleted.
-			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
@@ -993,7 +993,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
 		/// <returns>The number of rows affected by the call</returns>
 		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
@@ -1021,16 +1021,16 @@ namespace VALTANIA.Domain.EFDAL.Entity {
             if (optimizer == null) optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
 
 		    var returnValue = 0;
-            using (var conn = VALTANIA.Domain.EFDAL.Entity.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
+            using (var conn = VALTANIA.Domain.EFDAL.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
             {
                 using (var context = new System.Data.Linq.DataContext(conn))
                 {
-                    var source = context.GetTable<VALTANIA.Domain.EFDAL.Entity.composicionQuery>();
+                    var source = context.GetTable<VALTANIA.Domain.EFDAL.composicionQuery>();
                     // LINQ to SQL turns the where expression into a command against
                     // composicionQuery. Further down only its CommandText is replaced, so any
                     // parameters it bound for the filter values stay on the command and are still
                     // used by the rewritten batch.
-                    using (var command = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<VALTANIA.Domain.EFDAL.Entity.composicionQuery>(context, source, where))
+                    using (var command = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<VALTANIA.Domain.EFDAL.composicionQuery>(context, source, where))
                     {
                         // The batch may run for up to 30 seconds before the provider raises a
                         // timeout. The surrounding usings then dispose the command, the context
@@ -1096,7 +1096,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         {
             // The select expression names the column to change, and GetDatabaseFieldName maps it
             // to the database name. The generic type argument must match the property's type.
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, int>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, int>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1107,7 +1107,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<int> newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<int>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<int>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1120,7 +1120,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         {
             // Same as the overload without a connection string, but against the given store
             // instead of the default one.
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, int>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, int>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1131,7 +1131,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<int> newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<int>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<int>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1144,7 +1144,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         {
             // The caller's open connection and transaction are passed through unchanged. They stay
             // owned by the caller, who commits or rolls back.
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, int>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, int>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1155,7 +1155,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<int>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<int>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1166,7 +1166,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, float newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, float>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, float>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1177,7 +1177,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<float> newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<float>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<float>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1188,7 +1188,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, float newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, float>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, float>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1199,7 +1199,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<float> newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<float>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<float>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1210,7 +1210,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, float>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, float>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1221,7 +1221,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<float>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<float>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1233,7 +1233,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, decimal newValue)
         {
             // The decimal overloads are the ones that match CANTIDAD and PRECIO_COSTE.
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, decimal>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, decimal>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1244,7 +1244,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<decimal> newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<decimal>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<decimal>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1255,7 +1255,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, decimal newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, decimal>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, decimal>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1266,7 +1266,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<decimal> newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<decimal>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<decimal>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1277,7 +1277,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, decimal>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, decimal>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1288,7 +1288,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<decimal>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<decimal>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1299,7 +1299,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, double newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, double>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, double>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1310,7 +1310,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<double> newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<double>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<double>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1321,7 +1321,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, double newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, double>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, double>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1332,7 +1332,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<double> newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<double>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<double>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1343,7 +1343,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, double>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, double>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1354,7 +1354,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<double>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<double>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1365,7 +1365,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, short newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, short>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, short>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1376,7 +1376,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<short> newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<short>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<short>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1387,7 +1387,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, short newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, short>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, short>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1398,7 +1398,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<short> newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<short>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<short>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1409,7 +1409,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, short>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, short>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1420,7 +1420,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<short>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<short>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1431,7 +1431,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, string newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, string>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, string>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1442,7 +1442,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, string newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, string>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, string>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1453,7 +1453,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, string>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, string>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1464,7 +1464,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, System.DateTime newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, System.DateTime>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, System.DateTime>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1477,7 +1477,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         {
             // The nullable DateTime overloads are the ones that match TIMESPAN. A date outside the
             // range checked by the property setter is not checked on this path.
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<System.DateTime>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<System.DateTime>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1488,7 +1488,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, System.DateTime newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, System.DateTime>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, System.DateTime>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1499,7 +1499,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<System.DateTime> newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<System.DateTime>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<System.DateTime>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1510,7 +1510,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, System.DateTime>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, System.DateTime>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1521,7 +1521,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<System.DateTime>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<System.DateTime>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1532,7 +1532,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, bool newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, bool>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, bool>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1543,7 +1543,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<bool> newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<bool>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<bool>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1554,7 +1554,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, bool newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, bool>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, bool>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1565,7 +1565,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<bool> newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<bool>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<bool>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1576,7 +1576,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, bool>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, bool>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1587,7 +1587,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<bool>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<bool>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1598,7 +1598,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, System.Guid newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, System.Guid>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, System.Guid>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1609,7 +1609,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<System.Guid> newValue)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<System.Guid>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<System.Guid>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false);
@@ -1620,7 +1620,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, System.Guid newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, System.Guid>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, System.Guid>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1631,7 +1631,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<System.Guid> newValue, string connectionString)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<System.Guid>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<System.Guid>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connectionString);
@@ -1642,7 +1642,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, System.Guid>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, System.Guid>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);
@@ -1653,7 +1653,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<System.Func<composicionQuery, Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<composicionQuery, bool>> @where, Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Entity.composicionQuery, Nullable<System.Guid>>.UpdateData(select, @where, newValue, 
+            return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.composicionQuery, Nullable<System.Guid>>.UpdateData(select, @where, newValue, 
                 "composicion",
                 GetDatabaseFieldName, 
                 false, connection, transaction);

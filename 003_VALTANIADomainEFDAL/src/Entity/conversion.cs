@@ -1069,259 +1069,259 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 	
 		#region Query Helpers
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, int>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, int>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, int>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, int>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, int?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, int?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, int>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, int>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, int>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, int>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, int?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, int?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, int>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, int>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, int>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, int>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, int?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, int?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, float>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, float>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, float?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, float?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, float>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, float>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, float?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, float?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, float>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, float>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, float>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, float?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, float?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, decimal>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, decimal?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, decimal>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, decimal?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, decimal>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, decimal?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, decimal?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, double>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, double>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, double?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, double?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, double>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, double>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, double?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, double?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, double>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, double>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, double>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, double?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, double?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, short>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, short>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, short?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, short?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, short>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, short>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, short?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, short?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, short>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, short>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, short>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, short?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, short?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, string newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, string newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, string>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, string>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, string>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, string>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, string>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, string>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, string>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.DateTime?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.DateTime?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, bool>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, bool?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, bool>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, bool?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, bool>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, bool?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.Guid>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.Guid?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.Guid>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.Guid?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.Guid>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<conversionQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.Entity.conversionQuery, System.Guid?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.conversion, VALTANIA.Domain.EFDAL.conversionQuery, System.Guid?>.UpdateData(select, where, newValue, "conversion", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		internal static string GetDatabaseFieldName(conversion.FieldNameConstants field)
@@ -1363,26 +1363,26 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 	
 		#region Public Static Functions
 	
-		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>> where)
+		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool>> where)
 		{
 			//Create Optimizer
 			var optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
-			return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 	
-		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 	
-		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>> where, string connectionString)
+		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool>> where, string connectionString)
 		{
 			//Create Optimizer
 			var optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
 			return DeleteData(where, optimizer, connectionString);
 		}
 	
-		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.conversionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.conversionQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			if (optimizer == null)
 			{
@@ -1392,7 +1392,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 			using(var conn = DBHelper.GetConnection(connectionString))
 			using(var ctx = new System.Data.Linq.DataContext(conn))
 			{
-				var table = ctx.GetTable<VALTANIA.Domain.EFDAL.Entity.conversionQuery>();
+				var table = ctx.GetTable<VALTANIA.Domain.EFDAL.conversionQuery>();
 				using(var cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(ctx, table, where))
 				{
 					cmd.CommandTimeout = 30;

@@ -1053,7 +1053,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public static int DeleteData(global::System.Linq.Expressions.Expression<Func<detalle_devolucionQuery, bool>> @where)
 		{
-			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 		
 		/// <summary>
@@ -1061,7 +1061,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public static int DeleteData(global::System.Linq.Expressions.Expression<Func<detalle_devolucionQuery, bool>> @where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 		
 		/// <summary>
@@ -1084,7 +1084,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// The connection string goes through Util.StripEFCS2Normal before the connection is
 			// opened. The DataContext is used only to turn the LINQ predicate into SQL text, and
 			// that text is rewritten below before it runs.
-			using (var cn = global::VALTANIA.Domain.EFDAL.Entity.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
+			using (var cn = global::VALTANIA.Domain.EFDAL.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var context = new global::System.Data.Linq.DataContext(cn))
 				{

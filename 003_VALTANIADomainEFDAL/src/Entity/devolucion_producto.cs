@@ -786,7 +786,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// The connection string passes through Util.StripEFCS2Normal before
 			// DBHelper.GetConnection. The LINQ to SQL DataContext is then built on that
 			// connection, not on the Entity Framework context.
-			using (var connection = global::VALTANIA.Domain.EFDAL.Entity.DBHelper.GetConnection(VALTANIA.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (var connection = global::VALTANIA.Domain.EFDAL.DBHelper.GetConnection(VALTANIA.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			using (var context = new global::System.Data.Linq.DataContext(connection))
 			{
 				global::System.Data.Linq.Table<devolucion_productoQuery> table = context.GetTable<devolucion_productoQuery>();

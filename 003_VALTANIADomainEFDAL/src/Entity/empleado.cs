@@ -388,7 +388,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes data specified by a LINQ statement
 		/// </summary>
-		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where)
+		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where)
 		{
 			// This overload uses a fresh optimizer and the connection string from
 			// DomainEntities.GetConnectionString().
@@ -398,7 +398,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes data specified by a LINQ statement
 		/// </summary>
-		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			return VALTANIA.Domain.EFDAL.Entity.empleado.DeleteData(where, optimizer, DomainEntities.GetConnectionString());
 		}
@@ -406,7 +406,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes data specified by a LINQ statement
 		/// </summary>
-		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, string connectionString)
+		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, string connectionString)
 		{
 			return VALTANIA.Domain.EFDAL.Entity.empleado.DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -414,7 +414,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes data specified by a LINQ statement
 		/// </summary>
-		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced because NoLocking and TotalMilliseconds are used
 			// further down.
@@ -423,7 +423,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			{
 				using (var con = new System.Data.Linq.DataContext(cn))
 				{
-					Table<VALTANIA.Domain.EFDAL.Entity.empleadoQuery> tbl = con.GetTable<VALTANIA.Domain.EFDAL.Entity.empleadoQuery>();
+					Table<VALTANIA.Domain.EFDAL.empleadoQuery> tbl = con.GetTable<VALTANIA.Domain.EFDAL.empleadoQuery>();
 					using (var command = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(con, tbl, where))
 					{
 						// CommandTimeout is in seconds. A delete over many matching rows that runs
@@ -479,413 +479,413 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, int newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, int newValue)
 		{
 			// Every UpdateData overload hands the work to BusinessObjectQuery with the table name
 			// "empleado" and GetDatabaseFieldName to turn the selected property into a column
 			// name. The overloads differ only in the value type and in how the connection is
 			// supplied.
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, int>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, int? newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, int? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, int?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, int newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, int>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, int? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, int?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, int newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, int>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, int newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, int>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, int? newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, int? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, int?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, int?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, float newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, float>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, float? newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, float? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, float?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, float>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, float? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, float?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, float newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, float>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, float newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, float>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, float? newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, float? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, float?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, float?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, decimal newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, decimal>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, decimal? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, decimal?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, decimal>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, decimal? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, decimal?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, decimal newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, decimal newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, decimal>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, decimal? newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, decimal? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, decimal?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, decimal?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, double newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, double>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, double? newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, double? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, double?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, double>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, double? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, double?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, double newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, double>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, double newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, double>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, double? newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, double? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, double?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, double?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, short newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, short>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, short? newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, short? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, short?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, short>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, short? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, short?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, short newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, short>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, short newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, short>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, short? newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, short? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, short?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, short?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, string newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, string newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, string>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, string>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, string>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, string>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, string newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, string>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, string newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, string>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, string>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.DateTime newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.DateTime? newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.DateTime? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.DateTime? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.DateTime newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.DateTime newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.DateTime? newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.DateTime? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.DateTime?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.DateTime?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, bool newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, bool>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, bool? newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, bool? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, bool?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, bool>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, bool? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, bool?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, bool newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, bool newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, bool>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, bool? newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, bool? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, bool?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.Guid newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.Guid newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.Guid? newValue)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.Guid? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.Guid newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.Guid? newValue, string connectionString)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.Guid? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.Guid newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.Guid newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates a field for all records that match the where clause
 		/// </summary>
-		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.empleadoQuery, bool>> where, System.Guid? newValue, IDbConnection connection, DbTransaction transaction)
+		public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.empleadoQuery, bool>> where, System.Guid? newValue, IDbConnection connection, DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.Entity.empleadoQuery, System.Guid?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.empleado, VALTANIA.Domain.EFDAL.empleadoQuery, System.Guid?>.UpdateData(select, where, newValue, "empleado", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		internal static string GetDatabaseFieldName(FieldNameConstants field)

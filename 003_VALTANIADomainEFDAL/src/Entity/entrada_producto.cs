@@ -1145,7 +1145,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes entity data from the database from the correspond where expression
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where)
 		{
 			// Uses the connection string from DomainEntities and a fresh optimizer. Locking
 			// options and timing can only be controlled through the overloads that take an
@@ -1158,7 +1158,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		/// <param name="where">The expression passed in will delete the records of the table the expression links onto.</param>
 		/// <param name="optimizer">The optimizer parameter allows the caller to impact the makeup of the sql statement generated. It also gives information back about the statement itself.</param>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
 		}
@@ -1166,7 +1166,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes entity data from the database from the correspond where expression
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -1176,7 +1176,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		/// <param name="where">The expression passed in will delete the records of the table the expression links onto.</param>
 		/// <param name="optimizer">The optimizer parameter allows the caller to impact the makeup of the sql statement generated. It also gives information back about the statement itself.</param>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced so the NoLocking read and the TotalMilliseconds write
 			// below always have an object. In that case the caller never sees the timing.
@@ -1191,8 +1191,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			{
 				using (global::System.Data.Linq.DataContext context = new global::System.Data.Linq.DataContext(conn))
 				{
-					global::System.Data.Linq.Table<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery> table = context.GetTable<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery>();
-					using (global::System.Data.Common.DbCommand command = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery>(context, table, where))
+					global::System.Data.Linq.Table<global::VALTANIA.Domain.EFDAL.entrada_productoQuery> table = context.GetTable<global::VALTANIA.Domain.EFDAL.entrada_productoQuery>();
+					using (global::System.Data.Common.DbCommand command = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::VALTANIA.Domain.EFDAL.entrada_productoQuery>(context, table, where))
 					{
 						// Bulk deletes get a 30-second command timeout. The timeout is set on the
 						// command before its text is swapped, and it stays in force for the
@@ -1258,58 +1258,58 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, int newValue)
 		{
 			// The select expression picks the column and newValue is written to every row the
 			// where expression matches. The table name is fixed to entrada_producto, and column
 			// names resolve through GetDatabaseFieldName. The overload is chosen by the result
 			// type of the select expression. The returned int is the result of
 			// BusinessObjectQuery.UpdateData.
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, int>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, int>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<int> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<int> newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<int>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<int>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, int newValue, string connectionString)
 		{
 			// Same bulk update, run against the given connection string instead of the one from
 			// DomainEntities.
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, int>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, int>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<int>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<int>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
 			// Same bulk update, run on the caller's open connection inside the caller's
 			// transaction. Committing or rolling back is left to the caller.
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, int>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, int>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<int>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<int>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion
@@ -1319,49 +1319,49 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, float>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, float>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<float> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<float> newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<float>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<float>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, float>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, float>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<float>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<float>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, float>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, float>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<float>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<float>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion
@@ -1371,52 +1371,52 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, decimal newValue)
 		{
 			// Decimal overload used for IMPUESTO, SUB_TOTAL and TOTAL. The value is written to the
 			// database as passed in; the entity setters are not involved, so no change events fire
 			// on loaded objects.
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, decimal>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, decimal>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<decimal> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<decimal> newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, decimal>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, decimal>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, decimal>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, decimal>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<decimal>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion
@@ -1426,49 +1426,49 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, double>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, double>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<double> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<double> newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<double>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<double>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, double>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, double>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<double>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<double>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, double>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, double>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<double>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<double>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion
@@ -1478,49 +1478,49 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, short>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, short>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<short> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<short> newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<short>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<short>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, short>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, short>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<short>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<short>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, short>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, short>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<short>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<short>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion
@@ -1530,27 +1530,27 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, string newValue)
 		{
 			// String overload used for PAGADA. This path bypasses the PAGADA setter, so the
 			// one-character length check there is not applied to the value.
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, string>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, string>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, string>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, string>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, string>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, string>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion
@@ -1560,52 +1560,52 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.DateTime newValue)
 		{
 			// DateTime overload used for FECHA. The nullable overload below is used for TIMESPAN,
 			// and the MIN_DATETIME and MAX_DATETIME checks of the property setter do not run on
 			// this path.
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.DateTime>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.DateTime>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.DateTime>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.DateTime>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.DateTime>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.DateTime>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion
@@ -1615,49 +1615,49 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, bool newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<bool> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<bool> newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<bool>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<bool>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<bool>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<bool>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<bool>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<bool>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion
@@ -1667,49 +1667,49 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Guid newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Guid>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Guid>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Guid>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Guid>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Guid>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Guid>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Updates entity data in the database from the corresponding where expression
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.entrada_productoQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.Entity.entrada_productoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.entrada_producto, global::VALTANIA.Domain.EFDAL.entrada_productoQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, @where, newValue, @"entrada_producto", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 		
 		#endregion

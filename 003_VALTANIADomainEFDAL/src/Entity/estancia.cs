@@ -1850,7 +1850,7 @@ Ifuente_negocio Iestancia.Agencia22fuente_negocio { get { return this.Agencia22f
 		{
 			if (optimizer == null)
 				optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
-			using (var conn = DBHelper.GetConnection(global::VALTANIA.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (var conn = DBHelper.GetConnection(global::VALTANIA.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var dataContext = new DataContext(conn))
 				{

@@ -2041,22 +2041,22 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		#region DeleteData
 
-	public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where)
+	public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where)
 	{
 		return DeleteData(where, new QueryOptimizer(), DomainEntities.GetConnectionString());
 	}
 
-	public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, QueryOptimizer optimizer)
+	public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, QueryOptimizer optimizer)
 	{
 		return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
 	}
 
-	public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, string connectionString)
+	public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, string connectionString)
 	{
 		return DeleteData(where, new QueryOptimizer(), connectionString);
 	}
 
-	public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+	public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 	{
 		if (optimizer == null)
 		{
@@ -2066,7 +2066,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			using (var db = new DataContext(cn))
 			{
-				var table = db.GetTable<VALTANIA.Domain.EFDAL.Entity.factura_posQuery>();
+				var table = db.GetTable<VALTANIA.Domain.EFDAL.factura_posQuery>();
 				using (var cm = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(db, table, where))
 				{
 					cm.CommandTimeout = 30;
@@ -2095,209 +2095,209 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		#region UpdateData
 
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int32>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Int32 newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Int32>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Int32 newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int32>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Int32>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int32>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Int32> newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int32>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Int32> newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int32>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Int32 newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Int32>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Int32 newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int32>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Int32>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int32>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Int32> newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int32>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Int32> newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int32>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Int32 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Int32>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Int32 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int32>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Int32>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int32>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Int32> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int32>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Int32> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int32>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Single>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Single newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Single>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Single newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Single>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Single>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Single>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Single> newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Single>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Single> newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Single>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Single>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Single>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Single newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Single>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Single newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Single>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Single>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Single>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Single> newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Single>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Single> newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Single>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Single>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Single>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Single newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Single>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Single newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Single>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Single>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Single>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Single> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Single>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Single> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Single>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Single>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Decimal newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Decimal newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Decimal>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Decimal>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Decimal>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Decimal> newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Decimal>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Decimal> newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Decimal newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Decimal newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Decimal>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Decimal>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Decimal>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Decimal> newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Decimal>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Decimal> newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Decimal>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Decimal>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Decimal>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Decimal>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Decimal>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Decimal>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Double newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Double>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Double newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Double>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Double>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Double>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Double> newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Double>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Double> newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Double>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Double>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Double newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Double>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Double newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Double>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Double>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Double>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Double> newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Double>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Double> newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Double>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Double>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Double>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Double>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Double>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Double>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Double>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Double>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Double>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Double>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int16>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Int16 newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Int16>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Int16 newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int16>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Int16>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int16>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Int16> newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int16>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Int16> newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int16>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Int16 newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Int16>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Int16 newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int16>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Int16>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int16>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Int16> newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int16>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Int16> newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int16>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Int16 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Int16>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Int16 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Int16>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Int16>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int16>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Int16> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int16>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Int16> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Int16>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, String>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, String newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, String>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, String newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, String>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, String>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, String>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, String newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, String>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, String newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, String>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, String>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, String>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, String newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, String>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, String newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, String>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, String>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, DateTime newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, DateTime newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, DateTime>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, DateTime>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<DateTime>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<DateTime> newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<DateTime>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<DateTime> newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, DateTime newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, DateTime newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, DateTime>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, DateTime>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<DateTime>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<DateTime> newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<DateTime>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<DateTime> newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, DateTime>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, DateTime>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, DateTime>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<DateTime>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<DateTime>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<DateTime>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Boolean>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Boolean newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Boolean>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Boolean newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Boolean>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Boolean>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Boolean>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Boolean> newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Boolean>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Boolean> newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Boolean>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Boolean newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Boolean>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Boolean newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Boolean>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Boolean>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Boolean>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Boolean> newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Boolean>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Boolean> newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Boolean>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Boolean newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Boolean>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Boolean newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Boolean>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Boolean>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Boolean>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<Boolean> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Boolean>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<Boolean> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<Boolean>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, System.Guid newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, System.Guid newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, System.Guid>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, System.Guid>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<System.Guid>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<System.Guid> newValue)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<System.Guid>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<System.Guid> newValue)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<System.Guid>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<System.Guid>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, System.Guid newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, System.Guid newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, System.Guid>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, System.Guid>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<System.Guid>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<System.Guid> newValue, string connectionString)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<System.Guid>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<System.Guid> newValue, string connectionString)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<System.Guid>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<System.Guid>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connectionString);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, System.Guid>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, System.Guid>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, System.Guid>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
-	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<System.Guid>>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.factura_posQuery, bool>> where, Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+	public static int UpdateData(Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<System.Guid>>> select, Expression<Func<VALTANIA.Domain.EFDAL.factura_posQuery, bool>> where, Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 	{
-		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.Entity.factura_posQuery, Nullable<System.Guid>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
+		return BusinessObjectQuery<factura_pos, VALTANIA.Domain.EFDAL.factura_posQuery, Nullable<System.Guid>>.UpdateData(select, where, newValue, "factura_pos", GetDatabaseFieldName, false, connection, transaction);
 	}
 	#endregion
 

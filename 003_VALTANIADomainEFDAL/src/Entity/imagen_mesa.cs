@@ -615,25 +615,25 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// DomainEntities.GetConnectionString, and all of them end in the four-argument version.
 		/// Entities already loaded into a context are not touched by this.
 		/// </summary>
-		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where)
+		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where)
 		{
 			var optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
 			return imagen_mesa.DeleteData(where, optimizer);
 		}
 
-		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			var connectionString = global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString();
+			var connectionString = global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString();
 			return imagen_mesa.DeleteData(where, optimizer, connectionString);
 		}
 
-		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, string connectionString)
+		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, string connectionString)
 		{
 			var optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
 			return imagen_mesa.DeleteData(where, optimizer, connectionString);
 		}
 
-		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced because NoLocking is read and TotalMilliseconds is
 			// written below.
@@ -650,7 +650,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			{
 				// The imagen_mesaQuery table is used only to turn the where expression into SQL
 				// text. No rows are loaded through it.
-				var sqlTable = context.GetTable<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery>();
+				var sqlTable = context.GetTable<VALTANIA.Domain.EFDAL.imagen_mesaQuery>();
 				using (var command = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(context, sqlTable, where))
 				{
 					// One fixed 30-second limit covers the whole batch: the SELECT INTO, the
@@ -716,263 +716,263 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// property can be turned into a column name. The final false argument is the same in every
 		/// form.
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, int >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, int newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, int>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, int? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, int? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, int?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, int >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, int newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, int>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, int? newValue, string connectionString)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, int?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
 		/// This form passes the caller's connection and transaction through unchanged, so the
 		/// caller keeps control of both.
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, int >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, int>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, int?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, int?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, int?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, float >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, float>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, float? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, float? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, float?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, float >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, float>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, float? newValue, string connectionString)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, float?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, float >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, float>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, float?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, float?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, float?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, decimal? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, decimal? newValue, string connectionString)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, decimal?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, decimal?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, double >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, double>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, double? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, double? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, double?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, double >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, double>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, double? newValue, string connectionString)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, double?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, double >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, double>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, double?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, double?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, double?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, short >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, short>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, short? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, short? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, short?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, short >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, short>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, short? newValue, string connectionString)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, short?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, short >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, short>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, short?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, short?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, short?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, string >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, string >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, string newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, string>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, string>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, string >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, string >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, string>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, string>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, string >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, string >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, string>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, string>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, System.DateTime newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, System.DateTime? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, System.DateTime? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, System.DateTime? newValue, string connectionString)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, System.DateTime?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, System.DateTime?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, bool newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, bool? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, bool? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, bool? newValue, string connectionString)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, global::System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, global::System.Guid newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, global::System.Guid? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, global::System.Guid? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, global::System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, global::System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, global::System.Guid? newValue, string connectionString)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, global::System.Guid? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid >> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, global::System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid >> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, global::System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
-        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, bool>> where, global::System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+        public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid?>> select, Expression<Func<VALTANIA.Domain.EFDAL.imagen_mesaQuery, bool>> where, global::System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.Entity.imagen_mesaQuery, global::System.Guid?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.imagen_mesa, VALTANIA.Domain.EFDAL.imagen_mesaQuery, global::System.Guid?>.UpdateData(select, where, newValue, "imagen_mesa", imagen_mesa.GetDatabaseFieldName, false, connection, transaction);
 		}
 
         			

@@ -18,7 +18,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		global::nHydrate.EFCore.DataAccess.IBusinessObject, 
 		global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, 
 		global::nHydrate.EFCore.DataAccess.INHEntityObject, 
-		global::VALTANIA.Domain.EFDAL.Entity.IEntityWithContext, 
+		global::VALTANIA.Domain.EFDAL.IEntityWithContext, 
 		global::System.ComponentModel.IDataErrorInfo, 
 		global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iimpresora, 
 	global::System.IEquatable<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iimpresora>, global::System.ICloneable
@@ -631,17 +631,17 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// This overload and the next two only supply defaults: a new QueryOptimizer and/or
 		/// DomainEntities.GetConnectionString(). Then they forward to the four-argument overload.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where)
 		{
 			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), DomainEntities.GetConnectionString());
 		}
 
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
 		}
 
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -653,7 +653,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// is reused as it stands, and is never rewritten into DELETE syntax. Returns the number of
 		/// rows deleted.
 		/// </summary>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced with a default one, so the NoLocking and
 			// TotalMilliseconds calls below always have an object to work on.
@@ -664,7 +664,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			using (var cn = DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
 			using (var dc = new global::System.Data.Linq.DataContext(cn))
 			{
-				var table = dc.GetTable<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery>();
+				var table = dc.GetTable<global::VALTANIA.Domain.EFDAL.impresoraQuery>();
 				// The command comes from a LINQ to SQL query over impresoraQuery. Only its text is
 				// parsed here, and its parameters stay on cmd. That is why the rewritten SQL is
 				// assigned back to this same command rather than to a new one.
@@ -714,257 +714,257 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// column and must have the same type as newValue. Overloads come in threes: default
 		/// connection, explicit connection string, or an open connection with a transaction.
 		/// </summary>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, int newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, int>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, int? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, int? newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, int?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, int newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, int>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, int? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, int? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, int?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, int>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, int?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, int?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, float newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, float>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, float? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, float? newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, float?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, float newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, float>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, float? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, float? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, float?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, float>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, float?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, float?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, decimal newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, decimal>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, decimal? newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, decimal?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, decimal newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, decimal>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, decimal? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, decimal? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, decimal?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, decimal>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, decimal?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, decimal?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, double newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, double>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, double? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, double? newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, double?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, double newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, double>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, double? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, double? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, double?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, double>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, double?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, double?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, short newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, short>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, short? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, short? newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, short?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, short newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, short>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, short? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, short? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, short?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, short>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, short?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, short?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, string newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, string>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, string newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, string>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, string>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.DateTime newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.DateTime>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.DateTime? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.DateTime? newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.DateTime?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.DateTime>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.DateTime? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.DateTime?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.DateTime>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.DateTime?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.DateTime?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, bool newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, bool newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, bool>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, bool? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, bool? newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, bool?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, bool newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, bool>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, bool? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, bool? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, bool?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, bool>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, bool?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.Guid newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.Guid>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.Guid? newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.Guid? newValue)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.Guid?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.Guid>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.Guid? newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.Guid? newValue, string connectionString)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.Guid?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.Guid>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.impresoraQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, System.Guid?>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.impresoraQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
 			return BusinessObjectQuery<impresora, impresoraQuery, System.Guid?>.UpdateData(select, where, newValue, "impresora", GetDatabaseFieldName, false, connection, transaction);
 		}
@@ -1003,13 +1003,13 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		#endregion //UDT Enabled
 
 		#region DataContext
-		private VALTANIA.Domain.EFDAL.Entity.DomainEntities _internalContext;
+		private VALTANIA.Domain.EFDAL.DomainEntities _internalContext;
 
 		/// <summary>
 		/// The context is stored as given, with no checks. Whoever attaches the entity is
 		/// responsible for setting it.
 		/// </summary>
-		global::VALTANIA.Domain.EFDAL.Entity.DomainEntities global::VALTANIA.Domain.EFDAL.Entity.IEntityWithContext.Context
+		global::VALTANIA.Domain.EFDAL.DomainEntities global::VALTANIA.Domain.EFDAL.IEntityWithContext.Context
 		{
 			get
 			{

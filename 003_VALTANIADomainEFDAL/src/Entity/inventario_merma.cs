@@ -924,8 +924,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			{
 				using (var dc = new System.Data.Linq.DataContext(cnn))
 				{
-					var q = dc.GetTable<VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery>();
-					using (var cmd = BusinessEntityQuery.GetCommand<VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery>(dc, q, where))
+					var q = dc.GetTable<VALTANIA.Domain.EFDAL.inventario_mermaQuery>();
+					using (var cmd = BusinessEntityQuery.GetCommand<VALTANIA.Domain.EFDAL.inventario_mermaQuery>(dc, q, where))
 					{
 						cmd.CommandTimeout = 30;
 						var parser = LinqSQLParser.Create(cmd.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
@@ -952,257 +952,257 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, int>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, int newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, int>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, int>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, int? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, int?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, int?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, int>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, int newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, int>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, int>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, int?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, int?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, int>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, int>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, int>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, int?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, int?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, int?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, float>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, float>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, float>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, float? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, float?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, float?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, float>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, float>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, float>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, float?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, float?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, float>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, float>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, float>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, float?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, float?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, float?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, decimal>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, decimal>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, decimal? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, decimal?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, decimal?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, decimal>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, decimal>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, decimal?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, decimal?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, decimal>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, decimal>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, decimal?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, decimal?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, decimal?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, double>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, double>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, double>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, double? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, double?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, double?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, double>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, double>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, double>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, double?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, double?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, double>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, double>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, double>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, double?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, double?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, double?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, short>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, short>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, short>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, short? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, short?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, short?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, short>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, short>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, short>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, short?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, short?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, short>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, short>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, short>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, short?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, short?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, short?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, string>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, string newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, string>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, string>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, string>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, string>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, string>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, string>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, string>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, string>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.DateTime newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.DateTime? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.DateTime? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.DateTime>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.DateTime?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, bool>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, bool>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, bool? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, bool?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, bool?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, bool>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, bool>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, bool?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, bool?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, bool>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, bool>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, bool?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, bool?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.Guid newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.Guid? newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.Guid? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connectionString);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.Guid>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, System.Guid?>> select, System.Linq.Expressions.Expression<System.Func<inventario_mermaQuery, bool>> where, System.Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Entity.inventario_mermaQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.inventario_mermaQuery, System.Guid?>.UpdateData(select, where, newValue, "inventario_merma", new GetDatabaseFieldNameDelegate(inventario_merma.GetDatabaseFieldName), false, connection, transaction);
 		}
 	    
 		internal static string GetDatabaseFieldName(FieldNameConstants field)

@@ -9,7 +9,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	[nHydrate.EFCore.Attributes.EntityMetadata("mesa", false, false, false, false, "", true, false, false, "dbo")]
 	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="VALTANIA.Domain.EFDAL.Entity", Name="mesa")]
 	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.mesaMetadata))]
-	public class mesa : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, global::VALTANIA.Domain.EFDAL.Entity.IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa, global::System.ICloneable, global::System.IEquatable<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa>
+	public class mesa : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, global::VALTANIA.Domain.EFDAL.IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa, global::System.ICloneable, global::System.IEquatable<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa>
 	{
 		
 		#region Constructors
@@ -754,7 +754,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// childTables, one regex per column and ignoring case. parentAlias is put into the pattern
 		/// without escaping, so an alias containing regex metacharacters would change the match.
 		/// </summary>
-		internal static string GetRemappedLinqSql(string sql, string parentAlias, global::VALTANIA.Domain.EFDAL.Entity.LinqSQLFromClauseCollection childTables)
+		internal static string GetRemappedLinqSql(string sql, string parentAlias, global::VALTANIA.Domain.EFDAL.LinqSQLFromClauseCollection childTables)
 		{
 			sql = global::System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[activo\]", @"[" + childTables.GetBaseAliasTable(parentAlias, "mesa") + @"].[activo]", global::System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 			sql = global::System.Text.RegularExpressions.Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[alineacion\]", @"[" + childTables.GetBaseAliasTable(parentAlias, "mesa") + @"].[alineacion]", global::System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -1253,9 +1253,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		#region Public Static Methods
 		
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where)
 		{
-			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 	
 		/// <summary>
@@ -1263,17 +1263,17 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		/// <param name="where">The LINQ where clause used to select objects for deletion</param>
 		/// <returns>The number of records deleted</returns>
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, string connectionString)
 		{
 			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
 
-		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced by a default one, so callers may pass null; the elapsed
 			// time is still written to the optimizer, but that copy is never returned to the
@@ -1282,17 +1282,17 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			
 			// The EF connection string is converted to a plain provider string, because the LINQ
 			// to SQL DataContext used here cannot open an EF metadata string.
-			using (var conn = global::VALTANIA.Domain.EFDAL.Entity.DBHelper.GetConnection(connectionString.StripEFCS2Normal()))
+			using (var conn = global::VALTANIA.Domain.EFDAL.DBHelper.GetConnection(connectionString.StripEFCS2Normal()))
 			using (var queryContext = new global::System.Data.Linq.DataContext(conn))
 			{
-				var table = queryContext.GetTable<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery>();
-				using (var cmd = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery>(queryContext, table, where))
+				var table = queryContext.GetTable<global::VALTANIA.Domain.EFDAL.mesaQuery>();
+				using (var cmd = global::nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<global::VALTANIA.Domain.EFDAL.mesaQuery>(queryContext, table, where))
 				{
 					// The generated command gets a fixed 30-second timeout whatever the caller's
 					// connection settings are, so a large delete that runs longer fails with a
 					// timeout.
 					cmd.CommandTimeout = 30;
-					var parser = global::VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.Create(cmd.CommandText, global::VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.ObjectTypeConstants.Table);
+					var parser = global::VALTANIA.Domain.EFDAL.LinqSQLParser.Create(cmd.CommandText, global::VALTANIA.Domain.EFDAL.LinqSQLParser.ObjectTypeConstants.Table);
 					// Deletes in two steps: the parsed LINQ FROM/WHERE first copies the matching
 					// ID_MESA keys into the temp table #t, then the DELETE joins [dbo].[mesa] to
 					// #t on ID_MESA. Because of this the where clause may use any join the parser
@@ -1335,12 +1335,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, int newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, int newValue)
 		{
 			// All UpdateData overloads delegate to BusinessObjectQuery. The select expression
 			// picks the column, GetDatabaseFieldName maps it to its database name, and the result
 			// is the number of rows changed.
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, int>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, int>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
@@ -1349,14 +1349,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<int> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<int> newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, int newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, int>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, int>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
@@ -1365,14 +1365,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, int>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, int>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1381,9 +1381,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1392,12 +1392,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, float newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, float newValue)
 		{
 			// The float, decimal, double, short, bool and Guid overloads exist for generic use
 			// only; no mesa column has these types. When no column maps, GetDatabaseFieldName
 			// yields an empty name.
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, float>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, float>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
@@ -1406,14 +1406,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<float> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<float> newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, float newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, float>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, float>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
@@ -1422,14 +1422,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, float>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, float>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1438,9 +1438,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1449,9 +1449,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, decimal newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, decimal newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, decimal>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, decimal>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
@@ -1460,14 +1460,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<decimal> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<decimal> newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, decimal>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, decimal>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
@@ -1476,14 +1476,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, decimal>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, decimal>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1492,9 +1492,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1503,9 +1503,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, double newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, double newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, double>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, double>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
@@ -1514,14 +1514,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<double> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<double> newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, double newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, double>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, double>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
@@ -1530,14 +1530,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, double>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, double>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1546,9 +1546,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1557,9 +1557,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, short newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, short newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, short>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, short>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
@@ -1568,14 +1568,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<short> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<short> newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, short newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, short>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, short>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
@@ -1584,14 +1584,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, short>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, short>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1600,9 +1600,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1611,19 +1611,19 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, string newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, string newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, string>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, string>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, string newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, string>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, string>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, string>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, string>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1632,9 +1632,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.DateTime newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.DateTime newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
@@ -1643,14 +1643,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.DateTime newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.DateTime newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
@@ -1659,14 +1659,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1675,9 +1675,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1686,9 +1686,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, bool newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, bool newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, bool>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
@@ -1697,14 +1697,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<bool> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<bool> newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, bool>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
@@ -1713,14 +1713,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, bool>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1729,9 +1729,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1740,9 +1740,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Guid newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Guid newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
@@ -1751,14 +1751,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false);
 		}
 		
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Guid newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Guid newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
@@ -1767,14 +1767,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Guid>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
@@ -1783,9 +1783,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">The LINQ where clause used to select the fields to be updated</param>
 		/// <param name="newValue">The new value to be set for the records returned</param>
 		/// <returns>The number of records updated</returns>
-		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.mesaQuery, bool>> where, global::System.Nullable<global::System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Entity.mesaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
+			return global::VALTANIA.Domain.EFDAL.BusinessObjectQuery<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.mesaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "mesa", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		

@@ -1265,12 +1265,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		#endregion
 
-		private global::VALTANIA.Domain.EFDAL.Entity.DomainEntities _InternalContext;
+		private global::VALTANIA.Domain.EFDAL.DomainEntities _InternalContext;
 		/// <summary>
 		/// Backs IEntityWithContext.Context. This class only stores and returns the context it is
 		/// given.
 		/// </summary>
-		global::VALTANIA.Domain.EFDAL.Entity.DomainEntities IEntityWithContext.Context
+		global::VALTANIA.Domain.EFDAL.DomainEntities IEntityWithContext.Context
 		{
 			get { return _InternalContext; }
 			set { _InternalContext = value; }

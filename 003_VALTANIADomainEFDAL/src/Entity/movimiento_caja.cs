@@ -1635,7 +1635,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
                         // This fixes the command timeout at 30 seconds for every bulk delete,
                         // whatever the connection string or optimizer say.
                         cmd.CommandTimeout = 30;
-                        var parser = VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.Create(cmd.CommandText, VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.ObjectTypeConstants.Table);
+                        var parser = VALTANIA.Domain.EFDAL.LinqSQLParser.Create(cmd.CommandText, VALTANIA.Domain.EFDAL.LinqSQLParser.ObjectTypeConstants.Table);
 						string sql;
 						
                         // The delete runs in two statements: first the keys of every row matching

@@ -124,10 +124,10 @@ namespace VALTANIA.Domain.EFDAL.Entity
          {
             // Range checks run before the equality test, so an out-of-range value throws even
             // though nothing would be stored. Null skips both checks and is always accepted.
-            if (value != null && value.Value < global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.MIN_DATETIME)
-               throw new global::System.Exception("The DateTime value 'TIMESPAN' (" + value.Value.ToString("yyyy-MM-dd HH:mm:ss") + ") cannot be less than " + global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.MIN_DATETIME.ToString());
-            if (value != null && value.Value > global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.MAX_DATETIME)
-               throw new global::System.Exception("The DateTime value 'TIMESPAN' (" + value.Value.ToString("yyyy-MM-dd HH:mm:ss") + ") cannot be greater than " + global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.MAX_DATETIME.ToString());
+            if (value != null && value.Value < global::VALTANIA.Domain.EFDAL.GlobalValues.MIN_DATETIME)
+               throw new global::System.Exception("The DateTime value 'TIMESPAN' (" + value.Value.ToString("yyyy-MM-dd HH:mm:ss") + ") cannot be less than " + global::VALTANIA.Domain.EFDAL.GlobalValues.MIN_DATETIME.ToString());
+            if (value != null && value.Value > global::VALTANIA.Domain.EFDAL.GlobalValues.MAX_DATETIME)
+               throw new global::System.Exception("The DateTime value 'TIMESPAN' (" + value.Value.ToString("yyyy-MM-dd HH:mm:ss") + ") cannot be greater than " + global::VALTANIA.Domain.EFDAL.GlobalValues.MAX_DATETIME.ToString());
             // Nullable equality treats two nulls as equal, so setting null over null raises no
             // change events.
             if (System.Nullable<System.DateTime>.Equals(value, this._tIMESPAN)) return;
@@ -332,12 +332,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
                // newValue must be a string or null, or the cast throws. fixLength and the
                // 50-character limit go to the helper, and whatever it returns still passes through
                // the OPCION setter's length check.
-               this.OPCION = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
+               this.OPCION = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperInternal((System.String)newValue, fixLength, GetMaxLength(field));
                break;
             case FieldNameConstants.TIMESPAN:
                // The helper's result still passes through the TIMESPAN setter, so the GlobalValues
                // date bounds still apply.
-               this.TIMESPAN = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperDateTimeNullableInternal(newValue);
+               this.TIMESPAN = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperDateTimeNullableInternal(newValue);
                break;
             default:
                throw new Exception("Field '" + field.ToString() + "' not found!");
@@ -436,24 +436,24 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
       #region DeleteData
 
-      public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where)
+      public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where)
       {
          // The convenience overloads fill in a fresh QueryOptimizer and the connection string from
          // DomainEntities.GetConnectionString().
          return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), DomainEntities.GetConnectionString());
       }
 
-      public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+      public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
       {
          return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
       }
 
-      public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, string connectionString)
+      public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, string connectionString)
       {
          return DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
       }
 
-      public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+      public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
       {
          // A null optimizer is replaced because NoLocking is read and TotalMilliseconds is written
          // further down.
@@ -463,7 +463,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
          // This works on a plain connection and a LINQ to SQL DataContext, not on a DomainEntities
          // context. Entities already loaded elsewhere are not detached or marked deleted by this
          // call.
-         using (var connection = global::nHydrate.EFCore.DataAccess.DBHelper.GetConnection(VALTANIA.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
+         using (var connection = global::VALTANIA.Domain.EFDAL.DBHelper.GetConnection(VALTANIA.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
          {
             using (var dbcontext = new global::System.Data.Linq.DataContext(connection))
             {
@@ -478,7 +478,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
                   cmd.CommandTimeout = 30;
                   // The generated SELECT is parsed so that its FROM and WHERE clauses can be
                   // reused with a different column list and target.
-                  var sqlClause = global::nHydrate.EFCore.DataAccess.LinqSQLParser.Create(cmd.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
+                  var sqlClause = global::VALTANIA.Domain.EFDAL.LinqSQLParser.Create(cmd.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
                   // The bulk delete runs as one batch of three statements. The first copies the
                   // keys of the matching rows into the temp table #t, the second deletes through a
                   // join on those keys, and the third reads the row count. Selecting through alias
@@ -527,263 +527,263 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
       #region UpdateData
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, int newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, int newValue)
       {
          // Every UpdateData overload forwards to BusinessObjectQuery with the table name
          // "opcion_cocina" and GetDatabaseFieldName for column mapping. The overloads differ only
          // in the value type and in where the connection comes from: the default connection
          // string, an explicit connection string, or a connection with a transaction.
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, int>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, int>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<int> newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<int> newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, int newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, int newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, int>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, int>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<int> newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<int> newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, int>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, int newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, int>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, int>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<int>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<int> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<int>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, float newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, float newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, float>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, float>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<float> newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<float> newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, float newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, float newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, float>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, float>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<float> newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<float> newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, float>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, float newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, float>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, float>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<float>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<float> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<float>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, decimal newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, decimal newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, decimal>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, decimal>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<decimal> newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<decimal> newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, decimal newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, decimal newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, decimal>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, decimal>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<decimal> newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<decimal> newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, decimal>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, decimal newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, decimal>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, decimal>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<decimal>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<decimal> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<decimal>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, double newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, double newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, double>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, double>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<double> newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<double> newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, double newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, double newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, double>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, double>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<double> newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<double> newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, double>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, double newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, double>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, double>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<double>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<double> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<double>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, short newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, short newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, short>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, short>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<short> newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<short> newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, short newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, short newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, short>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, short>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<short> newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<short> newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, short>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, short newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, short>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, short>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<short>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<short> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<short>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, string newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, string newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, string>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, string>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, string newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, string newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, string>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, string>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, string>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, string newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, string>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, string>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.DateTime newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.DateTime newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.DateTime>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.DateTime>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<System.DateTime> newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<System.DateTime> newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.DateTime newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.DateTime newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.DateTime>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.DateTime>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<System.DateTime> newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<System.DateTime> newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.DateTime>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.DateTime newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.DateTime>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.DateTime>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.DateTime>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<System.DateTime> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, bool newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, bool newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<bool> newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<bool> newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<bool>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<bool>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, bool newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, bool newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<bool> newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<bool> newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<bool>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<bool>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, bool newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<bool>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<bool> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<bool>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<bool>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Guid newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Guid newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Guid>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Guid>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<System.Guid> newValue)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<System.Guid> newValue)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Guid newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Guid newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Guid>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Guid>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<System.Guid> newValue, string connectionString)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<System.Guid> newValue, string connectionString)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connectionString);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Guid>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Guid newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Guid>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Guid>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
-      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, bool>> where, System.Nullable<System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
+      public static int UpdateData(global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.Guid>>> select, global::System.Linq.Expressions.Expression<global::System.Func<global::VALTANIA.Domain.EFDAL.opcion_cocinaQuery, bool>> where, System.Nullable<System.Guid> newValue, global::System.Data.IDbConnection connection, global::System.Data.Common.DbTransaction transaction)
       {
-         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.Entity.opcion_cocinaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
+         return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, VALTANIA.Domain.EFDAL.opcion_cocinaQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "opcion_cocina", GetDatabaseFieldName, false, connection, transaction);
       }
 
       internal static string GetDatabaseFieldName(opcion_cocina.FieldNameConstants field)

@@ -547,22 +547,22 @@ namespace VALTANIA.Domain.EFDAL.Entity
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, int>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, int newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, int?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, int? newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, int>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, int newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, int?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, int? newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         /// <summary>
@@ -571,132 +571,132 @@ namespace VALTANIA.Domain.EFDAL.Entity
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, int>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, int?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int32?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, float>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, float newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, float?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, float? newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, float>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, float newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, float?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, float? newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, float>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, float?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Single?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, decimal newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, decimal? newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, decimal newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, decimal? newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Decimal?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, double>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, double newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, double?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, double? newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, double>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, double newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, double?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, double? newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, double>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, double?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Double?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, short>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, short newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, short?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, short? newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, short>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, short newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, short?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, short? newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, short>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, short?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Int16?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         /// <summary>
@@ -704,107 +704,107 @@ namespace VALTANIA.Domain.EFDAL.Entity
         /// </summary>
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, string>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, string newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.String>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.String>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, string>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, string newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.String>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.String>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, string>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.String>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.String>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, System.DateTime newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, System.DateTime? newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, System.DateTime newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, System.DateTime? newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, System.DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.DateTime?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, bool newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, bool? newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, bool newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, bool? newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, System.Boolean?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, Guid>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, Guid newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, Guid?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, Guid? newValue)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, Guid>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, Guid newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, Guid?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, Guid? newValue, string connectionString)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connectionString);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, Guid>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
         public static int UpdateData(System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, Guid?>> select, System.Linq.Expressions.Expression<Func<opcion_cocina_venta_productoQuery, bool>> where, Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
         {
-            return nHydrate.EFCore.DataAccess.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
+            return VALTANIA.Domain.EFDAL.BusinessObjectQuery<opcion_cocina_venta_producto, opcion_cocina_venta_productoQuery, Guid?>.UpdateData(select, where, newValue, @"opcion_cocina_venta_producto", GetDatabaseFieldName, false, connection, transaction);
         }
 
 

@@ -3190,7 +3190,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where)
 		{
 			// This overload uses a fresh optimizer and the connection string from DomainEntities.
-			return VALTANIA.Domain.EFDAL.Entity.pago.DeleteData(@where, new QueryOptimizer(), VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return VALTANIA.Domain.EFDAL.Entity.pago.DeleteData(@where, new QueryOptimizer(), VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3199,7 +3199,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			// Same as the full overload, but with the caller's optimizer and the default
 			// connection string.
-			return VALTANIA.Domain.EFDAL.Entity.pago.DeleteData(@where, optimizer, VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return VALTANIA.Domain.EFDAL.Entity.pago.DeleteData(@where, optimizer, VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3304,7 +3304,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// The property named by select is updated to newValue on every row matching where. The
 			// lambda maps property names to column names for the generated SQL, and the int result
 			// comes from the shared update helper.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, int>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, int>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3312,7 +3312,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<int> newValue)
 		{
 			// A null newValue is passed through, so this overload can clear a nullable int column.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3320,14 +3320,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, int>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, int newValue, string connectionString)
 		{
 			// This overload targets the given connection string instead of the default one.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, int>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, int>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<int> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3336,14 +3336,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			// This overload runs on the caller's connection and transaction, so the change commits
 			// or rolls back with that transaction.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, int>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, int>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<int>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3353,42 +3353,42 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// Overloads for types this entity does not use (float, double, short, bool, Guid)
 			// still compile. A selector on pagoQuery must return that exact type to bind to one of
 			// them.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, float>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, float>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<float> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, float>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, float newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, float>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, float>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<float> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, float>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, float>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, float>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<float>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3396,126 +3396,126 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, decimal newValue)
 		{
 			// Decimal overloads cover TOTAL and TOTAL_BASE.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, decimal>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, decimal>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<decimal> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, decimal newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, decimal>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, decimal>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<decimal> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, decimal>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, decimal>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<decimal>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, double>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, double newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, double>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, double>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<double> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, double>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, double newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, double>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, double>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<double> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, double>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, double>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, double>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<double>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, short>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, short newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, short>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, short>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<short> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, short>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, short newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, short>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, short>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<short> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, short>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, short>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, short>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<short>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3524,21 +3524,21 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			// String overloads cover the text columns. The entity's length limits are not checked
 			// on this path.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, string>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, string>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, string>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, string newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, string>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, string>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, string>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, string>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, string>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3547,7 +3547,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			// DateTime overloads cover FECHA. The MIN_DATETIME and MAX_DATETIME checks in the
 			// setter do not apply on this path.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.DateTime>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.DateTime>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -3556,119 +3556,119 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			// Nullable DateTime overloads cover FECHA_BUSQUEDA and TIMESPAN and can set them to
 			// null.
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.DateTime newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.DateTime>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.DateTime>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<System.DateTime> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.DateTime>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.DateTime>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<System.DateTime>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, bool newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, bool>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, bool>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<bool> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, bool newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, bool>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, bool>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<bool> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, bool>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, bool>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<bool>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Guid newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Guid>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Guid>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<System.Guid> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Guid newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Guid>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Guid>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<System.Guid> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connectionString);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Guid>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Guid>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<pagoQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<pagoQuery, bool>> @where, System.Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Entity.pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.pagoQuery, System.Nullable<System.Guid>>.UpdateData(select, @where, newValue, "pago", sFieldName => pago.GetDatabaseFieldName(sFieldName), false, connection, transaction);
 		}
 
 		#endregion

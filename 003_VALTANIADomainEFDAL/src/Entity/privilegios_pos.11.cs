@@ -5,7 +5,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		global::nHydrate.EFCore.DataAccess.IBusinessObject,
 		global::System.ComponentModel.INotifyPropertyChanged,
 		global::System.ComponentModel.INotifyPropertyChanging,
-		global::IEntityWithContext,
+		global::VALTANIA.Domain.EFDAL.IEntityWithContext,
 		global::System.ComponentModel.IDataErrorInfo,
 		VALTANIA.Domain.EFDAL.Interfaces.Entity.Iprivilegios_pos,
 		global::System.ICloneable,

@@ -17,32 +17,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// option: none, a connection string, or a connection with a transaction. Supporting a new
 		/// column type means adding every one of those variants.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<int> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<int> newValue)
 		{
 			// The table name literal is repeated in every overload in this region, so renaming the
 			// table means changing all of them. GetDatabaseFieldName is passed as a method group.
 			// The compiler therefore binds whichever of its overloads fits the delegate type that
 			// parameter declares, and changing either signature can switch the overload picked or
 			// stop this line from compiling.
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// Same forwarding, with the connection string passed on as the final argument. The
 		/// overloads without one leave the choice of database to BusinessObjectQuery.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, int>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, int>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, int newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Int32>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Int32>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
 		/// newValue may be null here and is forwarded unchanged. This overload only applies when
 		/// the select lambda yields int?.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<int> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<int> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -50,18 +50,18 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// command whose transaction was begun on a different connection, so pass a transaction
 		/// from this same connection.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, int>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, int>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Int32>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Int32>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Nullable variant of the connection-plus-transaction form; a null newValue is forwarded
 		/// unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<int>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -71,41 +71,41 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// BusinessObjectQuery with System.Double as the value type. Write 0.1f to stay on this
 		/// overload.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, float>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, float newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, float>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Single>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Single>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// Nullable float variant; a null newValue is forwarded unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<float> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<float> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Single>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Single>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, float>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, float>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Single>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Single>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<float> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<float> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Single>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Single>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
 		/// Connection-plus-transaction form for float; the transaction must belong to the given
 		/// connection.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, float>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, float>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Single>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Single>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<float>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Single>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Single>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -113,74 +113,74 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// as 5.5 has no implicit conversion to decimal, and a decimal lambda result does not
 		/// convert to double. No overload then applies, so write 5.5m.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, decimal newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Decimal>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Decimal>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// Nullable decimal variant; a null newValue is forwarded unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<decimal> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<decimal> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Decimal>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Decimal>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<decimal> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<decimal> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, decimal>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Decimal>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Decimal>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Double overload. As noted for float, it also catches float columns given a double value,
 		/// because the float lambda result widens to double.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, double>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, double newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, double>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Double>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Double>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// Nullable double variant; a null newValue is forwarded unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<double> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<double> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Double>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Double>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, double>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, double>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Double>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Double>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<double> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<double> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Double>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Double>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, double>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, double>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Double>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Double>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<double>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Double>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Double>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -188,37 +188,37 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// but an int variable needs an explicit cast. In an unchecked context that cast wraps, so
 		/// (short)40000 becomes -25536 before it ever reaches the update.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, short>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, short newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, short>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Int16>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Int16>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// Nullable short variant; a null newValue is forwarded unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<short> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<short> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, short>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, short>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Int16>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Int16>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<short> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<short> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, short>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, short>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Int16>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Int16>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<short>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -226,63 +226,63 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// through this same overload. Nothing here checks the string's length against the column,
 		/// and whatever happens to null or an over-long value is up to BusinessObjectQuery.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, string>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, string newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, string>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, string newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.String>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.String>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// String form with a connection string, forwarded unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, string>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, string>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.String>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.String>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
 		/// String form with a connection and transaction; the transaction must come from that
 		/// connection.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, string>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, string>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.String>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.String>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
 		/// The DateTime is forwarded as is, including its Kind. Nothing here converts it between
 		/// local time and UTC.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.DateTime newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.DateTime newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.DateTime>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.DateTime>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// Nullable DateTime variant; a null newValue is forwarded unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<System.DateTime> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<System.DateTime> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.DateTime newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.DateTime>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.DateTime>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<System.DateTime> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<System.DateTime> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.DateTime>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.DateTime>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.DateTime>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<System.DateTime>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -290,74 +290,74 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// the two lambdas still compiles and treats the filter as the column to set, so check
 		/// argument order when editing such calls.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, bool newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Boolean>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Boolean>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// Nullable bool variant; here select yields bool? while where still yields bool, so
 		/// swapped arguments no longer compile.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<bool> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<bool> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Boolean>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Boolean>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<bool> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<bool> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Boolean>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Boolean>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<bool>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
 		/// Guid overload; the value is forwarded unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Guid newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Guid newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Guid>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Guid>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
 		/// Nullable Guid variant; a null newValue is forwarded unchanged.
 		/// </summary>
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<System.Guid> newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<System.Guid> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Guid newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Guid>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Guid>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<System.Guid> newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<System.Guid> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connectionString);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Guid>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Guid>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Guid>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
-		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery, bool>> where, System.Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.privilegios_posQuery, bool>> where, System.Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.Entity.privilegios_posQuery,System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.privilegios_pos,VALTANIA.Domain.EFDAL.privilegios_posQuery,System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "privilegios_pos", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		#endregion

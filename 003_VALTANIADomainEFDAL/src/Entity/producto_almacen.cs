@@ -892,265 +892,265 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		#region Int32
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Int32>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Int32 newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Int32>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Int32>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Int32>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Int32> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Int32>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Int32 newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Int32>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Int32>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Int32>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Int32> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Int32>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Int32 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Int32>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Int32>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Int32>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Int32> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Int32>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region Single
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Single>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Single newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Single>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Single>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Single>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Single> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Single>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Single newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Single>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Single>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Single>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Single> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Single>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Single newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Single>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Single>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Single>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Single> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Single>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region Decimal
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Decimal>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Decimal newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Decimal>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Decimal>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Decimal>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Decimal> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Decimal>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Decimal>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Decimal>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Decimal>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Decimal> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Decimal>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Decimal>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Decimal>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Decimal>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Decimal>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region Double
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Double>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Double newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Double>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Double>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Double>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Double> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Double>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Double>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Double>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Double>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Double> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Double>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Double>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Double>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Double>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Double>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region Int16
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Int16>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Int16 newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Int16>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Int16>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Int16>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Int16> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Int16>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Int16 newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Int16>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Int16>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Int16>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Int16> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Int16>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Int16 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Int16>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Int16>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Int16>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Int16> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Int16>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region String
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, String>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, String newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.String>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.String>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, String>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, String newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.String>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.String>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, String>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, String newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.String>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.String>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region DateTime
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, DateTime>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, DateTime newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.DateTime>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.DateTime>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<DateTime>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<DateTime> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, DateTime>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.DateTime>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.DateTime>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<DateTime>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<DateTime> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, DateTime>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.DateTime>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.DateTime>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<DateTime>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.DateTime>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region Boolean
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Boolean>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Boolean newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Boolean>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Boolean>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Boolean>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Boolean> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Boolean>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Boolean newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Boolean>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Boolean>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Boolean>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Boolean> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Boolean>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Boolean newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Boolean>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Boolean>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Boolean>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Boolean> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Boolean>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 		#region Guid
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Guid>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Guid newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Guid>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Guid>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Guid>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Guid> newValue)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Guid>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Guid>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Guid>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Guid>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Guid> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, Guid>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Guid>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Guid>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<Func<producto_almacenQuery, System.Nullable<Guid>>> select, System.Linq.Expressions.Expression<Func<producto_almacenQuery, bool>> where, System.Nullable<Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Entity.producto_almacenQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.producto_almacenQuery, System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "producto_almacen", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 

@@ -19,7 +19,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	[global::nHydrate.EFCore.Attributes.EntityMetadata("recompensa", false, false, false, false, "", true, false, false, "dbo")]
 	#pragma warning disable 0612, 0618
 	[global::System.ComponentModel.DataAnnotations.MetadataType(typeof(VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.recompensaMetadata))]
-	public class recompensa: global::nHydrate.EFCore.DataAccess.NHEntityObject, global::nHydrate.EFCore.DataAccess.IBusinessObject, global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, global::nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, global::VALTANIA.Domain.EFDAL.Entity.IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Irecompensa, global::System.ICloneable, global::System.IEquatable<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Irecompensa>
+	public class recompensa: global::nHydrate.EFCore.DataAccess.NHEntityObject, global::nHydrate.EFCore.DataAccess.IBusinessObject, global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, global::nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, global::VALTANIA.Domain.EFDAL.IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Irecompensa, global::System.ICloneable, global::System.IEquatable<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Irecompensa>
 	{
 
 		#region Field Name Constants
@@ -1014,7 +1014,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<recompensaQuery, bool>> where)
 		{
 			// Uses a default optimizer and the connection string configured on DomainEntities.
-			return recompensa.DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return recompensa.DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 		
 		/// <summary>
@@ -1022,7 +1022,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public static int DeleteData(global::System.Linq.Expressions.Expression<global::System.Func<recompensaQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return recompensa.DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return recompensa.DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 		
 		/// <summary>
@@ -1045,7 +1045,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// The connection string is passed through Util.StripEFCS2Normal before it opens a
 			// plain connection for a LINQ to SQL DataContext, so this path does not go through the
 			// Entity Framework context.
-			using (var cn = global::VALTANIA.Domain.EFDAL.Entity.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
+			using (var cn = global::VALTANIA.Domain.EFDAL.DBHelper.GetConnection(Util.StripEFCS2Normal(connectionString)))
 			using (var db = new global::System.Data.Linq.DataContext(cn))
 			{
 				var table = db.GetTable<recompensaQuery>();
@@ -1054,7 +1054,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					// The timeout is in seconds and applies to the whole batch, which holds the
 					// key SELECT, the DELETE and the row count.
 					cmd.CommandTimeout = 30;
-					var sqlParser = global::VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.Create(cmd.CommandText, global::VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.ObjectTypeConstants.Table);
+					var sqlParser = global::VALTANIA.Domain.EFDAL.LinqSQLParser.Create(cmd.CommandText, global::VALTANIA.Domain.EFDAL.LinqSQLParser.ObjectTypeConstants.Table);
 					// The filter is run once as a SELECT over the parsed LINQ query to copy the
 					// matching keys into the session temp table #t. The DELETE that follows joins
 					// on those keys only, so it never has to re-evaluate the LINQ aliases and
@@ -1404,13 +1404,13 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
         #region IEntityWithContext Implementation
 
-		private global::VALTANIA.Domain.EFDAL.Entity.DomainEntities _internalContext;
+		private global::VALTANIA.Domain.EFDAL.DomainEntities _internalContext;
 
 		/// <summary>
 		/// Holds the context this entity was associated with. It is kept per instance and is not
 		/// carried over by Clone.
 		/// </summary>
-		global::VALTANIA.Domain.EFDAL.Entity.DomainEntities global::VALTANIA.Domain.EFDAL.Entity.IEntityWithContext.Context
+		global::VALTANIA.Domain.EFDAL.DomainEntities global::VALTANIA.Domain.EFDAL.IEntityWithContext.Context
 		{
 			get
 			{

@@ -16,7 +16,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	[System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.reserva_posMetadata))]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator","5.1.2")]
 	[nHydrate.EFCore.Attributes.FieldNameConstantsAttribute(typeof(FieldNameConstants))]
-	public partial class reserva_pos : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, VALTANIA.Domain.EFDAL.Entity.IEntityWithContext, System.ComponentModel.IDataErrorInfo, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos, System.ICloneable, System.IEquatable<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos> 
+	public partial class reserva_pos : nHydrate.EFCore.DataAccess.NHEntityObject, nHydrate.EFCore.DataAccess.IBusinessObject, nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, nHydrate.EFCore.DataAccess.INHEntityObject, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging, VALTANIA.Domain.EFDAL.IEntityWithContext, System.ComponentModel.IDataErrorInfo, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos, System.ICloneable, System.IEquatable<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos> 
 	{ 
 
 		#region Primitive Properties
@@ -121,7 +121,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		protected nHydrate.EFCore.DataAccess.IPrimaryKey _primaryKey;
 
-		private VALTANIA.Domain.EFDAL.Entity.DomainEntities _internalContext;
+		private VALTANIA.Domain.EFDAL.DomainEntities _internalContext;
 
 
 
@@ -1751,7 +1751,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<reserva_posQuery, bool>> where)
 		{
-            return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+            return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
@@ -1759,7 +1759,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public static int DeleteData(System.Linq.Expressions.Expression<System.Func<reserva_posQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-            return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+            return DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
@@ -2296,7 +2296,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		#region IEntityWithContext implementation
 
-		VALTANIA.Domain.EFDAL.Entity.DomainEntities IEntityWithContext.Context
+		VALTANIA.Domain.EFDAL.DomainEntities IEntityWithContext.Context
 		{
             get { return this._internalContext; }
             set { this._internalContext = value; }

@@ -503,9 +503,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <remarks>The 'is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int DeleteData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where)
+		public static int DeleteData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where)
 		{
-			return tipo_descuento.DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return tipo_descuento.DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
@@ -514,9 +514,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="optimizer">Defines table join optimizations to use for the query</param>
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <remarks>The 'is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int DeleteData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
-			return tipo_descuento.DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return tipo_descuento.DeleteData(where, optimizer, VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		/// <summary>
@@ -525,7 +525,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int DeleteData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, string connectionString)
+		public static int DeleteData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, string connectionString)
 		{
 			return tipo_descuento.DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -537,15 +537,15 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int DeleteData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			if (optimizer == null)
 				optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
-			using (var connection = DBHelper.GetConnection(VALTANIA.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+			using (var connection = DBHelper.GetConnection(VALTANIA.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 			{
 				using (var context = new System.Data.Linq.DataContext(connection))
 				{
-					var table = context.GetTable<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery>();
+					var table = context.GetTable<VALTANIA.Domain.EFDAL.tipo_descuentoQuery>();
 					using (var cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(context, table, where))
 					{
 						cmd.CommandTimeout = 30;
@@ -582,9 +582,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, int newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, int newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -594,9 +594,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, int? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, int? newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -607,9 +607,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, int newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, int newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -620,9 +620,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, int? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, int? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -634,9 +634,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -648,9 +648,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, int? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, int?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, int?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -660,9 +660,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, float newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, float newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -672,9 +672,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, float? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, float? newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -685,9 +685,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, float newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, float newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -698,9 +698,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, float? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, float? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -712,9 +712,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -726,9 +726,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, float? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, float?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, float?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -738,9 +738,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, decimal newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, decimal newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -750,9 +750,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, decimal? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, decimal? newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -763,9 +763,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, decimal newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -776,9 +776,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, decimal? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, decimal? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -790,9 +790,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -804,9 +804,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, decimal? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, decimal?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, decimal?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -816,9 +816,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, double newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, double newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -828,9 +828,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, double? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, double? newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -841,9 +841,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, double newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -854,9 +854,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, double? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, double? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -868,9 +868,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -882,9 +882,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, double? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, double?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, double?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -894,9 +894,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, short newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, short newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -906,9 +906,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, short? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, short? newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -919,9 +919,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, short newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, short newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -932,9 +932,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, short? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, short? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -946,9 +946,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -960,9 +960,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, short? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, short?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, short?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -972,9 +972,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, string>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, string newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, string>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, string newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, string>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, string>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -985,9 +985,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, string>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, string newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, string>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, string newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, string>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, string>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -999,9 +999,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, string>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, string>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, string>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, string>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1011,9 +1011,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, DateTime newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, DateTime newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1023,9 +1023,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, DateTime? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, DateTime? newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1036,9 +1036,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, DateTime newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1049,9 +1049,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, DateTime? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, DateTime? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1063,9 +1063,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1077,9 +1077,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, DateTime? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.DateTime?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.DateTime?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1089,9 +1089,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, bool newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, bool newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1101,9 +1101,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, bool? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, bool? newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1114,9 +1114,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, bool newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1127,9 +1127,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, bool? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, bool? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1141,9 +1141,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1155,9 +1155,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, bool? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1167,9 +1167,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, Guid newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, Guid newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1179,9 +1179,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="where">An nHydrateQuery that represents the T-SQL where clause</param>
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, Guid? newValue)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, Guid? newValue)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false);
 		}
 
 		/// <summary>
@@ -1192,9 +1192,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, Guid newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1205,9 +1205,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="newValue">The new value of the field being updated</param>
 		/// <param name="connectionString">The connection string to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, Guid? newValue, string connectionString)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, Guid? newValue, string connectionString)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connectionString);
 		}
 
 		/// <summary>
@@ -1219,9 +1219,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1233,9 +1233,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <param name="connection">The connection belonging to a transaction to use to attach to the database</param>
 		/// <param name="transaction">The transaction to use to attach to the database</param>
 		/// <remarks>The 'Is' keyword is not supported for NULL comparision. The '=' keyword must be used for NULL evaluation.</remarks>
-		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, bool>> where, Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid?>> select, System.Linq.Expressions.Expression<Func<VALTANIA.Domain.EFDAL.tipo_descuentoQuery, bool>> where, Guid? newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.Interfaces.Entity.tipo_descuentoQuery, System.Guid?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<tipo_descuento, VALTANIA.Domain.EFDAL.tipo_descuentoQuery, System.Guid?>.UpdateData(select, where, newValue, "tipo_descuento", GetDatabaseFieldName, false, connection, transaction);
 		}
 		#endregion
 

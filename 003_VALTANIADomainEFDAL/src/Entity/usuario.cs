@@ -1623,12 +1623,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int DeleteData(global::System.Linq.Expressions.Expression<Func<usuarioQuery, bool>> where)
 		{
-			return usuario.DeleteData(where, new QueryOptimizer(), global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return usuario.DeleteData(where, new QueryOptimizer(), global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		public static int DeleteData(global::System.Linq.Expressions.Expression<Func<usuarioQuery, bool>> where, QueryOptimizer optimizer)
 		{
-			return usuario.DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+			return usuario.DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 		}
 
 		public static int DeleteData(global::System.Linq.Expressions.Expression<Func<usuarioQuery, bool>> where, string connectionString)
@@ -1653,7 +1653,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 						// The timeout is 30 seconds and covers both the temp-table select and the
 						// delete.
 						cmd.CommandTimeout = 30;
-						var x = LinqSQLParser.Create(cmd.CommandText, global::VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.ObjectTypeConstants.Table);
+						var x = LinqSQLParser.Create(cmd.CommandText, global::VALTANIA.Domain.EFDAL.LinqSQLParser.ObjectTypeConstants.Table);
 						// Matching keys are first copied into #t, then rows are deleted by joining
 						// on ID_USUARIO. This way the delete uses the same filter the LINQ query
 						// produced, even when it involves joins.

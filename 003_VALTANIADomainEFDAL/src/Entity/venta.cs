@@ -2811,7 +2811,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			if (optimizer == null)
 				optimizer = new nHydrate.EFCore.DataAccess.QueryOptimizer();
 
-					using (var conn = DBHelper.GetConnection(global::VALTANIA.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+					using (var conn = DBHelper.GetConnection(global::VALTANIA.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 					using (var ctx = new System.Data.Linq.DataContext(conn))
 					{
 						var table = ctx.GetTable<ventaQuery>();
@@ -2819,7 +2819,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 						using (var cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand(ctx, table, where))
 						{
 							cmd.CommandTimeout = 30;
-							var parse = VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.Create(cmd.CommandText, VALTANIA.Domain.EFDAL.Entity.LinqSQLParser.ObjectTypeConstants.Table);
+							var parse = VALTANIA.Domain.EFDAL.LinqSQLParser.Create(cmd.CommandText, VALTANIA.Domain.EFDAL.LinqSQLParser.ObjectTypeConstants.Table);
 							var sql = "SELECT [t0].[ID_VENTA] INTO #t\r\n";
 							sql += parse.GetFromClause(optimizer) + "\r\n";
 							sql += parse.GetWhereClause();
@@ -2848,32 +2848,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, int>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, int newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, int>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, int>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<int>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<int> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, int>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, int newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, int>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, int>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<int>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<int> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, int>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, int newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, int>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, int>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<int>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<int> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<int>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion
@@ -2882,32 +2882,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, float>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, float newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, float>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, float>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<float>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<float> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, float>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, float newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, float>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, float>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<float>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<float> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, float>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, float newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, float>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, float>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<float>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<float> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<float>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion
@@ -2916,32 +2916,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, decimal>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, decimal newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, decimal>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, decimal>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<decimal> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, decimal>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, decimal newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, decimal>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, decimal>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<decimal> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, decimal>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, decimal>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, decimal>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<decimal>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<decimal>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion
@@ -2950,32 +2950,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, double>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, double newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, double>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, double>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<double>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<double> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, double>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, double newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, double>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, double>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<double>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<double> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, double>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, double>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, double>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<double>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<double>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion
@@ -2984,32 +2984,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, short>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, short newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, short>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, short>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<short>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<short> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, short>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, short newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, short>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, short>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<short>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<short> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, short>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, short newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, short>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, short>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<short>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<short> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<short>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion
@@ -3018,17 +3018,17 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, string>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, string newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, string>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, string>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, string>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, string newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, string>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, string>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, string>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, string newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, string>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, string>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion
@@ -3037,32 +3037,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.DateTime>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.DateTime newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<global::System.DateTime>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.DateTime>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.DateTime newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<global::System.DateTime>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.DateTime>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<global::System.DateTime>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<global::System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion
@@ -3071,32 +3071,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, bool newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, bool>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, bool>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<bool>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<bool> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, bool newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, bool>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, bool>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<bool>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<bool> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, bool newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, bool>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, bool>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<bool>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<bool> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<bool>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion
@@ -3105,32 +3105,32 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, System.Guid>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, System.Guid newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, System.Guid>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, System.Guid>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<System.Guid> newValue)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, System.Guid>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, System.Guid newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, System.Guid>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, System.Guid>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<System.Guid> newValue, string connectionString)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connectionString);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, System.Guid>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, System.Guid>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, System.Guid>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 		public static int UpdateData(System.Linq.Expressions.Expression<global::System.Func<ventaQuery, global::System.Nullable<System.Guid>>> select, System.Linq.Expressions.Expression<global::System.Func<ventaQuery, bool>> where, global::System.Nullable<System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return VALTANIA.Domain.EFDAL.Entity.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Entity.ventaQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
+			return VALTANIA.Domain.EFDAL.BusinessObjectQuery<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.ventaQuery, global::System.Nullable<System.Guid>>.UpdateData(select, where, newValue, "venta", new GetDatabaseFieldNameDelegate(GetDatabaseFieldName), false, connection, transaction);
 		}
 
 			#endregion

@@ -1610,12 +1610,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 	public static int DeleteData(Expression<Func<venta_productoQuery, bool>> where)
 	{
-		return venta_producto.DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+		return venta_producto.DeleteData(where, new global::nHydrate.EFCore.DataAccess.QueryOptimizer(), global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 	}
 
 	public static int DeleteData(Expression<Func<venta_productoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 	{
-		return venta_producto.DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.Entity.DomainEntities.GetConnectionString());
+		return venta_producto.DeleteData(where, optimizer, global::VALTANIA.Domain.EFDAL.DomainEntities.GetConnectionString());
 	}
 
 	public static int DeleteData(Expression<Func<venta_productoQuery, bool>> where, string connectionString)
@@ -1626,7 +1626,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	public static int DeleteData(Expression<Func<venta_productoQuery, bool>> where, global::nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 	{
 		if (optimizer == null) optimizer = new global::nHydrate.EFCore.DataAccess.QueryOptimizer();
-		using (var conn = DBHelper.GetConnection(global::VALTANIA.Domain.EFDAL.Entity.Util.StripEFCS2Normal(connectionString)))
+		using (var conn = DBHelper.GetConnection(global::VALTANIA.Domain.EFDAL.Util.StripEFCS2Normal(connectionString)))
 		{
 			using (var dc = new System.Data.Linq.DataContext(conn))
 			{
@@ -2204,27 +2204,27 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				else this.DESCUENTO = decimal.Parse(newValue.ToString());
 			}
 			else if (field == FieldNameConstants.ENVIADO_COCINA)
-				this.ENVIADO_COCINA = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+				this.ENVIADO_COCINA = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 			else if (field == FieldNameConstants.ESTADO_COCINA)
-				this.ESTADO_COCINA = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+				this.ESTADO_COCINA = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 			else if (field == FieldNameConstants.ID_ALMACEN)
-				this.ID_ALMACEN = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_ALMACEN = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_CATEGORIA)
-				this.ID_CATEGORIA = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_CATEGORIA = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_FACTURA_POS)
-				this.ID_FACTURA_POS = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_FACTURA_POS = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_MONITOR_COCINA)
-				this.ID_MONITOR_COCINA = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_MONITOR_COCINA = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_PRODUCTO)
-				this.ID_PRODUCTO = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_PRODUCTO = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_RESERVA_POS)
-				this.ID_RESERVA_POS = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_RESERVA_POS = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_TRANSACCION_TARJETA)
-				this.ID_TRANSACCION_TARJETA = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_TRANSACCION_TARJETA = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_USUARIO)
-				this.ID_USUARIO = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_USUARIO = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_VENTA)
-				this.ID_VENTA = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperIntNullableInternal(newValue);
+				this.ID_VENTA = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperIntNullableInternal(newValue);
 			else if (field == FieldNameConstants.ID_VENTA_PRODUCTO)
 				throw new Exception("Field '" + field.ToString() + "' is a primary key and cannot be set!");
 			else if (field == FieldNameConstants.IMPUESTO)
@@ -2242,9 +2242,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				else this.LISTO_COCINA = decimal.Parse(newValue.ToString());
 			}
 			else if (field == FieldNameConstants.OBSERVACIONES)
-				this.OBSERVACIONES = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+				this.OBSERVACIONES = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 			else if (field == FieldNameConstants.ORDEN_COCINA)
-				this.ORDEN_COCINA = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+				this.ORDEN_COCINA = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 			else if (field == FieldNameConstants.PRECIO)
 			{
 				if (newValue == null) throw new Exception("Field 'PRECIO' does not allow null values!");
@@ -2260,7 +2260,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				else this.PRECIO_ORIGINAL = decimal.Parse(newValue.ToString());
 			}
 			else if (field == FieldNameConstants.TIMESPAN)
-				this.TIMESPAN = global::VALTANIA.Domain.EFDAL.Entity.GlobalValues.SetValueHelperDateTimeNullableInternal(newValue);
+				this.TIMESPAN = global::VALTANIA.Domain.EFDAL.GlobalValues.SetValueHelperDateTimeNullableInternal(newValue);
 			else if (field == FieldNameConstants.TOTAL)
 			{
 				if (newValue == null) throw new Exception("Field 'TOTAL' does not allow null values!");

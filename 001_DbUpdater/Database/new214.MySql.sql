@@ -1,0 +1,39 @@
+-- Tables of the new214 context (DbUpdater._214, model jclhotelModel5): estancia and its facturas.
+-- Column for column as in Model/new214.ssdl.
+
+CREATE TABLE estancia (
+  ID_ESTANCIA int NOT NULL,
+  FECHA_INI datetime NOT NULL,
+  FECHA_FIN datetime NOT NULL,
+  CANT_PERSONAS int NOT NULL,
+  OBSERVACIONES varchar(500) NULL,
+  IMPORTE_ESTANCIA decimal(18,2) NOT NULL,
+  CHECK_OUT char(1) NOT NULL,
+  ID_AGENCIA int NULL,
+  ID_TIPO_HAB int NOT NULL,
+  ID_CLIENTE int NOT NULL,
+  COBRADO decimal(18,2) NOT NULL,
+  POR_COBRAR decimal(18,2) NOT NULL,
+  ID_ESTANCIA_GRUPO int NULL,
+  TIMESPAN datetime NULL,
+  CANT_NINOS int NOT NULL,
+  TIPO_PLAN int NOT NULL,
+  VALOR_PLAN decimal(18,2) NOT NULL,
+  TOTAL_PLAN decimal(18,2) NOT NULL,
+  ID_TIPO_TARIFA int NULL,
+  PAGADA_AGENCIA char(1) NULL,
+  EXEN_IMP1 char(1) NOT NULL,
+  EXEN_IMP2 char(1) NOT NULL,
+  EXEN_IMP3 char(1) NOT NULL,
+  ID_CLIE_FAC int NULL,
+  TOTAL_PAGADO decimal(18,2) NOT NULL,
+  PRIMARY KEY (ID_ESTANCIA)
+) ENGINE=InnoDB;
+
+CREATE TABLE factura (
+  ID_FACTURA int NOT NULL,
+  ID_ESTANCIA int NULL,
+  PRIMARY KEY (ID_FACTURA),
+  KEY factura_fk1 (ID_ESTANCIA),
+  CONSTRAINT factura_fk1 FOREIGN KEY (ID_ESTANCIA) REFERENCES estancia (ID_ESTANCIA)
+) ENGINE=InnoDB;
