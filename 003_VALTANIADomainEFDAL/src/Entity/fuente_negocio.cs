@@ -17,22 +17,22 @@ using System.Text.RegularExpressions;
 
 namespace VALTANIA.Domain.EFDAL.Entity
 {
-	#region agencia
+	#region fuente_negocio
 
 	/// <summary>
-	/// Entity for the dbo.agencia table, keyed by ID_AGENCIA. Each scalar setter checks its input,
+	/// Entity for the dbo.fuente_negocio table, keyed by ID_AGENCIA. Each scalar setter checks its input,
 	/// returns early when the value is unchanged, and brackets the write with change notifications,
 	/// which is what Entity Framework change tracking and data binding rely on.
 	/// </summary>
 	[Serializable]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
-	[global::nHydrate.EFCore.Attributes.EntityMetadataAttribute("agencia", false, false, false, false, "", true, false, false, "dbo")]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="VALTANIA.Domain.EFDAL.Entity", Name="agencia")]
+	[global::nHydrate.EFCore.Attributes.EntityMetadataAttribute("fuente_negocio", false, false, false, false, "", true, false, false, "dbo")]
+	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="VALTANIA.Domain.EFDAL.Entity", Name="fuente_negocio")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.agenciaMetadata))]
-	[global::nHydrate.EFCore.Attributes.FieldNameConstants(typeof(agencia.FieldNameConstants))]
+	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.fuente_negocioMetadata))]
+	[global::nHydrate.EFCore.Attributes.FieldNameConstants(typeof(fuente_negocio.FieldNameConstants))]
 	
-	public class agencia : nHydrate.EFCore.DataAccess.NHEntityObject, global::nHydrate.EFCore.DataAccess.IBusinessObject, global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, global::nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia, global::System.ICloneable, global::System.IEquatable<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia>
+	public class fuente_negocio : nHydrate.EFCore.DataAccess.NHEntityObject, global::nHydrate.EFCore.DataAccess.IBusinessObject, global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, global::nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio, global::System.ICloneable, global::System.IEquatable<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio>
 	{
 		
 		#region Primitive Properties
@@ -55,8 +55,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				// notification, so an oversize value throws without touching the entity. Null
 				// skips the check and is stored. An empty string passes. The length is counted in
 				// UTF-16 chars.
-				if (value != null && value.Length > agencia.GetMaxLength(FieldNameConstants.APELLIDO_CONTACTO))
-				    throw new System.Exception("The data '" + value + "' is too large for the " + "agencia.APELLIDO_CONTACTO" + " field which has a length of " + agencia.GetMaxLength(FieldNameConstants.APELLIDO_CONTACTO).ToString() + ".");
+				if (value != null && value.Length > fuente_negocio.GetMaxLength(FieldNameConstants.APELLIDO_CONTACTO))
+				    throw new System.Exception("The data '" + value + "' is too large for the " + "fuente_negocio.APELLIDO_CONTACTO" + " field which has a length of " + fuente_negocio.GetMaxLength(FieldNameConstants.APELLIDO_CONTACTO).ToString() + ".");
 				// Returning early on an equal value means no PropertyChanging or PropertyChanged
 				// is raised, so assigning the current value never marks the entity as modified.
 				// The comparison is ordinal and case-sensitive: "abc" to "ABC" counts as a change.
@@ -91,8 +91,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			{
 				// Example: CELULAR allows 18 chars, so a 19-char string throws here and an 18-char
 				// one is stored.
-				if (value != null && value.Length > agencia.GetMaxLength(FieldNameConstants.CELULAR))
-				    throw new System.Exception("The data '" + value + "' is too large for the " + "agencia.CELULAR" + " field which has a length of " + agencia.GetMaxLength(FieldNameConstants.CELULAR).ToString() + ".");
+				if (value != null && value.Length > fuente_negocio.GetMaxLength(FieldNameConstants.CELULAR))
+				    throw new System.Exception("The data '" + value + "' is too large for the " + "fuente_negocio.CELULAR" + " field which has a length of " + fuente_negocio.GetMaxLength(FieldNameConstants.CELULAR).ToString() + ".");
 				if (value == _cELULAR) return;
 				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.String>(value, "CELULAR");
 				if (eventData.Cancel) return;
@@ -116,8 +116,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (value != null && value.Length > agencia.GetMaxLength(FieldNameConstants.CORREO))
-				    throw new System.Exception("The data '" + value + "' is too large for the " + "agencia.CORREO" + " field which has a length of " + agencia.GetMaxLength(FieldNameConstants.CORREO).ToString() + ".");
+				if (value != null && value.Length > fuente_negocio.GetMaxLength(FieldNameConstants.CORREO))
+				    throw new System.Exception("The data '" + value + "' is too large for the " + "fuente_negocio.CORREO" + " field which has a length of " + fuente_negocio.GetMaxLength(FieldNameConstants.CORREO).ToString() + ".");
 				if (value == _cORREO) return;
 				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.String>(value, "CORREO");
 				if (eventData.Cancel) return;
@@ -154,28 +154,51 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 		}
 	
-		protected string _nOMBRE_AGENCIA;
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		protected int? _iD_TIPO_FUENTE_NEGOCIO;
+		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.ComponentModel.DisplayName("NOMBRE_AGENCIA")]
+		[global::System.ComponentModel.DisplayName("ID_TIPO_FUENTE_NEGOCIO")]
 		[global::System.ComponentModel.Browsable(true)]
 		[DebuggerNonUserCode()]
-		public virtual string NOMBRE_AGENCIA
+		public virtual int? ID_TIPO_FUENTE_NEGOCIO
 		{
 			get
 			{
-				return _nOMBRE_AGENCIA;
+				return _iD_TIPO_FUENTE_NEGOCIO;
 			}
 			set
 			{
-				if (value != null && value.Length > agencia.GetMaxLength(FieldNameConstants.NOMBRE_AGENCIA))
-				    throw new System.Exception("The data '" + value + "' is too large for the " + "agencia.NOMBRE_AGENCIA" + " field which has a length of " + agencia.GetMaxLength(FieldNameConstants.NOMBRE_AGENCIA).ToString() + ".");
-				if (value == _nOMBRE_AGENCIA) return;
-				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.String>(value, "NOMBRE_AGENCIA");
+				if (value == _iD_TIPO_FUENTE_NEGOCIO) return;
+				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.Nullable<System.Int32>>(value, "ID_TIPO_FUENTE_NEGOCIO");
 				if (eventData.Cancel) return;
-				this.ReportPropertyChanging("NOMBRE_AGENCIA");
-				_nOMBRE_AGENCIA = eventData.Value;
-				this.ReportPropertyChanged("NOMBRE_AGENCIA");
+				this.ReportPropertyChanging("ID_TIPO_FUENTE_NEGOCIO");
+				_iD_TIPO_FUENTE_NEGOCIO = eventData.Value;
+				this.ReportPropertyChanged("ID_TIPO_FUENTE_NEGOCIO");
+			}
+		}
+	
+		protected string _nOMBRE;
+		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Runtime.Serialization.DataMemberAttribute()]
+		[global::System.ComponentModel.DisplayName("NOMBRE")]
+		[global::System.ComponentModel.Browsable(true)]
+		[DebuggerNonUserCode()]
+		public virtual string NOMBRE
+		{
+			get
+			{
+				return _nOMBRE;
+			}
+			set
+			{
+				if (value != null && value.Length > fuente_negocio.GetMaxLength(FieldNameConstants.NOMBRE))
+				    throw new System.Exception("The data '" + value + "' is too large for the " + "fuente_negocio.NOMBRE" + " field which has a length of " + fuente_negocio.GetMaxLength(FieldNameConstants.NOMBRE).ToString() + ".");
+				if (value == _nOMBRE) return;
+				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.String>(value, "NOMBRE");
+				if (eventData.Cancel) return;
+				this.ReportPropertyChanging("NOMBRE");
+				_nOMBRE = eventData.Value;
+				this.ReportPropertyChanged("NOMBRE");
 			}
 		}
 	
@@ -193,8 +216,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (value != null && value.Length > agencia.GetMaxLength(FieldNameConstants.NOMBRE_CONTACTO))
-				    throw new System.Exception("The data '" + value + "' is too large for the " + "agencia.NOMBRE_CONTACTO" + " field which has a length of " + agencia.GetMaxLength(FieldNameConstants.NOMBRE_CONTACTO).ToString() + ".");
+				if (value != null && value.Length > fuente_negocio.GetMaxLength(FieldNameConstants.NOMBRE_CONTACTO))
+				    throw new System.Exception("The data '" + value + "' is too large for the " + "fuente_negocio.NOMBRE_CONTACTO" + " field which has a length of " + fuente_negocio.GetMaxLength(FieldNameConstants.NOMBRE_CONTACTO).ToString() + ".");
 				if (value == _nOMBRE_CONTACTO) return;
 				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.String>(value, "NOMBRE_CONTACTO");
 				if (eventData.Cancel) return;
@@ -218,8 +241,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (value != null && value.Length > agencia.GetMaxLength(FieldNameConstants.OBSERVACIONES))
-				    throw new System.Exception("The data '" + value + "' is too large for the " + "agencia.OBSERVACIONES" + " field which has a length of " + agencia.GetMaxLength(FieldNameConstants.OBSERVACIONES).ToString() + ".");
+				if (value != null && value.Length > fuente_negocio.GetMaxLength(FieldNameConstants.OBSERVACIONES))
+				    throw new System.Exception("The data '" + value + "' is too large for the " + "fuente_negocio.OBSERVACIONES" + " field which has a length of " + fuente_negocio.GetMaxLength(FieldNameConstants.OBSERVACIONES).ToString() + ".");
 				if (value == _oBSERVACIONES) return;
 				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.String>(value, "OBSERVACIONES");
 				if (eventData.Cancel) return;
@@ -243,8 +266,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (value != null && value.Length > agencia.GetMaxLength(FieldNameConstants.TELEFONO))
-				    throw new System.Exception("The data '" + value + "' is too large for the " + "agencia.TELEFONO" + " field which has a length of " + agencia.GetMaxLength(FieldNameConstants.TELEFONO).ToString() + ".");
+				if (value != null && value.Length > fuente_negocio.GetMaxLength(FieldNameConstants.TELEFONO))
+				    throw new System.Exception("The data '" + value + "' is too large for the " + "fuente_negocio.TELEFONO" + " field which has a length of " + fuente_negocio.GetMaxLength(FieldNameConstants.TELEFONO).ToString() + ".");
 				if (value == _tELEFONO) return;
 				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.String>(value, "TELEFONO");
 				if (eventData.Cancel) return;
@@ -344,8 +367,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (value != null && value.Length > agencia.GetMaxLength(FieldNameConstants.URL))
-				    throw new System.Exception("The data '" + value + "' is too large for the " + "agencia.URL" + " field which has a length of " + agencia.GetMaxLength(FieldNameConstants.URL).ToString() + ".");
+				if (value != null && value.Length > fuente_negocio.GetMaxLength(FieldNameConstants.URL))
+				    throw new System.Exception("The data '" + value + "' is too large for the " + "fuente_negocio.URL" + " field which has a length of " + fuente_negocio.GetMaxLength(FieldNameConstants.URL).ToString() + ".");
 				if (value == _uRL) return;
 				var eventData = new nHydrate.EFCore.EventArgs.ChangingEventArgs<System.String>(value, "URL");
 				if (eventData.Cancel) return;
@@ -424,8 +447,10 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			[global::System.ComponentModel.ReadOnly(true)]
 			[global::nHydrate.EFCore.Attributes.PrimaryKeyAttribute()]
 			ID_AGENCIA,
-			[System.ComponentModel.Description("Field mapping for the 'NOMBRE_AGENCIA' property")]
-			NOMBRE_AGENCIA,
+			[System.ComponentModel.Description("Field mapping for the 'ID_TIPO_FUENTE_NEGOCIO' property")]
+			ID_TIPO_FUENTE_NEGOCIO,
+			[System.ComponentModel.Description("Field mapping for the 'NOMBRE' property")]
+			NOMBRE,
 			[System.ComponentModel.Description("Field mapping for the 'NOMBRE_CONTACTO' property")]
 			NOMBRE_CONTACTO,
 			[System.ComponentModel.Description("Field mapping for the 'OBSERVACIONES' property")]
@@ -456,7 +481,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			switch (field)
 			{
 				case FieldNameConstants.APELLIDO_CONTACTO: //STRING
-					return 30;
+					return 100;
 				case FieldNameConstants.CELULAR: //STRING
 					return 18;
 				case FieldNameConstants.CORREO: //STRING
@@ -465,10 +490,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					// 0 here means the field has no length, not a length of zero. Non-string
 					// setters never consult this value.
 					return 0;
-				case FieldNameConstants.NOMBRE_AGENCIA: //STRING
-					return 30;
+				case FieldNameConstants.ID_TIPO_FUENTE_NEGOCIO: //INT
+					return 0;
+				case FieldNameConstants.NOMBRE: //STRING
+					return 100;
 				case FieldNameConstants.NOMBRE_CONTACTO: //STRING
-					return 30;
+					return 100;
 				case FieldNameConstants.OBSERVACIONES: //STRING
 					// OBSERVACIONES uses int.MaxValue. No string can be longer than that, so its
 					// setter check never throws.
@@ -505,7 +532,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		
 		global::System.Type nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject.GetFieldNameConstants()
 		{
-			return typeof(agencia.FieldNameConstants);
+			return typeof(fuente_negocio.FieldNameConstants);
 		}
 		
 		#endregion
@@ -516,8 +543,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			// field is already typed as FieldNameConstants, so this comparison is between the same
 			// type whenever a value is passed.
-			if (field.GetType() != typeof(agencia.FieldNameConstants))
-				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.agencia.FieldNameConstants'.");
+			if (field.GetType() != typeof(fuente_negocio.FieldNameConstants))
+				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.fuente_negocio.FieldNameConstants'.");
 
 			switch (field)
 			{
@@ -529,7 +556,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					return typeof(System.String);
 				case FieldNameConstants.ID_AGENCIA:
 					return typeof(System.Int32);
-				case FieldNameConstants.NOMBRE_AGENCIA:
+				case FieldNameConstants.ID_TIPO_FUENTE_NEGOCIO:
+					return typeof(System.Nullable<System.Int32>);
+				case FieldNameConstants.NOMBRE:
 					return typeof(System.String);
 				case FieldNameConstants.NOMBRE_CONTACTO:
 					return typeof(System.String);
@@ -558,8 +587,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		
 		global::System.Type nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject.GetFieldType(global::System.Enum field)
 		{
-			if (field.GetType() != typeof(agencia.FieldNameConstants))
-				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.agencia.FieldNameConstants'.");
+			if (field.GetType() != typeof(fuente_negocio.FieldNameConstants))
+				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.fuente_negocio.FieldNameConstants'.");
 			return GetFieldType((FieldNameConstants)field);
 		}
 		
@@ -577,14 +606,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// The runtime type is checked before the cast, so an enum member from another entity's
 			// FieldNameConstants throws this message instead of being read as the member with the
 			// same ordinal.
-			if (field.GetType() != typeof(agencia.FieldNameConstants))
+			if (field.GetType() != typeof(fuente_negocio.FieldNameConstants))
 				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type '" + this.GetType().ToString() + ".FieldNameConstants'.");
 			return GetValue((FieldNameConstants)field, defaultValue);
 		}
 		
 		void nHydrate.EFCore.DataAccess.IBusinessObject.SetValue(global::System.Enum field, object newValue)
 		{
-			if (field.GetType() != typeof(agencia.FieldNameConstants))
+			if (field.GetType() != typeof(fuente_negocio.FieldNameConstants))
 				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type '" + this.GetType().ToString() + ".FieldNameConstants'.");
 			SetValue((FieldNameConstants)field, newValue);
 		}
@@ -631,10 +660,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return ((this.CORREO == null) ? defaultValue : this.CORREO);
 			if (field == FieldNameConstants.ID_AGENCIA)
 				return this.ID_AGENCIA;
-			// NOMBRE_AGENCIA is returned without the null check, so defaultValue is never
+			if (field == FieldNameConstants.ID_TIPO_FUENTE_NEGOCIO)
+				return ((this.ID_TIPO_FUENTE_NEGOCIO == null) ? defaultValue : (object)this.ID_TIPO_FUENTE_NEGOCIO);
+			// NOMBRE is returned without the null check, so defaultValue is never
 			// substituted for it even when the field holds null.
-			if (field == FieldNameConstants.NOMBRE_AGENCIA)
-				return this.NOMBRE_AGENCIA;
+			if (field == FieldNameConstants.NOMBRE)
+				return this.NOMBRE;
 			if (field == FieldNameConstants.NOMBRE_CONTACTO)
 				return ((this.NOMBRE_CONTACTO == null) ? defaultValue : this.NOMBRE_CONTACTO);
 			if (field == FieldNameConstants.OBSERVACIONES)
@@ -695,9 +726,13 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				// property instead.
 				throw new Exception("Field '" + field.ToString() + "' is a primary key and cannot be set!");
 			}
-			else if (field == FieldNameConstants.NOMBRE_AGENCIA)
+			else if (field == FieldNameConstants.ID_TIPO_FUENTE_NEGOCIO)
 			{
-				this.NOMBRE_AGENCIA = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+				this.ID_TIPO_FUENTE_NEGOCIO = GlobalValues.SetValueHelperIntNullableInternal(newValue);
+			}
+			else if (field == FieldNameConstants.NOMBRE)
+			{
+				this.NOMBRE = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 			}
 			else if (field == FieldNameConstants.NOMBRE_CONTACTO)
 			{
@@ -772,7 +807,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		#region ISerialize
 		
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("VALTANIA.Domain.EFDAL.Entity", "FK_Agencia22_estancia_agencia", "Agencia22estanciaList")]
+		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("VALTANIA.Domain.EFDAL.Entity", "FK_Agencia22_estancia_fuente_negocio", "Agencia22estanciaList")]
 		[XmlIgnore()]
 		[SoapIgnore()]
 		public virtual EntityCollection<estancia> Agencia22estanciaList
@@ -782,7 +817,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				// The collection comes from the relationship manager under the association name
 				// given in the attribute. Renaming either string without updating the model breaks
 				// the lookup at runtime.
-				var tempValue = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<estancia>("VALTANIA.Domain.EFDAL.Entity.FK_Agencia22_estancia_agencia", "Agencia22estanciaList");
+				var tempValue = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<estancia>("VALTANIA.Domain.EFDAL.Entity.FK_Agencia22_estancia_fuente_negocio", "Agencia22estanciaList");
 				// Rows are loaded lazily on first access, and only for an entity attached to a
 				// context and not newly Added. Detached and Added entities return the collection
 				// as it is in memory, without a database round trip. Once IsLoaded is true, later
@@ -793,47 +828,104 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 		}
 
-		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iestancia> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia.Agencia22estanciaList
+		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iestancia> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio.Agencia22estanciaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iestancia>)(object)this.Agencia22estanciaList; }
+			get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<estancia, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iestancia>(this.Agencia22estanciaList); }
 		}
 		
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("VALTANIA.Domain.EFDAL.Entity", "FK_Erva_pos_fk1_reserva_pos_agencia", "Erva_pos_fk1reserva_posList")]
+		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("VALTANIA.Domain.EFDAL.Entity", "FK_Erva_pos_fk1_reserva_pos_fuente_negocio", "Erva_pos_fk1reserva_posList")]
 		[XmlIgnore()]
 		[SoapIgnore()]
 		public virtual EntityCollection<reserva_pos> Erva_pos_fk1reserva_posList
 		{
 			get
 			{
-				var tempValue = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<reserva_pos>("VALTANIA.Domain.EFDAL.Entity.FK_Erva_pos_fk1_reserva_pos_agencia", "Erva_pos_fk1reserva_posList");
+				var tempValue = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<reserva_pos>("VALTANIA.Domain.EFDAL.Entity.FK_Erva_pos_fk1_reserva_pos_fuente_negocio", "Erva_pos_fk1reserva_posList");
 				if (!tempValue.IsLoaded && this.EntityState != EntityState.Added && this.EntityState != EntityState.Detached)
 					tempValue.Load();
 				return tempValue;
 			}
 		}
 
-		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia.Erva_pos_fk1reserva_posList
+		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio.Erva_pos_fk1reserva_posList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos>)(object)this.Erva_pos_fk1reserva_posList; }
+			get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<reserva_pos, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos>(this.Erva_pos_fk1reserva_posList); }
 		}
 		
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("VALTANIA.Domain.EFDAL.Entity", "FK_Ta_fk3_venta_agencia", "Ta_fk3ventaList")]
+		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("VALTANIA.Domain.EFDAL.Entity", "FK_Ta_fk1_venta_fuente_negocio", "Ta_fk1ventaList")]
 		[XmlIgnore()]
 		[SoapIgnore()]
-		public virtual EntityCollection<venta> Ta_fk3ventaList
+		public virtual EntityCollection<venta> Ta_fk1ventaList
 		{
 			get
 			{
-				var tempValue = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<venta>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_fk3_venta_agencia", "Ta_fk3ventaList");
+				var tempValue = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<venta>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_fk1_venta_fuente_negocio", "Ta_fk1ventaList");
 				if (!tempValue.IsLoaded && this.EntityState != EntityState.Added && this.EntityState != EntityState.Detached)
 					tempValue.Load();
 				return tempValue;
 			}
 		}
 
-		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia.Ta_fk3ventaList
+		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio.Ta_fk1ventaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>)(object)this.Ta_fk3ventaList; }
+			get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<venta, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>(this.Ta_fk1ventaList); }
+		}
+		
+		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("VALTANIA.Domain.EFDAL.Entity", "FK_Nta_fk30_cuenta_fuente_negocio", "Nta_fk30cuentaList")]
+		[XmlIgnore()]
+		[SoapIgnore()]
+		public virtual EntityCollection<cuenta> Nta_fk30cuentaList
+		{
+			get
+			{
+				var tempValue = ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<cuenta>("VALTANIA.Domain.EFDAL.Entity.FK_Nta_fk30_cuenta_fuente_negocio", "Nta_fk30cuentaList");
+				if (!tempValue.IsLoaded && this.EntityState != EntityState.Added && this.EntityState != EntityState.Detached)
+					tempValue.Load();
+				return tempValue;
+			}
+		}
+
+		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Icuenta> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio.Nta_fk30cuentaList
+		{
+			get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<cuenta, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Icuenta>(this.Nta_fk30cuentaList); }
+		}
+		
+		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("VALTANIA.Domain.EFDAL.Entity", "FK_Nte_negocio_fk_fuente_negocio_tipo_fuente_negocio", "Nte_negocio_fktipo_fuente_negocio")]
+		[XmlIgnore()]
+		[SoapIgnore()]
+		public virtual tipo_fuente_negocio Nte_negocio_fktipo_fuente_negocio
+		{
+			get
+			{
+				var tempValue = this.Nte_negocio_fktipo_fuente_negocioReference;
+				if (!tempValue.IsLoaded && this.EntityState != EntityState.Added && this.EntityState != EntityState.Detached)
+					tempValue.Load();
+				return tempValue.Value;
+			}
+			set
+			{
+				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tipo_fuente_negocio>("VALTANIA.Domain.EFDAL.Entity.FK_Nte_negocio_fk_fuente_negocio_tipo_fuente_negocio", "Nte_negocio_fktipo_fuente_negocio").Value = value;
+			}
+		}
+
+		[Browsable(false)]
+		protected virtual EntityReference<tipo_fuente_negocio> Nte_negocio_fktipo_fuente_negocioReference
+		{
+			get
+			{
+				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tipo_fuente_negocio>("VALTANIA.Domain.EFDAL.Entity.FK_Nte_negocio_fk_fuente_negocio_tipo_fuente_negocio", "Nte_negocio_fktipo_fuente_negocio");
+			}
+			set
+			{
+				if (value != null)
+					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tipo_fuente_negocio>("VALTANIA.Domain.EFDAL.Entity.FK_Nte_negocio_fk_fuente_negocio_tipo_fuente_negocio", "Nte_negocio_fktipo_fuente_negocio", value);
+			}
+		}
+
+		global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Itipo_fuente_negocio global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio.Nte_negocio_fktipo_fuente_negocio
+		{
+			get { return this.Nte_negocio_fktipo_fuente_negocio; }
+			set { this.Nte_negocio_fktipo_fuente_negocio = (tipo_fuente_negocio)value; }
 		}
 		
 		#endregion
@@ -860,8 +952,11 @@ namespace VALTANIA.Domain.EFDAL.Entity
                 case "id_agencia":
                     return "id_agencia";
 
-                case "nombre_agencia":
-                    return "nombre_agencia";
+                case "id_tipo_fuente_negocio":
+                    return "id_tipo_fuente_negocio";
+
+                case "nombre":
+                    return "nombre";
 
                 case "nombre_contacto":
                     return "nombre_contacto";
@@ -898,37 +993,39 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		internal static string GetTableFromFieldAliasSqlMapping(string alias)
 		{
 			// Unlike the alias mapping above, this one does not strip brackets. "[correo]" throws,
-			// so pass the bare column name. Every known column maps to the single table "agencia".
+			// so pass the bare column name. Every known column maps to the single table "fuente_negocio".
 			switch(alias.ToLower())
 			{
 				case "apellido_contacto":
-					return "agencia";
+					return "fuente_negocio";
 				case "celular":
-					return "agencia";
+					return "fuente_negocio";
 				case "correo":
-					return "agencia";
+					return "fuente_negocio";
 				case "id_agencia":
-					return "agencia";
-				case "nombre_agencia":
-					return "agencia";
+					return "fuente_negocio";
+				case "id_tipo_fuente_negocio":
+					return "fuente_negocio";
+				case "nombre":
+					return "fuente_negocio";
 				case "nombre_contacto":
-					return "agencia";
+					return "fuente_negocio";
 				case "observaciones":
-					return "agencia";
+					return "fuente_negocio";
 				case "telefono":
-					return "agencia";
+					return "fuente_negocio";
 				case "timespan":
-					return "agencia";
+					return "fuente_negocio";
 				case "tipo_plan":
-					return "agencia";
+					return "fuente_negocio";
 				case "tipo_plan_pos":
-					return "agencia";
+					return "fuente_negocio";
 				case "url":
-					return "agencia";
+					return "fuente_negocio";
 				case "valor_plan":
-					return "agencia";
+					return "fuente_negocio";
 				case "valor_plan_pos":
-					return "agencia";
+					return "fuente_negocio";
 				default:
 					throw new Exception("The select clause is not valid.");
 			}
@@ -939,33 +1036,35 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			switch(field.ToLower())
 			{
 				case "apellido_contacto":
-					return "agencia";
+					return "fuente_negocio";
 				case "celular":
-					return "agencia";
+					return "fuente_negocio";
 				case "correo":
-					return "agencia";
+					return "fuente_negocio";
 				case "id_agencia":
-					return "agencia";
-				case "nombre_agencia":
-					return "agencia";
+					return "fuente_negocio";
+				case "id_tipo_fuente_negocio":
+					return "fuente_negocio";
+				case "nombre":
+					return "fuente_negocio";
 				case "nombre_contacto":
-					return "agencia";
+					return "fuente_negocio";
 				case "observaciones":
-					return "agencia";
+					return "fuente_negocio";
 				case "telefono":
-					return "agencia";
+					return "fuente_negocio";
 				case "timespan":
-					return "agencia";
+					return "fuente_negocio";
 				case "tipo_plan":
-					return "agencia";
+					return "fuente_negocio";
 				case "tipo_plan_pos":
-					return "agencia";
+					return "fuente_negocio";
 				case "url":
-					return "agencia";
+					return "fuente_negocio";
 				case "valor_plan":
-					return "agencia";
+					return "fuente_negocio";
 				case "valor_plan_pos":
-					return "agencia";
+					return "fuente_negocio";
 				default:
 					throw new Exception("The select clause is not valid.");
 			}
@@ -974,26 +1073,27 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		internal static string GetRemappedLinqSql(string sql, string parentAlias, LinqSQLFromClauseCollection childTables)
 		{
 			// Each column reference of the form [parentAlias].[column] is rewritten to use the
-			// alias that childTables gives for the agencia base table, matching
+			// alias that childTables gives for the fuente_negocio base table, matching
 			// case-insensitively. Example: with parentAlias "t0", "[t0].[correo]" becomes
 			// "[X].[correo]", where X is that alias. The closing \] in each pattern stops
 			// [tipo_plan] from matching inside [tipo_plan_pos], so the order of these lines does
 			// not matter. parentAlias is joined into the pattern unescaped, so any regex
 			// metacharacters in it act as pattern syntax.
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[apellido_contacto\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[apellido_contacto]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[celular\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[celular]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[correo\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[correo]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[id_agencia\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[id_agencia]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[nombre_agencia\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[nombre_agencia]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[nombre_contacto\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[nombre_contacto]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[observaciones\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[observaciones]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[telefono\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[telefono]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[timespan\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[timespan]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[tipo_plan\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[tipo_plan]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[tipo_plan_pos\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[tipo_plan_pos]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[url\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[url]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[valor_plan\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[valor_plan]", RegexOptions.IgnoreCase);
-			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[valor_plan_pos\]", "[" + childTables.GetBaseAliasTable(parentAlias, "agencia") + "].[valor_plan_pos]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[apellido_contacto\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[apellido_contacto]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[celular\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[celular]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[correo\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[correo]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[id_agencia\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[id_agencia]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[id_tipo_fuente_negocio\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[id_tipo_fuente_negocio]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[nombre\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[nombre]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[nombre_contacto\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[nombre_contacto]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[observaciones\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[observaciones]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[telefono\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[telefono]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[timespan\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[timespan]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[tipo_plan\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[tipo_plan]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[tipo_plan_pos\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[tipo_plan_pos]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[url\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[url]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[valor_plan\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[valor_plan]", RegexOptions.IgnoreCase);
+			sql = Regex.Replace(sql, @"\[" + parentAlias + @"\]\.\[valor_plan_pos\]", "[" + childTables.GetBaseAliasTable(parentAlias, "fuente_negocio") + "].[valor_plan_pos]", RegexOptions.IgnoreCase);
 			return sql;
 		}
 		
@@ -1004,7 +1104,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes rows from the collection by passing a filter function through the LINQ query.
 		/// </summary>
-		public static int DeleteData(Expression<Func<agenciaQuery,bool>> where)
+		public static int DeleteData(Expression<Func<fuente_negocioQuery,bool>> where)
 		{
 			// The overloads without a connection string use DomainEntities.GetConnectionString().
 			// Rows deleted here are not removed from any context that already holds them in
@@ -1015,7 +1115,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes rows from the collection by passing a filter function through the LINQ query.
 		/// </summary>
-		public static int DeleteData(Expression<Func<agenciaQuery,bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
+		public static int DeleteData(Expression<Func<fuente_negocioQuery,bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer)
 		{
 			return DeleteData(where, optimizer, DomainEntities.GetConnectionString());
 		}
@@ -1023,7 +1123,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes rows from the collection by passing a filter function through the LINQ query.
 		/// </summary>
-		public static int DeleteData(Expression<Func<agenciaQuery,bool>> where, string connectionString)
+		public static int DeleteData(Expression<Func<fuente_negocioQuery,bool>> where, string connectionString)
 		{
 			return DeleteData(where, new nHydrate.EFCore.DataAccess.QueryOptimizer(), connectionString);
 		}
@@ -1031,7 +1131,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Deletes rows from the collection by passing a filter function through the LINQ query.
 		/// </summary>
-		public static int DeleteData(Expression<Func<agenciaQuery,bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
+		public static int DeleteData(Expression<Func<fuente_negocioQuery,bool>> where, nHydrate.EFCore.DataAccess.QueryOptimizer optimizer, string connectionString)
 		{
 			// A null optimizer is replaced with a default one, so the FROM clause and the timing
 			// below always have an object to work with. The caller gets no timing back in that
@@ -1044,8 +1144,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			{
 				using (var dataContext = new global::System.Data.Linq.DataContext(cn))
 				{
-					var table = dataContext.GetTable<agenciaQuery>();
-					using (var cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<agenciaQuery>(dataContext, table, where))
+					var table = dataContext.GetTable<fuente_negocioQuery>();
+					using (var cmd = nHydrate.EFCore.DataAccess.BusinessEntityQuery.GetCommand<fuente_negocioQuery>(dataContext, table, where))
 					{
 						// The timeout is in seconds and fixed here. A delete that touches many
 						// rows through the temp table fails after 30 seconds whatever the
@@ -1063,12 +1163,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 						string locking = string.Empty;
 						if (optimizer.NoLocking)
 							locking = "WITH (NOLOCK) ";
-						// Second, the agencia rows are deleted by joining on #t by key. The DELETE
+						// Second, the fuente_negocio rows are deleted by joining on #t by key. The DELETE
 						// therefore never has to evaluate the generated filter itself: any joins
 						// or aliases it contains were already resolved when #t was filled. When
 						// optimizer.NoLocking is set, the table hint goes right after the target
 						// table name.
-						sql += "DELETE [agencia] FROM [dbo].[agencia] " + locking + "INNER JOIN #t ON [dbo].[agencia].[ID_AGENCIA] = #t.[ID_AGENCIA]\r\n";
+						sql += "DELETE [fuente_negocio] FROM [dbo].[fuente_negocio] " + locking + "INNER JOIN #t ON [dbo].[fuente_negocio].[ID_AGENCIA] = #t.[ID_AGENCIA]\r\n";
 						// The batch returns its own row count, read with ExecuteScalar and cast to
 						// int. It counts only the rows removed by the DELETE, not the rows copied
 						// into #t. A filter that matches nothing gives 0, not an exception.
@@ -1102,413 +1202,413 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Int32>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Int32 newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Int32>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Int32 newValue)
 		{
 			// Every UpdateData overload forwards to BusinessObjectQuery with the table name
-			// "agencia" and GetDatabaseFieldName, which maps the selected property to its column.
+			// "fuente_negocio" and GetDatabaseFieldName, which maps the selected property to its column.
 			// The CLR type returned by the select expression chooses the overload: TIPO_PLAN binds
 			// to Int32 and VALOR_PLAN to Decimal.
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Int32>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Int32>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Int32>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Int32> newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Int32>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Int32> newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Int32>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Int32>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Int32>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Int32 newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Int32>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Int32 newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Int32>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Int32>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Int32>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Int32> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Int32>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Int32> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Int32>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Int32>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Int32>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Int32 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Int32>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Int32 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Int32>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Int32>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Int32>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Int32> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Int32>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Int32> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Int32>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Int32>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 	
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Single>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Single newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Single>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Single newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Single>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Single>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Single>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Single> newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Single>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Single> newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Single>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Single>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Single>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Single newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Single>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Single newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Single>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Single>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Single>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Single> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Single>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Single> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Single>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Single>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Single>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Single newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Single>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Single newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Single>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Single>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Single>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Single> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Single>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Single> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Single>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Single>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 	
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Decimal newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Decimal newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Decimal>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Decimal>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Decimal>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Decimal> newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Decimal>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Decimal> newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Decimal>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Decimal>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Decimal newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Decimal newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Decimal>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Decimal>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Decimal>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Decimal> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Decimal>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Decimal> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Decimal>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Decimal>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Decimal>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Decimal newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Decimal>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Decimal>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Decimal>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Decimal>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Decimal> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Decimal>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Decimal>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 	
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Double newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Double newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Double>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Double>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Double>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Double> newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Double>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Double> newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Double>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Double>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Double newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Double newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Double>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Double>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Double>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Double> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Double>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Double> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Double>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Double>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Double>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Double newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Double>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Double>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Double>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Double>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Double> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Double>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Double>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 	
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Int16>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Int16 newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Int16>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Int16 newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Int16>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Int16>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Int16>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Int16> newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Int16>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Int16> newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Int16>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Int16>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Int16>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Int16 newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Int16>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Int16 newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Int16>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Int16>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Int16>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Int16> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Int16>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Int16> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Int16>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Int16>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Int16>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Int16 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Int16>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Int16 newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Int16>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Int16>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Int16>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Int16> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Int16>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Int16> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Int16>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Int16>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 	
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.String>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.String newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.String>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.String newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.String>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.String>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.String>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.String newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.String>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.String newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.String>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.String>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.String>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.String newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.String>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.String newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.String>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.String>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 	
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.DateTime newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.DateTime newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.DateTime>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.DateTime> newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.DateTime> newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.DateTime newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.DateTime newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.DateTime>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.DateTime> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.DateTime>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.DateTime newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.DateTime>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.DateTime>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.DateTime>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.DateTime> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.DateTime>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 	
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Boolean>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Boolean newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Boolean>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Boolean newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Boolean>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Boolean>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Boolean>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Boolean> newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Boolean>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Boolean> newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Boolean>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Boolean>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Boolean>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Boolean newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Boolean>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Boolean newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Boolean>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Boolean>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Boolean>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Boolean> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Boolean>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Boolean> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Boolean>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Boolean>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Boolean>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Boolean newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Boolean>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Boolean newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Boolean>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Boolean>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Boolean>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Boolean> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Boolean>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Boolean> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Boolean>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Boolean>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 	
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Guid newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Guid newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Guid>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Guid>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Guid> newValue)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Guid> newValue)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Guid newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Guid newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Guid>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Guid>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Guid> newValue, string connectionString)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connectionString);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connectionString);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Guid>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Guid newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Guid>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Guid>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 		
 		/// <summary>
 		/// Updates the fields in the rows specified within the LINQ query filter.
 		/// </summary>
-		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery, global::System.Nullable<global::System.Guid>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.agenciaQuery,bool>> where, global::System.Nullable<global::System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
+		public static int UpdateData(Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery, global::System.Nullable<global::System.Guid>>> select, Expression<Func<global::VALTANIA.Domain.EFDAL.fuente_negocioQuery,bool>> where, global::System.Nullable<global::System.Guid> newValue, System.Data.IDbConnection connection, System.Data.Common.DbTransaction transaction)
 		{
-			return BusinessObjectQuery<agencia, agenciaQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "agencia", GetDatabaseFieldName, false, connection, transaction);
+			return BusinessObjectQuery<fuente_negocio, fuente_negocioQuery, global::System.Nullable<global::System.Guid>>.UpdateData(select, where, newValue, "fuente_negocio", GetDatabaseFieldName, false, connection, transaction);
 		}
 
 		/// <summary>
@@ -1541,8 +1641,10 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					return "CORREO";
 				case "ID_AGENCIA":
 					return "ID_AGENCIA";
-				case "NOMBRE_AGENCIA":
-					return "NOMBRE_AGENCIA";
+				case "ID_TIPO_FUENTE_NEGOCIO":
+					return "ID_TIPO_FUENTE_NEGOCIO";
+				case "NOMBRE":
+					return "NOMBRE";
 				case "NOMBRE_CONTACTO":
 					return "NOMBRE_CONTACTO";
 				case "OBSERVACIONES":
@@ -1591,18 +1693,18 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <summary>
 		/// Returns the associated metadata type
 		/// </summary>
-		public static global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.agenciaMetadata GetMetadata()
+		public static global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.fuente_negocioMetadata GetMetadata()
 		{
 			// This reads the MetadataType attribute on the class itself. Without that attribute,
 			// or without a class type in it, the method returns null.
-			var attribute = typeof(agencia).GetCustomAttributes(typeof(global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute), true).FirstOrDefault();
+			var attribute = typeof(fuente_negocio).GetCustomAttributes(typeof(global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute), true).FirstOrDefault();
 			if (attribute == null) return null;
 			var metaType = ((global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute)attribute).MetadataClassType;
 			if (metaType == null) return null;
 			// A new metadata instance is created on every call. If the type does not implement
-			// IMetadata, or is not agenciaMetadata, the as casts make the result null instead of
+			// IMetadata, or is not fuente_negocioMetadata, the as casts make the result null instead of
 			// throwing.
-			return (Activator.CreateInstance(metaType) as global::VALTANIA.Domain.EFDAL.Interfaces.IMetadata) as global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.agenciaMetadata;
+			return (Activator.CreateInstance(metaType) as global::VALTANIA.Domain.EFDAL.Interfaces.IMetadata) as global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.fuente_negocioMetadata;
 		}
 
 		#endregion
@@ -1616,7 +1718,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public virtual object Clone()
 		{
-			return global::VALTANIA.Domain.EFDAL.Entity.agencia.Clone(this);
+			return global::VALTANIA.Domain.EFDAL.Entity.fuente_negocio.Clone(this);
 		}
 		
 		/// <summary>
@@ -1625,7 +1727,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public virtual object CloneAsNew()
 		{
-			var retval = global::VALTANIA.Domain.EFDAL.Entity.agencia.Clone(this);
+			var retval = global::VALTANIA.Domain.EFDAL.Entity.fuente_negocio.Clone(this);
 			// Writing the field instead of the property skips the change notifications, so the
 			// copy does not report an ID_AGENCIA change. The 0 is the value a new entity's key has
 			// before it is stored.
@@ -1638,20 +1740,21 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// to a new state. This is useful when using the entity and 
 		/// adding it to a new collection.
 		/// </summary>
-		public static agencia Clone(global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia item)
+		public static fuente_negocio Clone(global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio item)
 		{
-			// Only the 14 scalar properties are copied, through their setters, so the length and
+			// Only the 15 scalar properties are copied, through their setters, so the length and
 			// date range checks run again on the copied values. Navigation collections and the
 			// stored context are not copied. The result is created with new and starts with no
 			// related rows.
-			var retval = new global::VALTANIA.Domain.EFDAL.Entity.agencia();
+			var retval = new global::VALTANIA.Domain.EFDAL.Entity.fuente_negocio();
 			retval.APELLIDO_CONTACTO = item.APELLIDO_CONTACTO;
 			retval.CELULAR = item.CELULAR;
 			retval.CORREO = item.CORREO;
 			// The key is copied through the public setter. CloneAsNew then clears it on the field
 			// directly.
 			retval.ID_AGENCIA = item.ID_AGENCIA;
-			retval.NOMBRE_AGENCIA = item.NOMBRE_AGENCIA;
+			retval.ID_TIPO_FUENTE_NEGOCIO = item.ID_TIPO_FUENTE_NEGOCIO;
+			retval.NOMBRE = item.NOMBRE;
 			retval.NOMBRE_CONTACTO = item.NOMBRE_CONTACTO;
 			retval.OBSERVACIONES = item.OBSERVACIONES;
 			retval.TELEFONO = item.TELEFONO;
@@ -1675,15 +1778,15 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override bool IsEquivalent(global::nHydrate.EFCore.DataAccess.INHEntityObject item)
 		{
-		    // An item that is not an Iagencia becomes null through the as cast, and Equals returns
+		    // An item that is not an Ifuente_negocio becomes null through the as cast, and Equals returns
 		    // false for it.
-		    return this.Equals(item as VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia);
+		    return this.Equals(item as VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio);
 		}
 		
 		#endregion
 		
 		#region IEquitable
-		bool IEquatable<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia>.Equals(VALTANIA.Domain.EFDAL.Interfaces.Entity.Iagencia other)
+		bool IEquatable<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio>.Equals(VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifuente_negocio other)
 		{
 			return this.Equals(other);
 		}
@@ -1691,10 +1794,10 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		#region IEquitable support
 		public override bool Equals(object obj)
 		{
-			// Only another agencia instance can be equal. Any other Iagencia implementation, or
+			// Only another fuente_negocio instance can be equal. Any other Ifuente_negocio implementation, or
 			// null, gives false, and the same applies to the IEquatable and IsEquivalent paths
 			// that end here.
-			var item = obj as agencia;
+			var item = obj as fuente_negocio;
 			if (((object)item) == null) return false;
 			// String comparisons are ordinal and case-sensitive, and two nulls count as equal.
 			if (this.APELLIDO_CONTACTO != item.APELLIDO_CONTACTO) return false;
@@ -1703,7 +1806,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// The key is part of the comparison, so a CloneAsNew copy, whose key is 0, is not
 			// equal to its source once the source has a non-zero key.
 			if (this.ID_AGENCIA != item.ID_AGENCIA) return false;
-			if (this.NOMBRE_AGENCIA != item.NOMBRE_AGENCIA) return false;
+			if (this.ID_TIPO_FUENTE_NEGOCIO != item.ID_TIPO_FUENTE_NEGOCIO) return false;
+			if (this.NOMBRE != item.NOMBRE) return false;
 			if (this.NOMBRE_CONTACTO != item.NOMBRE_CONTACTO) return false;
 			if (this.OBSERVACIONES != item.OBSERVACIONES) return false;
 			if (this.TELEFONO != item.TELEFONO) return false;
@@ -1732,7 +1836,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			get
 			{
 				// The object-level error text is taken from GetObjectDataErrorInfo as it is. The
-				// NOMBRE_AGENCIA rule below applies only to the per-column indexer.
+				// NOMBRE rule below applies only to the per-column indexer.
 				return this.GetObjectDataErrorInfo();
 			}
 		}
@@ -1746,14 +1850,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				string retval = this.GetObjectPropertyDataErrorInfo(columnName);
 				if (string.IsNullOrEmpty(retval))
 				{
-					// The column name is matched in lower case, so "NOMBRE_AGENCIA" and
-					// "nombre_agencia" both reach this rule. A value made only of whitespace, such
+					// The column name is matched in lower case, so "NOMBRE" and
+					// "nombre" both reach this rule. A value made only of whitespace, such
 					// as "   ", counts as missing.
 					switch (columnName.ToLower())
 					{
-						case "nombre_agencia":
-							//NOMBRE_AGENCIA: StringRequired
-							if (string.IsNullOrEmpty(this.NOMBRE_AGENCIA) || string.IsNullOrEmpty(this.NOMBRE_AGENCIA.Trim())) retval = "NOMBRE_AGENCIA is required!";
+						case "nombre":
+							//NOMBRE: StringRequired
+							if (string.IsNullOrEmpty(this.NOMBRE) || string.IsNullOrEmpty(this.NOMBRE.Trim())) retval = "NOMBRE is required!";
 							break;
 					}
 				}
