@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using nHydrate.EFCore;
 using System.Runtime.CompilerServices;
 
 namespace VALTANIA.Domain.EFDAL

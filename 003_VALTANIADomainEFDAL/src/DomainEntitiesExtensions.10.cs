@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Data.Entity;
 using System.Linq;
 using System.Xml.Serialization;
-using nHydrate.EFCore;
 using VALTANIA.Domain.EFDAL.Entity;
 
 namespace VALTANIA.Domain.EFDAL

@@ -5,8 +5,7 @@ using System.Linq.Expressions;
 namespace VALTANIA.Domain.EFDAL
 {
 
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
-    public static class DomainEntitiesExtensions
+    public static partial class DomainEntitiesExtensions
     {
         #region	almacen
         /// <summary>

@@ -10,7 +10,6 @@ namespace VALTANIA.Domain.EFDAL
 	/// <summary>
 	/// Paging extension methods for the domain entity sets.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions 
 	{
 		#region configuracion

@@ -10,7 +10,6 @@ namespace VALTANIA.Domain.EFDAL
 	using System.Linq;
 	using System.Linq.Expressions;
 	using nHydrate.EFCore.DataAccess;
-	using nHydrate.EFCore.DataAccess.Exceptions;
 	using VALTANIA.Domain.EFDAL.Interfaces;
 	using VALTANIA.Domain.EFDAL.Entity;
 

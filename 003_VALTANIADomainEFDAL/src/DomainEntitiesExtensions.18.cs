@@ -11,13 +11,11 @@ namespace VALTANIA.Domain.EFDAL
 	using System.CodeDom.Compiler;
 	using System.Data.Objects;
 	using VALTANIA.Domain;
-	using VALTANIA.Domain.EFDAL.ExtensionMethods;
 	using VALTANIA.Domain.EFDAL.Entity;
 	using nHydrate.EFCore.DataAccess;
 	#endregion
   
-	[GeneratedCode("nHydrateModelGenerator","5.1.2")]
-	public static class DomainEntitiesExtensions
+	public static partial class DomainEntitiesExtensions
 	{
 	#region detalle_entrada
 

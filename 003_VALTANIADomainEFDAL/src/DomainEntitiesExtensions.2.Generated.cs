@@ -4,7 +4,6 @@ using VALTANIA.Domain.EFDAL.Entity;
 
 namespace VALTANIA.Domain.EFDAL
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 	

@@ -18,7 +18,6 @@ using VALTANIA.Domain.EFDAL.Entity;
 using System.Data;
 using System.Data.Common;
 using System.Data.Objects;
-using nHydrate.ModelManager;
 using System.CodeDom.Compiler;
 
 namespace VALTANIA.Domain.EFDAL

@@ -7,7 +7,6 @@ namespace VALTANIA.Domain.EFDAL
 	using System.Data.Objects;
 	using System.Data.Metadata;
 
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		#region VALTANIA.Domain.EFDAL.Entity.fuente_negocio

@@ -1,7 +1,6 @@
 namespace VALTANIA.Domain.EFDAL
 {
 	using VALTANIA.Domain.EFDAL.Entity;
-	using VALTANIA.Domain.EFDAL.Views;
 	using System;
 	using System.Linq;
 	using System.Linq.Expressions;
@@ -20,7 +19,6 @@ namespace VALTANIA.Domain.EFDAL
 	/// <summary>
 	/// The entity extension methods
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static IEnumerable<Entity.licencia> GetPagedResults<TKey>(this ObjectSet<Entity.licencia> item, Expression<Func<Entity.licencia, bool>> where, Expression<Func<Entity.licencia, TKey>> orderBy, bool orderAscending, nHydrate.EFCore.DataAccess.Paging paging)

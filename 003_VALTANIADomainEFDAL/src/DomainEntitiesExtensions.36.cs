@@ -3,7 +3,6 @@ namespace VALTANIA.Domain.EFDAL
     using System;using System.Linq;using System.Linq.Expressions;using System.Data;using System.Collections.Generic;using System.Data.Objects;using System.CodeDom.Compiler;
     using nHydrate.EFCore.DataAccess;using VALTANIA.Domain.EFDAL.Entity;
     
-    [GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
     public static partial class DomainEntitiesExtensions
     {
 		

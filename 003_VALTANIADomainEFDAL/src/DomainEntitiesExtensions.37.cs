@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using nHydrate.EFCore.Data.Validator;
-using nHydrate.EFCore.Extensions;
 using VALTANIA.Domain.EFDAL.Interfaces;
 using nHydrate.EFCore.DataAccess;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using nHydrate.EFCore;
 using VALTANIA.Domain.EFDAL.Entity;
 using System.Linq.Expressions;
 

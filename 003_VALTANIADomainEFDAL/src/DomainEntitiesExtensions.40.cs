@@ -10,7 +10,6 @@ namespace VALTANIA.Domain.EFDAL
 	/// This class provides that extensions for the Context and Entity classes and handle
 	/// custom functionality
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator","5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		#region usuario

@@ -9,7 +9,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region producto
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(
@@ -52,7 +51,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region producto_almacen
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(
@@ -131,7 +129,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region proveedor
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(
@@ -210,7 +207,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region recompensa
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(
@@ -289,7 +285,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region reserva_pos
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(
@@ -368,7 +363,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region sexo
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(
@@ -447,7 +441,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region tarjeta_loyalty
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(
@@ -526,7 +519,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region tasa_cambio
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(

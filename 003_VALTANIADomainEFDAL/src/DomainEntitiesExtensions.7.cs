@@ -5,7 +5,6 @@ namespace VALTANIA.Domain.EFDAL
     using System.Linq.Expressions;
     using System.Linq;
     using System.Data.Linq;
-    using nHydrate.EFCore;
     using VALTANIA.Domain.EFDAL.Interfaces.Entity;
     using Entities = VALTANIA.Domain.EFDAL.Entity;
     

@@ -16,7 +16,6 @@ namespace VALTANIA.Domain.EFDAL
 {
 	#region Partial Class Extensions
 
-	[System.CodeDom.Compiler.GeneratedCode("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		#region tipo_pago

@@ -6,7 +6,6 @@ namespace VALTANIA.Domain.EFDAL
 {
 	#region vinc_pago_cuenta
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		public static T GetValue<T>(this Entity.vinc_pago_cuenta item, VALTANIA.Domain.EFDAL.Entity.vinc_pago_cuenta.FieldNameConstants field, T defaultValue)
@@ -111,7 +110,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region almacen
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -142,7 +140,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region apertura_caja
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -173,7 +170,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region area
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -204,7 +200,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region aviso
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -235,7 +230,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region caja
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -266,7 +260,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region categoria
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -297,7 +290,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region cierre_caja
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -328,7 +320,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region cliente
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -359,7 +350,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region composicion
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -390,7 +380,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region configuracion
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -421,7 +410,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region conversion
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -452,7 +440,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region cuenta
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -483,7 +470,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region denominacion_moneda
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -514,7 +500,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region detalle_devolucion
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -545,7 +530,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region detalle_entrada
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -576,7 +560,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region devolucion_producto
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -607,7 +590,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region empleado
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -638,7 +620,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region entrada_producto
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -669,7 +650,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region estancia
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -700,7 +680,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region estancia_cargo_extra
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -731,7 +710,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region estancia_habitacion
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -762,7 +740,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region factura_pos
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -793,7 +770,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region fuente_negocio
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
@@ -824,7 +800,6 @@ namespace VALTANIA.Domain.EFDAL
 
 	#region habitacion
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>

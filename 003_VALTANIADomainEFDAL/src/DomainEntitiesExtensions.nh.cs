@@ -13,8 +13,7 @@ using System.Data.EntityClient;
 
 namespace VALTANIA.Domain.EFDAL
 {
-	[GeneratedCode("nHydrateModelGenerator", "5.1.2")]
-    public static class DomainEntitiesExtensions
+    public static partial class DomainEntitiesExtensions
     {
 		#region opcion_cocina
 

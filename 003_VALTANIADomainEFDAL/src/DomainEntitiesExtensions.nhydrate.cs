@@ -2,7 +2,6 @@ using System.Linq;
 
 namespace VALTANIA.Domain.EFDAL
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
 

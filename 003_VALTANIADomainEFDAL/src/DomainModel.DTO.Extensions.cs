@@ -13,7 +13,7 @@ using nHydrate.EFCore.DataAccess;
 
 namespace VALTANIA.Domain.EFDAL
 {
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]public static partial class DomainEntitiesExtensions
+	public static partial class DomainEntitiesExtensions
 	{
 		/// <summary>
 		/// Returns one page of tables filtered by `where` and sorted by the fields in

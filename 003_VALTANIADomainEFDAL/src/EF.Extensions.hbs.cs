@@ -3,15 +3,12 @@ namespace VALTANIA.Domain.EFDAL
 	using System.Collections.Generic;
 	using System.Linq;
 	using VALTANIA.Domain.EFDAL.Entity;
-	using VALTANIA.Domain.EFDAL.Entity.Views;
 	using System;
 	using System.Linq.Expressions;
-	using System.Linq.Dynamic;
 	using VALTANIA.Domain.EFDAL;
 	using System.Collections;
 	using System.Data.Objects;
 	using nHydrate.EFCore.DataAccess;
-	using nHydrate.EFCore.Security;
 
 	#region Extensions
 

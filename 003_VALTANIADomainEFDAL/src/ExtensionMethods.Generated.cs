@@ -4,7 +4,6 @@ namespace VALTANIA.Domain.EFDAL
 {
 	#region Domain Object Paging Extensions
 
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	public static partial class DomainEntitiesExtensions
 	{
         #region recompensa extensions

@@ -11,6 +11,7 @@ namespace VALTANIA.Domain.EFDAL
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
 	internal class ObjectSetAdapter<TEntity, TInterface> : System.Data.Objects.IObjectSet<TInterface>
 		where TEntity : class, TInterface
+		where TInterface : class
 	{
 		private readonly System.Data.Objects.ObjectSet<TEntity> _set;
 

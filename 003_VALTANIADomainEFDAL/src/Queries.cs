@@ -1,7 +1,6 @@
 namespace VALTANIA.Domain.EFDAL
 {
 	using System;
-	using nHydrate.EFCore;
 
 	/// <summary>
 	/// Entity Name: Denominacion_moneda

@@ -24,8 +24,6 @@ using System.IO;
 using nHydrate.EFCore.DataAccess;
 using nHydrate.EFCore.EventArgs;
 using nHydrate.EFCore.Attributes;
-using nHydrate.EFCore.DataAccess.Exceptions;
-using nHydrate.EFCore.DataAccess.Loader;
 
 namespace VALTANIA.Domain.EFDAL
 {
@@ -551,9 +549,9 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_devolucion> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Alle_devolucion_fk1detalle_devolucionList
 			{
-				// The cast goes through object because the compiler rejects a direct conversion
-				// between these two generic collection types.
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_devolucion>)(object)this.Alle_devolucion_fk1detalle_devolucionList; }
+				// An adapter is needed because there is no conversion between these two generic
+				// collection types.
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.detalle_devolucion, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_devolucion>(this.Alle_devolucion_fk1detalle_devolucionList); }
 			}
 
 			#endregion
@@ -580,7 +578,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_entrada> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Almacen69detalle_entradaList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_entrada>)(object)this.Almacen69detalle_entradaList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.detalle_entrada, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_entrada>(this.Almacen69detalle_entradaList); }
 			}
 
 			#endregion
@@ -607,7 +605,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Entario_fk1inventarioList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario>)(object)this.Entario_fk1inventarioList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.inventario, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario>(this.Entario_fk1inventarioList); }
 			}
 
 			#endregion
@@ -634,7 +632,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Entario_ajuste_fkinventario_ajusteList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste>)(object)this.Entario_ajuste_fkinventario_ajusteList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste>(this.Entario_ajuste_fkinventario_ajusteList); }
 			}
 
 			#endregion
@@ -661,7 +659,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_merma> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Entario_merma_fkinventario_mermaList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_merma>)(object)this.Entario_merma_fkinventario_mermaList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.inventario_merma, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_merma>(this.Entario_merma_fkinventario_mermaList); }
 			}
 
 			#endregion
@@ -688,7 +686,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imaestro_inventario> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Stro_inventario_fkmaestro_inventarioList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imaestro_inventario>)(object)this.Stro_inventario_fkmaestro_inventarioList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.maestro_inventario, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imaestro_inventario>(this.Stro_inventario_fkmaestro_inventarioList); }
 			}
 
 			#endregion
@@ -715,7 +713,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto_almacen> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Almacen70producto_almacenList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto_almacen>)(object)this.Almacen70producto_almacenList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.producto_almacen, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto_almacen>(this.Almacen70producto_almacenList); }
 			}
 
 			#endregion
@@ -745,7 +743,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Nsferencia_producto_fk1transferencia_productoList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto>)(object)this.Nsferencia_producto_fk1transferencia_productoList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.transferencia_producto, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto>(this.Nsferencia_producto_fk1transferencia_productoList); }
 			}
 
 			#endregion
@@ -774,7 +772,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Nsferencia_producto_fk2transferencia_productoList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto>)(object)this.Nsferencia_producto_fk2transferencia_productoList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.transferencia_producto, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto>(this.Nsferencia_producto_fk2transferencia_productoList); }
 			}
 
 			#endregion
@@ -801,7 +799,7 @@ namespace VALTANIA.Domain.EFDAL
 			}
 			ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ialmacen.Ta_producto_fk1venta_productoList
 			{
-				get { return (ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>)(object)this.Ta_producto_fk1venta_productoList; }
+				get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.venta_producto, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>(this.Ta_producto_fk1venta_productoList); }
 			}
 
 			#endregion

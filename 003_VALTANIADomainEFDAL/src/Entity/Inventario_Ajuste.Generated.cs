@@ -20,7 +20,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
     using nHydrate.EFCore.Attributes;
     using nHydrate.EFCore.DataAccess;
     using nHydrate.EFCore.EventArgs;
-    using nHydrate.EFCore;
     
     #region Entity
 
@@ -49,10 +48,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
         partial void OnDeleteBegin();
 
         partial void OnDeleteComplete();
-
-        partial void OnValidate(StateInfo stateInfo);
-
-        partial void OnDataErrorInfo(StateInfo stateInfo);
 
 		partial void OnAfterSubmitChanges();
 

@@ -17,9 +17,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	using System.Xml.Serialization;
 	using nHydrate.EFCore.Attributes;
 	using nHydrate.EFCore.DataAccess;
-	using nHydrate.EFCore.DataAccess.Query;
 	using nHydrate.EFCore.EventArgs;
-	using nHydrate.EFCore.Validation;
 
 	#endregion
 
@@ -578,7 +576,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 		}
 
-		ICollection<Interfaces.Entity.Imesa> Interfaces.Entity.Iarea.Area72mesaList => (ICollection<Interfaces.Entity.Imesa>)(object)this.Area72mesaList;
+		ICollection<Interfaces.Entity.Imesa> Interfaces.Entity.Iarea.Area72mesaList => new EntityCollectionAdapter<mesa, Interfaces.Entity.Imesa>(this.Area72mesaList);
 
         #endregion
 

@@ -660,7 +660,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 
 	
-		ICollection<Icomposicion> Icategoria.Posicion_fkcomposicionList { get { return (ICollection<Icomposicion>)(object)this.Posicion_fkcomposicionList; } }
+		ICollection<Icomposicion> Icategoria.Posicion_fkcomposicionList { get { return new EntityCollectionAdapter<composicion, Icomposicion>(this.Posicion_fkcomposicionList); } }
 
 		/// <summary>
 		/// Get the list of 'Ta_producto_fkventa_productoList' entities where fk_categoria equals this entity's primary key.
@@ -680,7 +680,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 
 	
-		ICollection<Iventa_producto> Icategoria.Ta_producto_fkventa_productoList { get { return (ICollection<Iventa_producto>)(object)this.Ta_producto_fkventa_productoList; } }
+		ICollection<Iventa_producto> Icategoria.Ta_producto_fkventa_productoList { get { return new EntityCollectionAdapter<venta_producto, Iventa_producto>(this.Ta_producto_fkventa_productoList); } }
 
 		/// <summary>
 		/// Get the list of 'Categoria61productoList' entities where fk_categoria equals this entity's primary key.
@@ -700,7 +700,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 
 	
-		ICollection<Iproducto> Icategoria.Categoria61productoList { get { return (ICollection<Iproducto>)(object)this.Categoria61productoList; } }
+		ICollection<Iproducto> Icategoria.Categoria61productoList { get { return new EntityCollectionAdapter<producto, Iproducto>(this.Categoria61productoList); } }
 
 		#endregion
 

@@ -16,12 +16,8 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.CodeDom.Compiler;
 using nHydrate.EFCore.DataAccess;
-using nHydrate.EFCore;
 using nHydrate.EFCore.EventArgs;
-using nHydrate.EFCore.Validation;
-using nHydrate.EFCore.SqlLinq;
 using nHydrate.EFCore.Attributes;
-using nHydrate.EFCore.Caching;
 using VALTANIA.Domain.EFDAL.Interfaces;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata;
@@ -1540,10 +1536,10 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 		}
 		/// <summary>
-		/// The double cast through object lets the explicit interface return the typed
-		/// EntityCollection as an ICollection of the interface type.
+		/// The adapter lets the explicit interface return the typed EntityCollection as an
+		/// ICollection of the interface type.
 		/// </summary>
-		ICollection<Iestancia> Icliente.Ancia_fk2estanciaList => (ICollection<Iestancia>)(object)Ancia_fk2estanciaList;
+		ICollection<Iestancia> Icliente.Ancia_fk2estanciaList => new EntityCollectionAdapter<estancia, Iestancia>(this.Ancia_fk2estanciaList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Cliente25_estancia_cliente'
@@ -1563,7 +1559,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Iestancia> Icliente.Cliente25estanciaList => (ICollection<Iestancia>)(object)Cliente25estanciaList;
+		ICollection<Iestancia> Icliente.Cliente25estanciaList => new EntityCollectionAdapter<estancia, Iestancia>(this.Cliente25estanciaList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Cliente81_reserva_pos_cliente'
@@ -1583,7 +1579,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Ireserva_pos> Icliente.Cliente81reserva_posList => (ICollection<Ireserva_pos>)(object)Cliente81reserva_posList;
+		ICollection<Ireserva_pos> Icliente.Cliente81reserva_posList => new EntityCollectionAdapter<reserva_pos, Ireserva_pos>(this.Cliente81reserva_posList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Tura_pos_fk_factura_pos_cliente'
@@ -1603,7 +1599,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Ifactura_pos> Icliente.Tura_pos_fkfactura_posList => (ICollection<Ifactura_pos>)(object)Tura_pos_fkfactura_posList;
+		ICollection<Ifactura_pos> Icliente.Tura_pos_fkfactura_posList => new EntityCollectionAdapter<factura_pos, Ifactura_pos>(this.Tura_pos_fkfactura_posList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Ket_fk4_ticket_cliente'
@@ -1623,7 +1619,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Iticket> Icliente.Ket_fk4ticketList => (ICollection<Iticket>)(object)Ket_fk4ticketList;
+		ICollection<Iticket> Icliente.Ket_fk4ticketList => new EntityCollectionAdapter<ticket, Iticket>(this.Ket_fk4ticketList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Jeta_loyalty_fk1_tarjeta_loyalty_cliente'
@@ -1643,7 +1639,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Itarjeta_loyalty> Icliente.Jeta_loyalty_fk1tarjeta_loyaltyList => (ICollection<Itarjeta_loyalty>)(object)Jeta_loyalty_fk1tarjeta_loyaltyList;
+		ICollection<Itarjeta_loyalty> Icliente.Jeta_loyalty_fk1tarjeta_loyaltyList => new EntityCollectionAdapter<tarjeta_loyalty, Itarjeta_loyalty>(this.Jeta_loyalty_fk1tarjeta_loyaltyList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Ta_fk2_venta_cliente'
@@ -1663,7 +1659,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Iventa> Icliente.Ta_fk2ventaList => (ICollection<Iventa>)(object)Ta_fk2ventaList;
+		ICollection<Iventa> Icliente.Ta_fk2ventaList => new EntityCollectionAdapter<venta, Iventa>(this.Ta_fk2ventaList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_O_fk_pago_cliente'
@@ -1683,7 +1679,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Ipago> Icliente.O_fkpagoList => (ICollection<Ipago>)(object)O_fkpagoList;
+		ICollection<Ipago> Icliente.O_fkpagoList => new EntityCollectionAdapter<pago, Ipago>(this.O_fkpagoList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Imiento_caja_fk5_movimiento_caja_cliente'
@@ -1703,7 +1699,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Imovimiento_caja> Icliente.Imiento_caja_fk5movimiento_cajaList => (ICollection<Imovimiento_caja>)(object)Imiento_caja_fk5movimiento_cajaList;
+		ICollection<Imovimiento_caja> Icliente.Imiento_caja_fk5movimiento_cajaList => new EntityCollectionAdapter<movimiento_caja, Imovimiento_caja>(this.Imiento_caja_fk5movimiento_cajaList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Nta_fk2_cuenta_cliente'
@@ -1723,7 +1719,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return retValue;
 			}
 		}
-		ICollection<Icuenta> Icliente.Nta_fk2cuentaList => (ICollection<Icuenta>)(object)Nta_fk2cuentaList;
+		ICollection<Icuenta> Icliente.Nta_fk2cuentaList => new EntityCollectionAdapter<cuenta, Icuenta>(this.Nta_fk2cuentaList);
 
 		/// <summary>
 		/// This holds the loaded relationship for 'FK_Pais9_cliente_pais'

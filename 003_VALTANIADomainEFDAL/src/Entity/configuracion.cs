@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using nHydrate.EFCore.DataAccess;
 using nHydrate.EFCore.EventArgs;
-using nHydrate.EFCore.GlobalFunctions;
 using nHydrate.EFCore.Attributes;
 using System.Data;
 using System.Data.Common;

@@ -468,7 +468,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Icomposicion>)(object)this.Posicion_fk1composicionList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.composicion, VALTANIA.Domain.EFDAL.Interfaces.Entity.Icomposicion>(this.Posicion_fk1composicionList);
 			}
 		}
 	
@@ -496,7 +496,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_devolucion>)(object)this.Alle_devolucion_fkdetalle_devolucionList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.detalle_devolucion, VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_devolucion>(this.Alle_devolucion_fkdetalle_devolucionList);
 			}
 		}
 	
@@ -524,7 +524,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_entrada>)(object)this.Alle_entrada_fkdetalle_entradaList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.detalle_entrada, VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_entrada>(this.Alle_entrada_fkdetalle_entradaList);
 			}
 		}
 	
@@ -552,7 +552,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste>)(object)this.Entario_ajuste_fk2inventario_ajusteList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste>(this.Entario_ajuste_fk2inventario_ajusteList);
 			}
 		}
 	
@@ -580,7 +580,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_merma>)(object)this.Entario_merma_fk2inventario_mermaList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_merma>(this.Entario_merma_fk2inventario_mermaList);
 			}
 		}
 	
@@ -608,7 +608,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto_almacen>)(object)this.Ducto_almacen_fkproducto_almacenList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.producto_almacen, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto_almacen>(this.Ducto_almacen_fkproducto_almacenList);
 			}
 		}
 	
@@ -636,7 +636,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto>)(object)this.Nsferencia_producto_fk3transferencia_productoList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.transferencia_producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto>(this.Nsferencia_producto_fk3transferencia_productoList);
 			}
 		}
 	
@@ -664,7 +664,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto>)(object)this.Ducto_fkproductoList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto>(this.Ducto_fkproductoList);
 			}
 		}
 	

@@ -535,7 +535,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_devolucion>)(object)this.Alle_devolucion_fk2detalle_devolucionList;
+				return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.detalle_devolucion, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_devolucion>(this.Alle_devolucion_fk2detalle_devolucionList);
 			}
 		}
 

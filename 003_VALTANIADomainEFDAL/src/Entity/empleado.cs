@@ -327,7 +327,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return value;
 			}
 		}
-		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa> VALTANIA.Domain.EFDAL.Interfaces.Entity.Iempleado.Ta_fkventaList { get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>)(object)this.Ta_fkventaList; } }
+		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa> VALTANIA.Domain.EFDAL.Interfaces.Entity.Iempleado.Ta_fkventaList { get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>(this.Ta_fkventaList); } }
 
 		#endregion
 		#region LINQ Static Methods

@@ -826,9 +826,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				// The detail list is exposed to the interface by casting the EntityCollection
-				// through object to ICollection of Idetalle_entrada.
-				return (global::System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_entrada>)(object)this.Entrada_producto67detalle_entradaList;
+				// The detail list is exposed to the interface by wrapping the EntityCollection
+				// in an adapter that is an ICollection of Idetalle_entrada.
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.detalle_entrada, VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_entrada>(this.Entrada_producto67detalle_entradaList);
 			}
 		}
 

@@ -1421,7 +1421,7 @@ public virtual EntityCollection<estancia_cargo_extra> Ancia_cargo_extra_fkestanc
 /// <summary>
 /// Returns unattached query for estancia_cargo_extra
 /// </summary>
-ICollection<Iestancia_cargo_extra> Iestancia.Ancia_cargo_extra_fkestancia_cargo_extraList { get { return (ICollection<Iestancia_cargo_extra>)(object)this.Ancia_cargo_extra_fkestancia_cargo_extraList; } }
+ICollection<Iestancia_cargo_extra> Iestancia.Ancia_cargo_extra_fkestancia_cargo_extraList { get { return new EntityCollectionAdapter<estancia_cargo_extra, Iestancia_cargo_extra>(this.Ancia_cargo_extra_fkestancia_cargo_extraList); } }
 #endregion
 
 #region estancia_habitacion
@@ -1447,7 +1447,7 @@ public virtual EntityCollection<estancia_habitacion> estancia_habitacionList
 /// <summary>
 /// Returns unattached query for estancia_habitacion
 /// </summary>
-ICollection<Iestancia_habitacion> Iestancia.estancia_habitacionList { get { return (ICollection<Iestancia_habitacion>)(object)this.estancia_habitacionList; } }
+ICollection<Iestancia_habitacion> Iestancia.estancia_habitacionList { get { return new EntityCollectionAdapter<estancia_habitacion, Iestancia_habitacion>(this.estancia_habitacionList); } }
 #endregion
 
 #region pago
@@ -1473,7 +1473,7 @@ public virtual EntityCollection<pago> O_fk4pagoList
 /// <summary>
 /// Returns unattached query for pago
 /// </summary>
-ICollection<Ipago> Iestancia.O_fk4pagoList { get { return (ICollection<Ipago>)(object)this.O_fk4pagoList; } }
+ICollection<Ipago> Iestancia.O_fk4pagoList { get { return new EntityCollectionAdapter<pago, Ipago>(this.O_fk4pagoList); } }
 #endregion
 
 #region cliente ce60e490-a7f0-4752-89a5-4680eb9b03ff

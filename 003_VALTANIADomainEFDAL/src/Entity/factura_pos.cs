@@ -25,7 +25,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		using nHydrate.EFCore.DataAccess;
 		using nHydrate.EFCore.Attributes;
 		using nHydrate.EFCore.EventArgs;
-		using nHydrate.EFCore.Extensions;
 		using VALTANIA.Domain.EFDAL.Interfaces;
 		using VALTANIA.Domain.EFDAL.Interfaces.Entity;
 		using VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata;
@@ -1467,7 +1466,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{ 
 			get
 			{
-				return (ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>)(object)this.Ta_fk5ventaList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>(this.Ta_fk5ventaList);
 			}
 		}
 		/// <summary>
@@ -1496,7 +1495,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{ 
 			get
 			{
-				return (ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk20pagoList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk20pagoList);
 			}
 		}
 		/// <summary>
@@ -1525,7 +1524,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{ 
 			get
 			{
-				return (ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>)(object)this.Ta_producto_fk3venta_productoList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.venta_producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>(this.Ta_producto_fk3venta_productoList);
 			}
 		}
 		/// <summary>

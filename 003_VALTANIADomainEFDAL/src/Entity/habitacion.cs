@@ -612,9 +612,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				// The cast goes through object because the compiler allows no direct conversion
-				// from EntityCollection to the interface collection type.
-				return (global::System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iestancia_habitacion>)(object)this.estancia_habitacionList;
+				// An adapter is needed because EntityCollection has no conversion to the
+				// interface collection type.
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.estancia_habitacion, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iestancia_habitacion>(this.estancia_habitacionList);
 			}
 		}
 		#endregion
@@ -645,7 +645,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (global::System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iticket>)(object)this.Ket_fk5ticketList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.ticket, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iticket>(this.Ket_fk5ticketList);
 			}
 		}
 		#endregion

@@ -520,7 +520,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
         {
             get
             {
-                return (System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa>)(object)this.A_fkmesaList;
+                return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.mesa, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa>(this.A_fkmesaList);
             }
         }
 

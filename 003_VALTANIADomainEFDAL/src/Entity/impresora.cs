@@ -1077,7 +1077,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto>)(object)this.Ducto_impproductoList;
+				return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.producto, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto>(this.Ducto_impproductoList);
 			}
 		}
 

@@ -14,7 +14,6 @@ using System.Text.RegularExpressions;
 using nHydrate.EFCore.DataAccess;
 using nHydrate.EFCore.EventArgs;
 using nHydrate.EFCore.Attributes;
-using nHydrate.EFCore.Exceptions;
 using VALTANIA.Domain.EFDAL.Interfaces;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata;
 

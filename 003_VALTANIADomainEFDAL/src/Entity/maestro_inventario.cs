@@ -19,7 +19,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	using System.Xml;
 	using System.IO;
 	using System.Xml.Serialization.Advanced;
-	using nHydrate.EFCore.Exceptions;
 	using nHydrate.EFCore.EventArgs;
 	using nHydrate.EFCore.DataAccess;
 	using nHydrate.EFCore.Attributes;
@@ -417,7 +416,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 		}
 
-		System.Collections.Generic.ICollection<Iinventario> Imaestro_inventario.Entario_fk2inventarioList { get { return (System.Collections.Generic.ICollection<Iinventario>)(object)this.Entario_fk2inventarioList; } }
+		System.Collections.Generic.ICollection<Iinventario> Imaestro_inventario.Entario_fk2inventarioList { get { return new EntityCollectionAdapter<inventario, Iinventario>(this.Entario_fk2inventarioList); } }
 		/// <summary>
 		/// Gets or sets the related almacen.
 		/// </summary>

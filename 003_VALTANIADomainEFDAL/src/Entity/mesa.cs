@@ -460,10 +460,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa.Mesa75reserva_posList
 		{
-			// The double cast through object reinterprets the EF collection as an interface
-			// collection. This works only if EntityCollection of the concrete type also implements
-			// the interface collection type; otherwise it throws at runtime.
-			get { return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos>)(object)this.Mesa75reserva_posList; }
+			// The adapter shows the EF collection as an interface collection. Reads and changes go
+			// to the EF collection itself.
+			get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.reserva_pos, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos>(this.Mesa75reserva_posList); }
 		}
 		
 		[global::System.Xml.Serialization.XmlIgnore]
@@ -486,7 +485,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iticket> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa.Ket_fk6ticketList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iticket>)(object)this.Ket_fk6ticketList; }
+			get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.ticket, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iticket>(this.Ket_fk6ticketList); }
 		}
 		
 		[global::System.Xml.Serialization.XmlIgnore]
@@ -507,7 +506,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa.Mesa84ventaList
 		{
-			get { return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>)(object)this.Mesa84ventaList; }
+			get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.venta, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>(this.Mesa84ventaList); }
 		}
 		
 		[global::System.Xml.Serialization.XmlIgnore]

@@ -56,7 +56,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 		}
 
-		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto> VALTANIA.Domain.EFDAL.Interfaces.Entity.Imonitor_cocina.Ducto_monproductoList { get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto>)(object)this.Ducto_monproductoList; } }
+		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto> VALTANIA.Domain.EFDAL.Interfaces.Entity.Imonitor_cocina.Ducto_monproductoList { get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto>(this.Ducto_monproductoList); } }
 		#endregion
 		#region Class Property Declarations
 

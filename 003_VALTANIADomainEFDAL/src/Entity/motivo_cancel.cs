@@ -18,7 +18,6 @@ using VALTANIA.Domain.EFDAL.Interfaces;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata;
 using VALTANIA.Domain.EFDAL.Entity;
-using nHydrate.EFCore;
 using nHydrate.EFCore.Attributes;
 using nHydrate.EFCore.DataAccess;
 using nHydrate.EFCore.EventArgs;
@@ -457,7 +456,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
  	  		  return col;
 		  }
 		}
-		ICollection<Ireserva_pos> Imotivo_cancel.Erva_pos_fk2reserva_posList { get { return (ICollection<Ireserva_pos>)(object)this.Erva_pos_fk2reserva_posList; } } 
+		ICollection<Ireserva_pos> Imotivo_cancel.Erva_pos_fk2reserva_posList { get { return new EntityCollectionAdapter<reserva_pos, Ireserva_pos>(this.Erva_pos_fk2reserva_posList); } } 
 
 		#endregion
 		#region Tura_pos_fk10factura_posList
@@ -475,7 +474,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
  	  		  return col;
 		  }
 		}
-		ICollection<Ifactura_pos> Imotivo_cancel.Tura_pos_fk10factura_posList { get { return (ICollection<Ifactura_pos>)(object)this.Tura_pos_fk10factura_posList; } } 
+		ICollection<Ifactura_pos> Imotivo_cancel.Tura_pos_fk10factura_posList { get { return new EntityCollectionAdapter<factura_pos, Ifactura_pos>(this.Tura_pos_fk10factura_posList); } } 
 
 		#endregion
 		#region Ket_fk20ticketList
@@ -493,7 +492,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
  	  		  return col;
 		  }
 		}
-		ICollection<Iticket> Imotivo_cancel.Ket_fk20ticketList { get { return (ICollection<Iticket>)(object)this.Ket_fk20ticketList ; } } 
+		ICollection<Iticket> Imotivo_cancel.Ket_fk20ticketList { get { return new EntityCollectionAdapter<ticket, Iticket>(this.Ket_fk20ticketList) ; } } 
 
 		#endregion
 		#region Ta_fk6ventaList
@@ -511,7 +510,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
  	  		  return col;
 		  }
 		}
-		ICollection<Iventa> Imotivo_cancel.Ta_fk6ventaList { get { return (ICollection<Iventa>)(object)this.Ta_fk6ventaList ; } } 
+		ICollection<Iventa> Imotivo_cancel.Ta_fk6ventaList { get { return new EntityCollectionAdapter<venta, Iventa>(this.Ta_fk6ventaList) ; } } 
 
 		#endregion
 		#region O_fk23pagoList
@@ -529,7 +528,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
  	  		  return col;
 		  }
 		}
-		ICollection<Ipago> Imotivo_cancel.O_fk23pagoList { get { return (ICollection<Ipago>)(object)this.O_fk23pagoList ; } } 
+		ICollection<Ipago> Imotivo_cancel.O_fk23pagoList { get { return new EntityCollectionAdapter<pago, Ipago>(this.O_fk23pagoList) ; } } 
 
 		#endregion
 		#endregion

@@ -366,7 +366,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
             return value;
          }
       }
-      global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iopcion_cocina_venta_producto> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iopcion_cocina.Ion_cocina_venta_producto_fk1opcion_cocina_venta_productoList { get { return (global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iopcion_cocina_venta_producto>)(object)this.Ion_cocina_venta_producto_fk1opcion_cocina_venta_productoList; } }
+      global::System.Collections.Generic.ICollection<global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iopcion_cocina_venta_producto> global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iopcion_cocina.Ion_cocina_venta_producto_fk1opcion_cocina_venta_productoList { get { return new global::VALTANIA.Domain.EFDAL.EntityCollectionAdapter<global::VALTANIA.Domain.EFDAL.Entity.opcion_cocina_venta_producto, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iopcion_cocina_venta_producto>(this.Ion_cocina_venta_producto_fk1opcion_cocina_venta_productoList); } }
       #endregion
 
       #region Internal Helpers

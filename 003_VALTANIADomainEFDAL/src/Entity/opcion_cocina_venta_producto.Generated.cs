@@ -17,8 +17,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;
-    using nHydrate.EFCore.Extensions;
-	using nHydrate.EFCore;
     
     /// <summary>
     /// There are no comments for VALTANIA.Domain.EFDAL.Entity.opcion_cocina_venta_producto in the schema.

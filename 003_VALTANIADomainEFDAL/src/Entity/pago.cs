@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Objects;
 using System.Data.Linq;
-using nHydrate.EFCore.Common;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -2272,10 +2271,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta> VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago.C_pago_cuenta_fkvinc_pago_cuentaList
 		{
-			// The double cast through object relies on EntityCollection of vinc_pago_cuenta also
-			// implementing ICollection of Ivinc_pago_cuenta. If it does not, the cast throws at
-			// runtime.
-			get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>)(object)this.C_pago_cuenta_fkvinc_pago_cuentaList; }
+			// The adapter shows the EntityCollection of vinc_pago_cuenta as an ICollection of
+			// Ivinc_pago_cuenta.
+			get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.vinc_pago_cuenta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>(this.C_pago_cuenta_fkvinc_pago_cuentaList); }
 		}
 		/// <summary>
 		/// Provides navigation to associated entities in many-to-many relationship 'pago_cuenta_fk1vinc_pago_cuenta'.
@@ -2300,7 +2298,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta> VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago.C_pago_cuenta_fk1vinc_pago_cuentaList
 		{
-			get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>)(object)this.C_pago_cuenta_fk1vinc_pago_cuentaList; }
+			get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.vinc_pago_cuenta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ivinc_pago_cuenta>(this.C_pago_cuenta_fk1vinc_pago_cuentaList); }
 		}
 		/// <summary>
 		/// Provides navigation to associated entities in many-to-many relationship 'Nsaccion_tarjeta_fk1transaccion_tarjeta'.
@@ -2325,7 +2323,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransaccion_tarjeta> VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago.Nsaccion_tarjeta_fk1transaccion_tarjetaList
 		{
-			get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransaccion_tarjeta>)(object)this.Nsaccion_tarjeta_fk1transaccion_tarjetaList; }
+			get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.transaccion_tarjeta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransaccion_tarjeta>(this.Nsaccion_tarjeta_fk1transaccion_tarjetaList); }
 		}
 		/// <summary>
 		/// Provides navigation to the associated entity in many-to-one relationship 'pago_fk5apertura_caja'.

@@ -1341,7 +1341,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return tempValue;
 			}
 		}
-		ICollection<Itarjeta_loyalty> Iplantilla_tarjeta.Jeta_loyalty_fktarjeta_loyaltyList => (ICollection<Itarjeta_loyalty>)(object)this.Jeta_loyalty_fktarjeta_loyaltyList;
+		ICollection<Itarjeta_loyalty> Iplantilla_tarjeta.Jeta_loyalty_fktarjeta_loyaltyList => new EntityCollectionAdapter<tarjeta_loyalty, Itarjeta_loyalty>(this.Jeta_loyalty_fktarjeta_loyaltyList);
 		[XmlIgnore]
 		[SoapIgnore]
 		[EdmRelationshipNavigationProperty("VALTANIA.Domain.EFDAL.Entity", "FK_O_fk81_pago_plantilla_tarjeta", "O_fk81pagoList")]
@@ -1357,7 +1357,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return tempValue;
 			}
 		}
-		ICollection<Ipago> Iplantilla_tarjeta.O_fk81pagoList => (ICollection<Ipago>)(object)this.O_fk81pagoList;
+		ICollection<Ipago> Iplantilla_tarjeta.O_fk81pagoList => new EntityCollectionAdapter<pago, Ipago>(this.O_fk81pagoList);
 		[XmlIgnore]
 		[SoapIgnore]
 		[EdmRelationshipNavigationProperty("VALTANIA.Domain.EFDAL.Entity", "FK_Ompensa_fk_recompensa_plantilla_tarjeta", "Ompensa_fkrecompensaList")]
@@ -1373,7 +1373,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				return tempValue;
 			}
 		}
-		ICollection<Irecompensa> Iplantilla_tarjeta.Ompensa_fkrecompensaList => (ICollection<Irecompensa>)(object)this.Ompensa_fkrecompensaList;
+		ICollection<Irecompensa> Iplantilla_tarjeta.Ompensa_fkrecompensaList => new EntityCollectionAdapter<recompensa, Irecompensa>(this.Ompensa_fkrecompensaList);
 
 		#endregion
 

@@ -1,6 +1,4 @@
 using System;
-using nHydrate;
-using nHydrate.EFCore;
 using nHydrate.EFCore.Attributes;
 using nHydrate.EFCore.DataAccess;
 using System.Linq;
@@ -12,14 +10,8 @@ using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata;
-using VALTANIA.Domain.EFDAL.DataAccess;
-using VALTANIA.Domain.EFDAL.DataAccess.Cache;
-using nHydrate.EFCore.Validation;
-using System.ComponentModel.Composition;
 using nHydrate.EFCore.EventArgs;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity;
-using VALTANIA.Domain.EFDAL.Interfaces.DTO;
-using VALTANIA.Domain.EFDAL.Entity.Custom;
 using EF = System.Data.Entity;
 namespace VALTANIA.Domain.EFDAL.Entity
 {

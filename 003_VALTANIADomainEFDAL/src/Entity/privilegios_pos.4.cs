@@ -62,11 +62,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		/// <summary>
-		/// This field is protected, so derived classes can read or write it directly. Doing so
-		/// bypasses the length rule and all change notifications.
-		/// </summary>
-		protected global::System.String _pROVEEDORES;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -100,7 +95,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _pUN_VENTA;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -134,7 +128,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _rECIBOS;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -168,7 +161,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _rECUPERAR_VEN;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -200,7 +192,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _rESERVAS;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -232,7 +223,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _rOTURA;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -264,7 +254,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _sELECC_TARJ;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -296,7 +285,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tARJETAS;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -327,7 +315,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tERM_VENTAS;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -358,7 +345,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tIP_CLIENTE;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -390,7 +376,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tIP_CUENTA;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -422,7 +407,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tIP_DESCUENTO;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -453,7 +437,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tIP_DOCUMENTO;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -484,7 +467,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tIP_FUENTE;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -515,7 +497,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tIP_PAGO;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -546,7 +527,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tITULO_CLIE;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -578,7 +558,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tRANS_VENTAS;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -610,7 +589,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _tRANSF_PRODUCTOS;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -642,7 +620,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		protected global::System.String _uNIDAD_MEDIDA;
 	
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -674,11 +651,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				}
 			}
 		}
-		/// <summary>
-		/// Like the other backing fields, a direct write here bypasses validation and change
-		/// notification.
-		/// </summary>
-		protected global::System.String _uSUARIOS;
 		#endregion
 	
 	}

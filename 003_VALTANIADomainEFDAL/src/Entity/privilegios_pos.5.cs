@@ -19,7 +19,6 @@ using System.Runtime.Serialization;
 using nHydrate.EFCore.Attributes;
 using nHydrate.EFCore.DataAccess;
 using nHydrate.EFCore.EventArgs;
-using nHydrate.EFCore.Validation;
 using VALTANIA.Domain.EFDAL;
 using VALTANIA.Domain.EFDAL.Entity;
 using VALTANIA.Domain.EFDAL.Interfaces;
@@ -31,13 +30,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	/// <summary>
 	/// There are no comments for privilegios_posEntity in the schema.
 	/// </summary>
-	[Serializable()]
-	[EdmEntityType(NamespaceName="VALTANIA.Domain.EFDAL.Entity", Name="privilegios_pos")]
-	[MetadataType(typeof(privilegios_posMetadata))]
-	[FieldNameConstants(typeof(privilegios_pos.FieldNameConstants))]
-	[EntityMetadata("privilegios_pos", false, false, false, false, "", true, false, false, "dbo")]
-	[GeneratedCode("nHydrateModelGenerator", "5.1.2")]
-	[DataContract(IsReference = true)]
 	public partial class privilegios_pos :
 		nHydrate.EFCore.DataAccess.NHEntityObject,
 		nHydrate.EFCore.DataAccess.IBusinessObject,
@@ -51,430 +43,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		System.ICloneable,
 		IEquatable<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iprivilegios_pos>
 	{
-        #region Enum
-
-	
-		/// <summary>
-		/// Constants for field names to avoid hard-coded strings. (nHydrate generated)
-		/// </summary>
-		public enum FieldNameConstants
-		{
-			Undefined,
-			/// <summary>
-			/// There are no comments for ADM_PUN_VENTA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ADM_PUN_VENTA,
-			/// <summary>
-			/// There are no comments for AGENCIAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			AGENCIAS,
-			/// <summary>
-			/// There are no comments for AJUSTAR_INV in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			AJUSTAR_INV,
-			/// <summary>
-			/// There are no comments for ALMACENES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ALMACENES,
-			/// <summary>
-			/// There are no comments for APLI_SERV_PRES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			APLI_SERV_PRES,
-			/// <summary>
-			/// There are no comments for AREAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			AREAS,
-			/// <summary>
-			/// There are no comments for AUTOCONSUMO in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			AUTOCONSUMO,
-			/// <summary>
-			/// There are no comments for CAMB_MONEDA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CAMB_MONEDA,
-			/// <summary>
-			/// There are no comments for CANCELAR_VENTA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CANCELAR_VENTA,
-			/// <summary>
-			/// There are no comments for CARG_HAB in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CARG_HAB,
-			/// <summary>
-			/// There are no comments for CATEGORIAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CATEGORIAS,
-			/// <summary>
-			/// There are no comments for CEN_PAGOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CEN_PAGOS,
-			/// <summary>
-			/// There are no comments for CERRAR_FAC in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CERRAR_FAC,
-			/// <summary>
-			/// There are no comments for CLIENTES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CLIENTES,
-			/// <summary>
-			/// There are no comments for CONFIGURACION in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CONFIGURACION,
-			/// <summary>
-			/// There are no comments for CONFIGURACION_TERM in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CONFIGURACION_TERM,
-			/// <summary>
-			/// There are no comments for COPIA_SEGURIDAD in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			COPIA_SEGURIDAD,
-			/// <summary>
-			/// There are no comments for CUENTAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			CUENTAS,
-			/// <summary>
-			/// There are no comments for DAT_EMPRESA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			DAT_EMPRESA,
-			/// <summary>
-			/// There are no comments for DENOM_MONEDA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			DENOM_MONEDA,
-			/// <summary>
-			/// There are no comments for DESCUENTOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			DESCUENTOS,
-			/// <summary>
-			/// There are no comments for DEVOLUCIONES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			DEVOLUCIONES,
-			/// <summary>
-			/// There are no comments for DISP_MESAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			DISP_MESAS,
-			/// <summary>
-			/// There are no comments for DIV_VENTA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			DIV_VENTA,
-			/// <summary>
-			/// There are no comments for EDITAR_INFO_VENTA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			EDITAR_INFO_VENTA,
-			/// <summary>
-			/// There are no comments for ELIM_SERV_PRES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ELIM_SERV_PRES,
-			/// <summary>
-			/// There are no comments for ELIMINAR_IMP in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ELIMINAR_IMP,
-			/// <summary>
-			/// There are no comments for ENT_PRODUCTOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ENT_PRODUCTOS,
-			/// <summary>
-			/// There are no comments for ENVIAR_ORDEN in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ENVIAR_ORDEN,
-			/// <summary>
-			/// There are no comments for ESTADISTICAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ESTADISTICAS,
-			/// <summary>
-			/// There are no comments for ESTADISTICAS_COMPRA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ESTADISTICAS_COMPRA,
-			/// <summary>
-			/// There are no comments for EXISTENCIAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			EXISTENCIAS,
-			/// <summary>
-			/// There are no comments for FACTURAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			FACTURAS,
-			/// <summary>
-			/// There are no comments for GEN_RECIBO in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			GEN_RECIBO,
-			/// <summary>
-			/// There are no comments for H_CARGO_VENTAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			H_CARGO_VENTAS,
-			/// <summary>
-			/// There are no comments for ID_USUARIO in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ID_USUARIO,
-			/// <summary>
-			/// There are no comments for IMPRESORAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			IMPRESORAS,
-			/// <summary>
-			/// There are no comments for INVENTARIO in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			INVENTARIO,
-			/// <summary>
-			/// There are no comments for INVITACION in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			INVITACION,
-			/// <summary>
-			/// There are no comments for MESAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			MESAS,
-			/// <summary>
-			/// There are no comments for MON_COCINA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			MON_COCINA,
-			/// <summary>
-			/// There are no comments for MONITORES_COC in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			MONITORES_COC,
-			/// <summary>
-			/// There are no comments for MOTIVOS_CANCEL in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			MOTIVOS_CANCEL,
-			/// <summary>
-			/// There are no comments for MOV_CAJA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			MOV_CAJA,
-			/// <summary>
-			/// There are no comments for OPC_COCINA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			OPC_COCINA,
-			/// <summary>
-			/// There are no comments for ORDENAR_PROD in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ORDENAR_PROD,
-			/// <summary>
-			/// There are no comments for OTROS_CONCEPTOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			OTROS_CONCEPTOS,
-			/// <summary>
-			/// There are no comments for P_CUENTA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			P_CUENTA,
-			/// <summary>
-			/// There are no comments for P_TARJETA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			P_TARJETA,
-			/// <summary>
-			/// There are no comments for P_TARJETA_BUSCAR in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			P_TARJETA_BUSCAR,
-			/// <summary>
-			/// There are no comments for P_TARJETA_MANUAL in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			P_TARJETA_MANUAL,
-			/// <summary>
-			/// There are no comments for PAISES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			PAISES,
-			/// <summary>
-			/// There are no comments for PAN_COCINA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			PAN_COCINA,
-			/// <summary>
-			/// There are no comments for PLANTILLA_TARJ in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			PLANTILLA_TARJ,
-			/// <summary>
-			/// There are no comments for PRECIO_MANUAL in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			PRECIO_MANUAL,
-			/// <summary>
-			/// There are no comments for PRODUCTOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			PRODUCTOS,
-			/// <summary>
-			/// There are no comments for PROM_ESPECIALES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			PROM_ESPECIALES,
-			/// <summary>
-			/// There are no comments for PROVEEDORES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			PROVEEDORES,
-			/// <summary>
-			/// There are no comments for PUN_VENTA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			PUN_VENTA,
-			/// <summary>
-			/// There are no comments for RECIBOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			RECIBOS,
-			/// <summary>
-			/// There are no comments for RECUPERAR_VEN in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			RECUPERAR_VEN,
-			/// <summary>
-			/// There are no comments for RESERVAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			RESERVAS,
-			/// <summary>
-			/// There are no comments for ROTURA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			ROTURA,
-			/// <summary>
-			/// There are no comments for SELECC_TARJ in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			SELECC_TARJ,
-			/// <summary>
-			/// There are no comments for TARJETAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TARJETAS,
-			/// <summary>
-			/// There are no comments for TERM_VENTAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TERM_VENTAS,
-			/// <summary>
-			/// There are no comments for TIP_CLIENTE in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TIP_CLIENTE,
-			/// <summary>
-			/// There are no comments for TIP_CUENTA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TIP_CUENTA,
-			/// <summary>
-			/// There are no comments for TIP_DESCUENTO in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TIP_DESCUENTO,
-			/// <summary>
-			/// There are no comments for TIP_DOCUMENTO in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TIP_DOCUMENTO,
-			/// <summary>
-			/// There are no comments for TIP_FUENTE in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TIP_FUENTE,
-			/// <summary>
-			/// There are no comments for TIP_PAGO in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TIP_PAGO,
-			/// <summary>
-			/// There are no comments for TITULO_CLIE in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TITULO_CLIE,
-			/// <summary>
-			/// There are no comments for TRANS_VENTAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TRANS_VENTAS,
-			/// <summary>
-			/// There are no comments for TRANSF_PRODUCTOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			TRANSF_PRODUCTOS,
-			/// <summary>
-			/// There are no comments for UNIDAD_MEDIDA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			UNIDAD_MEDIDA,
-			/// <summary>
-			/// There are no comments for USUARIOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			USUARIOS,
-			/// <summary>
-			/// There are no comments for VEN_CERRADAS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			VEN_CERRADAS,
-			/// <summary>
-			/// There are no comments for VEN_PENDIENTES in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			VEN_PENDIENTES,
-			/// <summary>
-			/// There are no comments for VER_MAPA in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			VER_MAPA,
-			/// <summary>
-			/// There are no comments for VER_RESERV in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			VER_RESERV,
-			/// <summary>
-			/// There are no comments for VER_VEN_OT_USUARIOS in the schema.
-			/// </summary>
-			[FieldUsageConstants(false)]
-			VER_VEN_OT_USUARIOS,
-		}
-		#endregion
-
 		#region Base Method Overrides
-		public static int GetMaxLength(FieldNameConstants field)
+		public int GetMaxLength(FieldNameConstants field)
 		{
 			switch(field)
 			{
@@ -897,9 +467,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (!(value == null) && value.Length > privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VEN_CERRADAS))
+				if (!(value == null) && value.Length > GetMaxLength(privilegios_pos.FieldNameConstants.VEN_CERRADAS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VEN_CERRADAS", privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VEN_CERRADAS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VEN_CERRADAS", GetMaxLength(privilegios_pos.FieldNameConstants.VEN_CERRADAS)));
 				}
 				if ((value == _vEN_CERRADAS))
 				{
@@ -931,9 +501,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (!(value == null) && value.Length > privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VEN_PENDIENTES))
+				if (!(value == null) && value.Length > GetMaxLength(privilegios_pos.FieldNameConstants.VEN_PENDIENTES))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VEN_PENDIENTES", privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VEN_PENDIENTES)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VEN_PENDIENTES", GetMaxLength(privilegios_pos.FieldNameConstants.VEN_PENDIENTES)));
 				}
 				if ((value == _vEN_PENDIENTES))
 				{
@@ -965,9 +535,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (!(value == null) && value.Length > privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VER_MAPA))
+				if (!(value == null) && value.Length > GetMaxLength(privilegios_pos.FieldNameConstants.VER_MAPA))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VER_MAPA", privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VER_MAPA)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VER_MAPA", GetMaxLength(privilegios_pos.FieldNameConstants.VER_MAPA)));
 				}
 				if ((value == _vER_MAPA))
 				{
@@ -999,9 +569,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (!(value == null) && value.Length > privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VER_RESERV))
+				if (!(value == null) && value.Length > GetMaxLength(privilegios_pos.FieldNameConstants.VER_RESERV))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VER_RESERV", privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VER_RESERV)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VER_RESERV", GetMaxLength(privilegios_pos.FieldNameConstants.VER_RESERV)));
 				}
 				if ((value == _vER_RESERV))
 				{
@@ -1033,9 +603,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				if (!(value == null) && value.Length > privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VER_VEN_OT_USUARIOS))
+				if (!(value == null) && value.Length > GetMaxLength(privilegios_pos.FieldNameConstants.VER_VEN_OT_USUARIOS))
 				{
-					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VER_VEN_OT_USUARIOS", privilegios_pos.GetMaxLength(privilegios_pos.FieldNameConstants.VER_VEN_OT_USUARIOS)));
+					throw new Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "privilegios_pos.VER_VEN_OT_USUARIOS", GetMaxLength(privilegios_pos.FieldNameConstants.VER_VEN_OT_USUARIOS)));
 				}
 				if ((value == _vER_VEN_OT_USUARIOS))
 				{

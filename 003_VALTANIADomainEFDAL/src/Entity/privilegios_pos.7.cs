@@ -1,12 +1,5 @@
 namespace VALTANIA.Domain.EFDAL.Entity
 {
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="VALTANIA.Domain.EFDAL.Entity", Name="privilegios_pos")]
-	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	[global::nHydrate.EFCore.Attributes.FieldNameConstantsAttribute(typeof(privilegios_pos.FieldNameConstants))]
-	[global::nHydrate.EFCore.Attributes.EntityMetadataAttribute("privilegios_pos", false, false, false, false, "", true, false, false, "dbo")]
-	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.privilegios_posMetadata))]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("nHydrateModelGenerator", "5.1.2")]
-	[global::System.SerializableAttribute()]
 	public partial class privilegios_pos : global::nHydrate.EFCore.DataAccess.NHEntityObject, global::nHydrate.EFCore.DataAccess.IBusinessObject, global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject, global::nHydrate.EFCore.DataAccess.INHEntityObject, global::System.ComponentModel.INotifyPropertyChanged, global::System.ComponentModel.INotifyPropertyChanging, IEntityWithContext, global::System.ComponentModel.IDataErrorInfo, global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Iprivilegios_pos, 
 		global::System.ICloneable, global::System.IEquatable<Interfaces.Entity.Iprivilegios_pos>
 	{

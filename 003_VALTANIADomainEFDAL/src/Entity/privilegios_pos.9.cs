@@ -10,12 +10,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	using System.Linq;
 	using System.Linq.Expressions;
 	using nHydrate.EFCore.DataAccess;
-	using nHydrate.EFCore.DataAccess.Query;
 	using nHydrate.EFCore.Attributes;
-	using nHydrate.EFCore.Validation;
 	using VALTANIA.Domain.EFDAL.Interfaces;
 	using VALTANIA.Domain.EFDAL.Interfaces.Entity;
-	using VALTANIA.Domain.EFDAL.Interfaces.Entity.Collections;
 	using VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata;
 
 	#endregion

@@ -1030,7 +1030,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Icomposicion> Iproducto.Producto63composicionList
 		{
-			get { return (ICollection<Icomposicion>)(object)Producto63composicionList; }
+			get { return new EntityCollectionAdapter<composicion, Icomposicion>(this.Producto63composicionList); }
 		}
 
 		[XmlIgnore]
@@ -1048,7 +1048,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Icomposicion> Iproducto.Producto64composicionList
 		{
-			get { return (ICollection<Icomposicion>)(object)Producto64composicionList; }
+			get { return new EntityCollectionAdapter<composicion, Icomposicion>(this.Producto64composicionList); }
 		}
 
 		[XmlIgnore]
@@ -1066,7 +1066,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Idetalle_devolucion> Iproducto.Alle_devolucion_fk3detalle_devolucionList
 		{
-			get { return (ICollection<Idetalle_devolucion>)(object)Alle_devolucion_fk3detalle_devolucionList; }
+			get { return new EntityCollectionAdapter<detalle_devolucion, Idetalle_devolucion>(this.Alle_devolucion_fk3detalle_devolucionList); }
 		}
 
 		[XmlIgnore]
@@ -1084,7 +1084,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Idetalle_entrada> Iproducto.Producto86detalle_entradaList
 		{
-			get { return (ICollection<Idetalle_entrada>)(object)Producto86detalle_entradaList; }
+			get { return new EntityCollectionAdapter<detalle_entrada, Idetalle_entrada>(this.Producto86detalle_entradaList); }
 		}
 
 		[XmlIgnore]
@@ -1102,7 +1102,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Iinventario_ajuste> Iproducto.Entario_ajuste_fk1inventario_ajusteList
 		{
-			get { return (ICollection<Iinventario_ajuste>)(object)Entario_ajuste_fk1inventario_ajusteList; }
+			get { return new EntityCollectionAdapter<inventario_ajuste, Iinventario_ajuste>(this.Entario_ajuste_fk1inventario_ajusteList); }
 		}
 
 		[XmlIgnore]
@@ -1120,7 +1120,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Iinventario_merma> Iproducto.Entario_merma_fk1inventario_mermaList
 		{
-			get { return (ICollection<Iinventario_merma>)(object)Entario_merma_fk1inventario_mermaList; }
+			get { return new EntityCollectionAdapter<inventario_merma, Iinventario_merma>(this.Entario_merma_fk1inventario_mermaList); }
 		}
 
 		[XmlIgnore]
@@ -1138,7 +1138,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Iproducto_almacen> Iproducto.Producto85producto_almacenList
 		{
-			get { return (ICollection<Iproducto_almacen>)(object)Producto85producto_almacenList; }
+			get { return new EntityCollectionAdapter<producto_almacen, Iproducto_almacen>(this.Producto85producto_almacenList); }
 		}
 
 		[XmlIgnore]
@@ -1156,7 +1156,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Irecompensa> Iproducto.Ompensa_fk1recompensaList
 		{
-			get { return (ICollection<Irecompensa>)(object)Ompensa_fk1recompensaList; }
+			get { return new EntityCollectionAdapter<recompensa, Irecompensa>(this.Ompensa_fk1recompensaList); }
 		}
 
 		[XmlIgnore]
@@ -1174,7 +1174,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Irecompensa> Iproducto.Ompensa_fk2recompensaList
 		{
-			get { return (ICollection<Irecompensa>)(object)Ompensa_fk2recompensaList; }
+			get { return new EntityCollectionAdapter<recompensa, Irecompensa>(this.Ompensa_fk2recompensaList); }
 		}
 
 		[XmlIgnore]
@@ -1192,7 +1192,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Itransaccion_tarjeta> Iproducto.Nsaccion_tarjeta_fk3transaccion_tarjetaList
 		{
-			get { return (ICollection<Itransaccion_tarjeta>)(object)Nsaccion_tarjeta_fk3transaccion_tarjetaList; }
+			get { return new EntityCollectionAdapter<transaccion_tarjeta, Itransaccion_tarjeta>(this.Nsaccion_tarjeta_fk3transaccion_tarjetaList); }
 		}
 
 		[XmlIgnore]
@@ -1210,7 +1210,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Itransferencia_producto> Iproducto.Nsferencia_producto_fktransferencia_productoList
 		{
-			get { return (ICollection<Itransferencia_producto>)(object)Nsferencia_producto_fktransferencia_productoList; }
+			get { return new EntityCollectionAdapter<transferencia_producto, Itransferencia_producto>(this.Nsferencia_producto_fktransferencia_productoList); }
 		}
 
 		[XmlIgnore]
@@ -1228,7 +1228,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		ICollection<Iventa_producto> Iproducto.Producto89venta_productoList
 		{
-			get { return (ICollection<Iventa_producto>)(object)Producto89venta_productoList; }
+			get { return new EntityCollectionAdapter<venta_producto, Iventa_producto>(this.Producto89venta_productoList); }
 		}
 
 		[XmlIgnore]

@@ -16,10 +16,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	using System.Text.RegularExpressions;
 	using System.Linq;
 	using System.Linq.Expressions;
-	using nHydrate.EFCore;
 	using nHydrate.EFCore.EventArgs;
 	using nHydrate.EFCore.DataAccess;
-	using nHydrate.EFCore.Mapping;
 	using nHydrate.EFCore.Attributes;
 	using VALTANIA.Domain.EFDAL;
 	using VALTANIA.Domain.EFDAL.Entity;
@@ -598,7 +596,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
         }
         System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario> VALTANIA.Domain.EFDAL.Interfaces.Entity.Iproducto_almacen.Entario_fkinventarioList
 		{
-			get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario>)this.Entario_fkinventarioList; }
+			get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.inventario, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario>(this.Entario_fkinventarioList); }
 		}
 
 		/// <summary>

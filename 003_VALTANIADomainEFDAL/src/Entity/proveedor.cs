@@ -783,7 +783,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<Idevolucion_producto>)(object)this.Tura_proveedor_fkdevolucion_productoList;
+				return new EntityCollectionAdapter<devolucion_producto, Idevolucion_producto>(this.Tura_proveedor_fkdevolucion_productoList);
 			}
 		}
 		
@@ -810,7 +810,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<Ientrada_producto>)(object)this.Proveedor80entrada_productoList;
+				return new EntityCollectionAdapter<entrada_producto, Ientrada_producto>(this.Proveedor80entrada_productoList);
 			}
 		}
 

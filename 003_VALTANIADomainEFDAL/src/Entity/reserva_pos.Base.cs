@@ -1350,7 +1350,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>)(object)this.Ta_producto_fk2venta_productoList;
+				return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.venta_producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>(this.Ta_producto_fk2venta_productoList);
 			}
 		}
 

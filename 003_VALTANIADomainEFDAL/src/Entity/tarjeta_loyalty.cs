@@ -1005,11 +1005,10 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 
 		/// <summary>
-		/// The interface view casts the EntityCollection through object to ICollection of the
-		/// interface type. This cast depends on the collection's runtime type and is not checked at
-		/// compile time.
+		/// The interface view wraps the EntityCollection in an adapter that is an ICollection of the
+		/// interface type.
 		/// </summary>
-		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa> VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty.Ta_fk10ventaList { get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>)(object)this.Ta_fk10ventaList; } }
+		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa> VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty.Ta_fk10ventaList { get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>(this.Ta_fk10ventaList); } }
 
 		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("VALTANIA.Domain.EFDAL.Entity", "FK_O_fk80_pago_tarjeta_loyalty", "O_fk80pagoList")]
 		[global::System.Xml.Serialization.XmlIgnore]
@@ -1025,7 +1024,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 		}
 
-		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago> VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty.O_fk80pagoList { get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk80pagoList; } }
+		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago> VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty.O_fk80pagoList { get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk80pagoList); } }
 
 		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("VALTANIA.Domain.EFDAL.Entity", "FK_Nsaccion_tarjeta_fk_transaccion_tarjeta_tarjeta_loyalty", "Nsaccion_tarjeta_fktransaccion_tarjetaList")]
 		[global::System.Xml.Serialization.XmlIgnore]
@@ -1041,7 +1040,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 		}
 
-		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransaccion_tarjeta> VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty.Nsaccion_tarjeta_fktransaccion_tarjetaList { get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransaccion_tarjeta>)(object)this.Nsaccion_tarjeta_fktransaccion_tarjetaList; } }
+		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransaccion_tarjeta> VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty.Nsaccion_tarjeta_fktransaccion_tarjetaList { get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.transaccion_tarjeta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransaccion_tarjeta>(this.Nsaccion_tarjeta_fktransaccion_tarjetaList); } }
 
 
 		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("VALTANIA.Domain.EFDAL.Entity", "FK_Jeta_loyalty_fk1_tarjeta_loyalty_cliente", "Jeta_loyalty_fk1cliente")]

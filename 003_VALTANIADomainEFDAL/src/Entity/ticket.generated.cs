@@ -15,7 +15,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
-using nHydrate.EFCore;
 using nHydrate.EFCore.EventArgs;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity;
 using IEquatable = System.IEquatable<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iticket>;
@@ -1554,9 +1553,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				// The cast relies on EntityCollection<venta> implementing ICollection<Iventa> at
-				// run time. The interface property returns the same tracked collection.
-				return (ICollection<Iventa>)this.Ta_fk4ventaList;
+				// The adapter shows the tracked EntityCollection<venta> as ICollection<Iventa>, so
+				// the interface property reads and changes the same collection.
+				return new EntityCollectionAdapter<venta, Iventa>(this.Ta_fk4ventaList);
 			}
 		}
 
@@ -1577,7 +1576,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			get
 			{
-				return (ICollection<Ipago>)this.O_fk22pagoList;
+				return new EntityCollectionAdapter<pago, Ipago>(this.O_fk22pagoList);
 			}
 		}
 

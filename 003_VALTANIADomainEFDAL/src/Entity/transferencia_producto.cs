@@ -12,7 +12,6 @@ using System.Data.Common;
 using nHydrate.EFCore.DataAccess;
 using nHydrate.EFCore.EventArgs;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity;
-using VALTANIA.Domain.EFDAL.Interfaces.Entity.Partial;
 using VALTANIA.Domain.EFDAL.Interfaces;
 using VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata;
 

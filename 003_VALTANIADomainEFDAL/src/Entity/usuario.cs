@@ -11,7 +11,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	using System.Runtime.Serialization;
 	using nHydrate.EFCore.Attributes;
 	using nHydrate.EFCore.DataAccess;
-	using nHydrate.EFCore.DataAccess.Attributes;
 	using nHydrate.EFCore.EventArgs;
 
 	#region usuario
@@ -962,7 +961,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Alle_devolucion_fk4detalle_devolucionList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.detalle_devolucion, VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_devolucion>(this.Alle_devolucion_fk4detalle_devolucionList);
 		}
 	}
 
@@ -985,7 +984,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Alle_entrada_fk1detalle_entradaList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.detalle_entrada, VALTANIA.Domain.EFDAL.Interfaces.Entity.Idetalle_entrada>(this.Alle_entrada_fk1detalle_entradaList);
 		}
 	}
 
@@ -1008,7 +1007,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Olucion_producto_fkdevolucion_productoList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.devolucion_producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Idevolucion_producto>(this.Olucion_producto_fkdevolucion_productoList);
 		}
 	}
 
@@ -1031,7 +1030,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Rada_producto_fkentrada_productoList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.entrada_producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ientrada_producto>(this.Rada_producto_fkentrada_productoList);
 		}
 	}
 
@@ -1054,7 +1053,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Entario_fk3inventarioList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.inventario, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario>(this.Entario_fk3inventarioList);
 		}
 	}
 
@@ -1077,7 +1076,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Entario_ajuste_fk3inventario_ajusteList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_ajuste>(this.Entario_ajuste_fk3inventario_ajusteList);
 		}
 	}
 
@@ -1100,7 +1099,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Entario_merma_fk3inventario_mermaList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.inventario_merma, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_merma>(this.Entario_merma_fk3inventario_mermaList);
 		}
 	}
 
@@ -1123,7 +1122,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Stro_inventario_fk1maestro_inventarioList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.maestro_inventario, VALTANIA.Domain.EFDAL.Interfaces.Entity.Imaestro_inventario>(this.Stro_inventario_fk1maestro_inventarioList);
 		}
 	}
 
@@ -1196,7 +1195,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Erva_pos_fkreserva_posList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.reserva_pos, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ireserva_pos>(this.Erva_pos_fkreserva_posList);
 		}
 	}
 
@@ -1219,7 +1218,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Nsferencia_producto_fk4transferencia_productoList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.transferencia_producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransferencia_producto>(this.Nsferencia_producto_fk4transferencia_productoList);
 		}
 	}
 
@@ -1242,7 +1241,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Tura_pos_fk2factura_posList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.factura_pos, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ifactura_pos>(this.Tura_pos_fk2factura_posList);
 		}
 	}
 
@@ -1265,7 +1264,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Ket_fk3ticketList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.ticket, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iticket>(this.Ket_fk3ticketList);
 		}
 	}
 
@@ -1288,7 +1287,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Rtura_caja_fkapertura_cajaList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.apertura_caja, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iapertura_caja>(this.Rtura_caja_fkapertura_cajaList);
 		}
 	}
 
@@ -1311,7 +1310,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Jeta_loyalty_fk2tarjeta_loyaltyList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.tarjeta_loyalty, VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>(this.Jeta_loyalty_fk2tarjeta_loyaltyList);
 		}
 	}
 
@@ -1334,7 +1333,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Jeta_loyalty_fk3tarjeta_loyaltyList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.tarjeta_loyalty, VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>(this.Jeta_loyalty_fk3tarjeta_loyaltyList);
 		}
 	}
 
@@ -1357,7 +1356,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Jeta_loyalty_fk5tarjeta_loyaltyList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.tarjeta_loyalty, VALTANIA.Domain.EFDAL.Interfaces.Entity.Itarjeta_loyalty>(this.Jeta_loyalty_fk5tarjeta_loyaltyList);
 		}
 	}
 
@@ -1380,7 +1379,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.UsuarioventaList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.venta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa>(this.UsuarioventaList);
 		}
 	}
 
@@ -1403,7 +1402,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.O_fk24pagoList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk24pagoList);
 		}
 	}
 
@@ -1426,7 +1425,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Imiento_caja_fk1movimiento_cajaList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.movimiento_caja, VALTANIA.Domain.EFDAL.Interfaces.Entity.Imovimiento_caja>(this.Imiento_caja_fk1movimiento_cajaList);
 		}
 	}
 
@@ -1449,7 +1448,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Nsaccion_tarjeta_fk2transaccion_tarjetaList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.transaccion_tarjeta, VALTANIA.Domain.EFDAL.Interfaces.Entity.Itransaccion_tarjeta>(this.Nsaccion_tarjeta_fk2transaccion_tarjetaList);
 		}
 	}
 
@@ -1472,7 +1471,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	{
 		get 
 		{
-			return this.Ta_producto_fk40venta_productoList;
+			return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.venta_producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>(this.Ta_producto_fk40venta_productoList);
 		}
 	}
 

@@ -2048,7 +2048,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago> VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa.O_fk21pagoList
 		{
-			get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago>)(object)this.O_fk21pagoList; }
+			get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.pago, VALTANIA.Domain.EFDAL.Interfaces.Entity.Ipago>(this.O_fk21pagoList); }
 		}
 
 		[global::System.Xml.Serialization.XmlIgnore()]
@@ -2066,7 +2066,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 		System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto> VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa.Venta88venta_productoList
 		{
-			get { return (System.Collections.Generic.ICollection<VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>)(object)this.Venta88venta_productoList; }
+			get { return new VALTANIA.Domain.EFDAL.EntityCollectionAdapter<VALTANIA.Domain.EFDAL.Entity.venta_producto, VALTANIA.Domain.EFDAL.Interfaces.Entity.Iventa_producto>(this.Venta88venta_productoList); }
 		}
 
 		[global::System.Xml.Serialization.XmlIgnore()]
