@@ -3373,7 +3373,7 @@ namespace VALTANIA.Domain.EFDAL
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[System.Obsolete("This method signature is no longer used. Use the AddItem method.", true)]
+		[System.Obsolete("This method signature is no longer used. Use the DeleteItem method.", true)]
 		public new void DeleteObject(object entity)
 		{
 			if (entity is VALTANIA.Domain.EFDAL.Entity.almacen)
