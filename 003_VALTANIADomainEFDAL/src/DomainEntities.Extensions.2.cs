@@ -68,7 +68,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.RecordCount = item.Count(where);
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
-			var orderedResults = item.Where(where);
+			var orderedResults = item.Where(where).AsOrderByListQuery();
 			// Each entry is applied in the order it appears in orderByList, and each entry carries
 			// its own direction.
 			foreach (var orderItem in orderByList)

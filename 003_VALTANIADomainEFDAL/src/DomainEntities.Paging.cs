@@ -87,11 +87,10 @@ namespace VALTANIA.Domain.EFDAL
             paging.PageCount = (paging.RecordCount / pageCount);
             if ((paging.RecordCount % pageCount) != 0) paging.PageCount += 1;
             
-            var items = item.Where(where);
+            var items = item.Where(where).AsOrderByListQuery();
             
-            // Each listed field calls OrderBy or OrderByDescending on the result of the step
-            // before it, not ThenBy, so the ordering that reaches Skip is the one built by the
-            // last recognised field in the list.
+            // Each listed field adds its OrderBy or OrderByDescending after the fields before
+            // it, so the ordering that reaches Skip follows the recognised fields in list order.
             foreach (var orderBy in orderByList)
             {
                 switch (orderBy.Field)
@@ -227,10 +226,10 @@ namespace VALTANIA.Domain.EFDAL
             paging.PageCount = (paging.RecordCount / pageCount);
             if ((paging.RecordCount % pageCount) != 0) paging.PageCount += 1;
             
-            var items = item.Where(where);
+            var items = item.Where(where).AsOrderByListQuery();
             
-            // Each field replaces the ordering built so far, so the last recognised field decides
-            // the final order.
+            // Each field adds a sort key after the ones built so far, so the first recognised
+            // field decides the primary order.
             foreach (var orderBy in orderByList)
             {
                 switch (orderBy.Field)

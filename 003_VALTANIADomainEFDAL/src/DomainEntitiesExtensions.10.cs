@@ -42,7 +42,7 @@ namespace VALTANIA.Domain.EFDAL
 			var field = (VALTANIA.Domain.EFDAL.Entity.habitacion.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.habitacion.FieldNameConstants), fieldName, true);
 			// The value is handed over as TResult. Any conversion or check against the field's
 			// real type belongs to the entity's own SetValue, not to this method.
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace VALTANIA.Domain.EFDAL
 			// Case-insensitive match against imagen_mesa.FieldNameConstants. An unknown name
 			// throws ArgumentException.
 			var field = (VALTANIA.Domain.EFDAL.Entity.imagen_mesa.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.imagen_mesa.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.impresora item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.impresora, TResult>> selector, TResult newValue)
@@ -92,7 +92,7 @@ namespace VALTANIA.Domain.EFDAL
 			// Case-insensitive parse. A name that is not in impresora.FieldNameConstants throws
 			// ArgumentException.
 			var field = (VALTANIA.Domain.EFDAL.Entity.impresora.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.impresora.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.info_hotel item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.info_hotel, TResult>> selector, TResult newValue)
@@ -110,7 +110,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.info_hotel.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.info_hotel.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.inventario item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.inventario, TResult>> selector, TResult newValue)
@@ -129,7 +129,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.inventario.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.inventario.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.inventario_ajuste item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.inventario_ajuste, TResult>> selector, TResult newValue)
@@ -148,7 +148,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.inventario_ajuste.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.inventario_ajuste.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.inventario_merma item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.inventario_merma, TResult>> selector, TResult newValue)
@@ -167,7 +167,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.inventario_merma.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.inventario_merma.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.licencia item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.licencia, TResult>> selector, TResult newValue)
@@ -186,7 +186,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.licencia.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.licencia.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.maestro_inventario item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.maestro_inventario, TResult>> selector, TResult newValue)
@@ -205,7 +205,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.maestro_inventario.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.maestro_inventario.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.mesa item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.mesa, TResult>> selector, TResult newValue)
@@ -224,7 +224,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.mesa.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.mesa.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.monitor_cocina item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.monitor_cocina, TResult>> selector, TResult newValue)
@@ -243,7 +243,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.monitor_cocina.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.monitor_cocina.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.motivo_cancel item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.motivo_cancel, TResult>> selector, TResult newValue)
@@ -262,7 +262,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.motivo_cancel.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.motivo_cancel.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.movimiento_caja item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.movimiento_caja, TResult>> selector, TResult newValue)
@@ -281,7 +281,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.movimiento_caja.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.movimiento_caja.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.opcion_cocina item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.opcion_cocina, TResult>> selector, TResult newValue)
@@ -300,7 +300,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.opcion_cocina.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.opcion_cocina.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.opcion_cocina_venta_producto item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.opcion_cocina_venta_producto, TResult>> selector, TResult newValue)
@@ -319,7 +319,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.opcion_cocina_venta_producto.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.opcion_cocina_venta_producto.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.pago item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.pago, TResult>> selector, TResult newValue)
@@ -338,7 +338,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.pago.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.pago.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.pais item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.pais, TResult>> selector, TResult newValue)
@@ -356,7 +356,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.pais.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.pais.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.plantilla_tarjeta item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.plantilla_tarjeta, TResult>> selector, TResult newValue)
@@ -375,7 +375,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.plantilla_tarjeta.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.plantilla_tarjeta.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.privilegios_pos item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.privilegios_pos, TResult>> selector, TResult newValue)
@@ -394,7 +394,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.privilegios_pos.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.privilegios_pos.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.producto item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.producto, TResult>> selector, TResult newValue)
@@ -413,7 +413,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.producto.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.producto.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.producto_almacen item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.producto_almacen, TResult>> selector, TResult newValue)
@@ -432,7 +432,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.producto_almacen.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.producto_almacen.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.proveedor item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.proveedor, TResult>> selector, TResult newValue)
@@ -450,7 +450,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.proveedor.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.proveedor.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.recompensa item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.recompensa, TResult>> selector, TResult newValue)
@@ -468,7 +468,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.recompensa.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.recompensa.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.reserva_pos item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.reserva_pos, TResult>> selector, TResult newValue)
@@ -486,7 +486,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.reserva_pos.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.reserva_pos.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		public static void SetValue<TResult>(this VALTANIA.Domain.EFDAL.Entity.sexo item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.sexo, TResult>> selector, TResult newValue)
@@ -504,7 +504,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (split.Length != 2) throw new Exception("Invalid selector");
 			var fieldName = split.Last();
 			var field = (VALTANIA.Domain.EFDAL.Entity.sexo.FieldNameConstants) System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.sexo.FieldNameConstants), fieldName, true);
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 
 		/// <summary>

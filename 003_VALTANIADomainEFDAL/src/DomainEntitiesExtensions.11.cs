@@ -36,7 +36,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			// The entity's own SetValue does the actual assignment and decides how newValue is
 			// converted or checked.
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -74,7 +74,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.tasa_cambio.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.tasa_cambio.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -109,7 +109,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.ticket.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.ticket.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -144,7 +144,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.tipo_cliente.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.tipo_cliente.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -179,7 +179,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.tipo_cuenta.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.tipo_cuenta.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -214,7 +214,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.tipo_descuento.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.tipo_descuento.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -249,7 +249,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.tipo_documento.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.tipo_documento.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -284,7 +284,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.tipo_fuente_negocio.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.tipo_fuente_negocio.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -319,7 +319,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.tipo_pago.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.tipo_pago.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -354,7 +354,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.titulo_cliente.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -389,7 +389,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.transaccion_tarjeta.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.transaccion_tarjeta.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -424,7 +424,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.transferencia_producto.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.transferencia_producto.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -459,7 +459,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.usuario.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.usuario.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -494,7 +494,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.venta.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.venta.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -529,7 +529,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.venta_producto.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.venta_producto.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 
@@ -564,7 +564,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			var field = (VALTANIA.Domain.EFDAL.Entity.vinc_pago_cuenta.FieldNameConstants)System.Enum.Parse(typeof(VALTANIA.Domain.EFDAL.Entity.vinc_pago_cuenta.FieldNameConstants), fieldName, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 

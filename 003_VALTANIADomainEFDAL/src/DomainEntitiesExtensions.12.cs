@@ -30,7 +30,7 @@ namespace VALTANIA.Domain.EFDAL
             // 5 adds a third page. Zero records gives zero pages.
             if ((paging.RecordCount % pageSize) != 0) paging.PageCount += 1;
 
-            var query = item.Where(where);
+            var query = item.Where(where).AsOrderByListQuery();
 
             // Each entry's Ascending flag picks OrderBy or OrderByDescending for that field.
             foreach (var order in orderByList)
@@ -172,7 +172,7 @@ namespace VALTANIA.Domain.EFDAL
             paging.PageCount = (paging.RecordCount / pageSize);
             if ((paging.RecordCount % pageSize) != 0) paging.PageCount += 1;
 
-            var query = item.Where(where);
+            var query = item.Where(where).AsOrderByListQuery();
 
             foreach (var order in orderByList)
             {

@@ -79,9 +79,9 @@ namespace VALTANIA.Domain.EFDAL
 			if ((paging.RecordCount % pageSize) != 0)
 				paging.PageCount += 1; //padd the page with one more page
 
-			var results = item.Where(where);
+			var results = item.Where(where).AsOrderByListQuery();
 
-			// Each recognised field starts a fresh OrderBy on the query.
+			// Each recognised field adds its OrderBy after the fields before it.
 			foreach (var orderByItem in orderByList)
 			{
 				switch (orderByItem.Field)
@@ -248,7 +248,7 @@ namespace VALTANIA.Domain.EFDAL
 			if ((paging.RecordCount % pageSize) != 0)
 				paging.PageCount += 1; //padd the page with one more page
 
-			var results = item.Where(where);
+			var results = item.Where(where).AsOrderByListQuery();
 
 			foreach (var orderByItem in orderByList)
 			{

@@ -90,7 +90,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
 	
-			var iq = item.Where(where);
+			var iq = item.Where(where).AsOrderByListQuery();
 			foreach(var iter in orderByList)
 			{
 				switch (iter.Field)

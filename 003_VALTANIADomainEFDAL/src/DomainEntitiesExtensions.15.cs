@@ -42,10 +42,10 @@ namespace VALTANIA.Domain.EFDAL
 			if ((paging.RecordCount % rpp) != 0)
 				paging.PageCount++;
 
-			var result = item.Where(where);
-			// Each OrderBy or OrderByDescending call replaces any earlier ordering instead of
-			// adding to it, so only the last entry in orderByList whose field matches a case
-			// decides the sort order. Fields with no case are skipped.
+			var result = item.Where(where).AsOrderByListQuery();
+			// Each OrderBy or OrderByDescending call adds a sort key after the earlier ones, so
+			// the entries of orderByList whose field matches a case sort in list order. Fields
+			// with no case are skipped.
 			foreach (var orderBy in orderByList)
 			{
 			

@@ -41,7 +41,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			// The same filter is used for the count and the page, so both describe the same set of
 			// rows.
-			var query = item.Where<VALTANIA.Domain.EFDAL.Entity.cuenta>(where);
+			var query = item.Where<VALTANIA.Domain.EFDAL.Entity.cuenta>(where).AsOrderByListQuery();
 			// Each listed field is applied to the query in turn. A field with no case below leaves
 			// the query as it was.
 			foreach (var localitem in orderByList)
@@ -236,7 +236,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount++;
 
-			var query = item.Where<VALTANIA.Domain.EFDAL.Entity.denominacion_moneda>(where);
+			var query = item.Where<VALTANIA.Domain.EFDAL.Entity.denominacion_moneda>(where).AsOrderByListQuery();
 			// Fields are applied in list order. Fields without a case below leave the query
 			// unchanged.
 			foreach (var localitem in orderByList)

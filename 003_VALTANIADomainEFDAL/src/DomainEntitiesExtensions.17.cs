@@ -80,7 +80,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.RecordCount = item.Count(where);
 			paging.PageCount = paging.RecordCount / pageSize;
 			if (paging.RecordCount % pageSize != 0) paging.PageCount++;
-			var records = item.Where(@where);
+			var records = item.Where(@where).AsOrderByListQuery();
 			// Each listed field is applied in list order with its own direction. Fields with no
 			// case here leave the query unchanged.
 			foreach (var ow in orderByList)

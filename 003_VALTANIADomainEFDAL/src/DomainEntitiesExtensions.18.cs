@@ -33,7 +33,7 @@ namespace VALTANIA.Domain.EFDAL
 		    paging.RecordCount = item.Where(where).Count();
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
-			var cc = item.Where(where);
+			var cc = item.Where(where).AsOrderByListQuery();
 			foreach(var o in orderByList)
 			{
 				switch(o.Field)
@@ -165,7 +165,7 @@ namespace VALTANIA.Domain.EFDAL
 		    paging.RecordCount = item.Where(where).Count();
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
-			var cc = item.Where(where);
+			var cc = item.Where(where).AsOrderByListQuery();
 			foreach(var o in orderByList)
 			{
 				switch(o.Field)

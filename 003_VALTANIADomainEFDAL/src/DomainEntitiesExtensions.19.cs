@@ -34,9 +34,9 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
 			// The query is only composed here. Nothing reaches the database until ToList below.
-			var resultsFilter = item.Where(where);
-			// Each OrderBy or OrderByDescending call starts a new primary sort rather than adding
-			// a tie-breaker, so the last recognised entry in orderByList decides the row order.
+			var resultsFilter = item.Where(where).AsOrderByListQuery();
+			// The first recognised entry in orderByList is the primary sort and each later one
+			// breaks the ties of those before it.
 			// Entries whose Field matches no case are passed over.
 			foreach (var orderedWrapper in orderByList)
 			{
@@ -173,9 +173,9 @@ namespace VALTANIA.Domain.EFDAL
 			paging.RecordCount = item.Count(where);
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
-			var resultsFilter = item.Where(where);
-			// Each OrderBy or OrderByDescending call starts a new primary sort, so the last
-			// recognised field in the list sets the order. Unlisted fields are passed over.
+			var resultsFilter = item.Where(where).AsOrderByListQuery();
+			// The recognised fields sort in list order, the first one primary. Unlisted fields
+			// are passed over.
 			foreach (var orderedWrapper in orderByList)
 			{
 				switch (orderedWrapper.Field)

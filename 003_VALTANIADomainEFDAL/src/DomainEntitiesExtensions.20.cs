@@ -54,7 +54,7 @@ namespace VALTANIA.Domain.EFDAL
 				
 				// The count above and this query use the same filter, so RecordCount matches the
 				// rows that can be paged. The count runs as its own query before the page is read.
-				var query = item.Where(where);
+				var query = item.Where(where).AsOrderByListQuery();
 
 				//Do any sorting that is required!
 				foreach (var orderField in orderByList)

@@ -55,7 +55,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			// This uses the same filter as the count above, so RecordCount and PageCount describe
 			// the rows this query pages through.
-			var q1 = item.Where(where);
+			var q1 = item.Where(where).AsOrderByListQuery();
 
 			// Callers should pass at least one field that matches a case below, because Entity
 			// Framework accepts Skip only on a sorted query. Fields with no matching case add no
@@ -256,7 +256,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / j;
 			if (paging.RecordCount % j != 0) paging.PageCount += 1;
 
-			var q1 = item.Where(where);
+			var q1 = item.Where(where).AsOrderByListQuery();
 
 			// Callers should pass at least one field that matches a case below, because Entity
 			// Framework accepts Skip only on a sorted query.

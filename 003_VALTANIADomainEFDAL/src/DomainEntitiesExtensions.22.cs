@@ -74,7 +74,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0)
 				paging.PageCount += 1;
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			// Each recognised entry calls OrderBy or OrderByDescending on the running query in
 			// list order. Fields without a case fall to default and add no ordering.
 			foreach (var o in orderByList)
@@ -260,7 +260,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0)
 				paging.PageCount += 1;
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			// Entries are applied in the order given. A field without a case below leaves the
 			// query as it was.
 			foreach (var o in orderByList)

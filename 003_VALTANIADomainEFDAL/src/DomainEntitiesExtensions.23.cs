@@ -93,7 +93,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if ((paging.RecordCount % pageSize) != 0) paging.PageCount += 1;
 		
-			IQueryable<global::VALTANIA.Domain.EFDAL.Entity.imagen_mesa> queryable = item.Where(where);
+			var queryable = item.Where(where).AsOrderByListQuery();
 
 			//Need to order here
 			foreach (var orderItem in orderByList)
@@ -239,7 +239,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if ((paging.RecordCount % pageSize) != 0) paging.PageCount += 1;
 		
-			IQueryable<global::VALTANIA.Domain.EFDAL.Entity.impresora> queryable = item.Where(where);
+			var queryable = item.Where(where).AsOrderByListQuery();
 
 			//Need to order here
 			foreach (var orderItem in orderByList)

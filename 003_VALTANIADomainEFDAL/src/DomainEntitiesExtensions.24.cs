@@ -41,7 +41,7 @@ namespace VALTANIA.Domain.EFDAL
 			// per page gives 45 / 20 = 2, remainder 5, so 3 pages. 40 records gives exactly 2, and
 			// 0 records gives 0 pages.
 			if ((paging.RecordCount % recordCount) != 0) paging.PageCount++;
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			foreach (var orderBy in orderByList)
 			{
 				// A field value with no case here leaves the query as it was for that entry.
@@ -289,7 +289,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = (paging.RecordCount / recordCount);
 			// Same rounding up. A remainder of zero adds no extra page.
 			if ((paging.RecordCount % recordCount) != 0) paging.PageCount++;
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			foreach (var orderBy in orderByList)
 			{
 				// A field value with no case here adds no ordering for that entry.

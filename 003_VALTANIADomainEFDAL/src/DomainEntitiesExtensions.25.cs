@@ -51,7 +51,7 @@ namespace VALTANIA.Domain.EFDAL
             paging.RecordCount = item.Count(where);
             paging.PageCount = paging.RecordCount / pageSize;
             if (paging.RecordCount % pageSize != 0) paging.PageCount++;
-            var temp = item.Where(where);
+            var temp = item.Where(where).AsOrderByListQuery();
 
             foreach (var orderWrapper in orderByList)
             {
@@ -175,7 +175,7 @@ namespace VALTANIA.Domain.EFDAL
             paging.RecordCount = item.Count(where);
             paging.PageCount = paging.RecordCount / pageSize;
             if (paging.RecordCount % pageSize != 0) paging.PageCount++;
-            var temp = item.Where(where);
+            var temp = item.Where(where).AsOrderByListQuery();
 
             foreach (var orderWrapper in orderByList)
             {

@@ -80,7 +80,7 @@ namespace VALTANIA.Domain.EFDAL
             paging.PageCount = paging.RecordCount / size;
             if (paging.RecordCount % size != 0) paging.PageCount++;
 
-            var results = item.Where(where);
+            var results = item.Where(where).AsOrderByListQuery();
             foreach (var orderBy in orderByList)
             {
                 // A field with no case below adds no sort step, because the switch has no default
@@ -227,7 +227,7 @@ namespace VALTANIA.Domain.EFDAL
             paging.PageCount = paging.RecordCount / size;
             if (paging.RecordCount % size != 0) paging.PageCount++;
 
-            var results = item.Where(where);
+            var results = item.Where(where).AsOrderByListQuery();
             foreach (var orderBy in orderByList)
             {
                 // Fields without a case are passed over, and no sort step is added for them.

@@ -38,7 +38,7 @@ namespace VALTANIA.Domain.EFDAL
 
             // Start from the filtered query. Nothing runs against the store until ToList at the
             // end, so the ordering steps below only add to the expression tree.
-            IQueryable<VALTANIA.Domain.EFDAL.Entity.pago> tmpResult = item.Where(where);
+            var tmpResult = item.Where(where).AsOrderByListQuery();
             // Sort definitions are applied in the order the caller lists them.
             foreach (var orderByDef in orderByList)
             {

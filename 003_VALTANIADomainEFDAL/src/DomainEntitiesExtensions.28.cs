@@ -99,7 +99,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
 
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			foreach (var orderByField in orderByList)
 			{
 				switch (orderByField.Field)

@@ -37,7 +37,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			// Each listed field adds a sort for that column in the requested direction. A field
 			// with no matching case adds no ordering.
-			IQueryable<plantilla_tarjeta> queryable = item.Where(where);
+			var queryable = item.Where(where).AsOrderByListQuery();
 			foreach (var orderField in orderByList)
 			{
 				switch (orderField.Field)

@@ -52,15 +52,14 @@ namespace VALTANIA.Domain.EFDAL
             if ((paging.RecordCount % recordsPerPage) != 0) paging.PageCount += 1;
 
             //Get all records of type T that are matching the lambda expression
-            var firstResults = item.Where(where);
+            var firstResults = item.Where(where).AsOrderByListQuery();
 
             //Sort the dynamic Field Names
             foreach (var orderedField in orderByList)
             {
-                // Each entry in orderByList applies OrderBy or OrderByDescending, never ThenBy.
-                // Each call starts a new primary ordering, so when several fields are listed, a
-                // later entry becomes the main sort key instead of a tie-breaker for the earlier
-                // ones. There is no default case, so a FieldNameConstants value without a matching
+                // Each entry in orderByList applies OrderBy or OrderByDescending after the earlier
+                // ones, so when several fields are listed, a later entry is a tie-breaker for the
+                // earlier ones. There is no default case, so a FieldNameConstants value without a matching
                 // case leaves the query as it was. LINQ to Entities only supports Skip on sorted
                 // input. The list should therefore hold at least one field that matches a case
                 // below, otherwise the paging step at the end runs on unsorted input.

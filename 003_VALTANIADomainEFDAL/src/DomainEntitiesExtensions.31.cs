@@ -140,7 +140,7 @@ namespace VALTANIA.Domain.EFDAL
 				paging.PageCount += 1;
 			}
 
-			var q = item.Where(where);
+			var q = item.Where(where).AsOrderByListQuery();
 			// Each entry is matched against the known producto fields. A field with no case leaves
 			// the query as it was. If the list is empty, no sort is applied before Skip and Take.
 			foreach (var orderItem in orderByList)

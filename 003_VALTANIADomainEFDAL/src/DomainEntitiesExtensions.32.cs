@@ -94,7 +94,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (paging.RecordCount % pageSize != 0)
 				paging.PageCount += 1;
 
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 
 			// Fields are applied in list order. A field with no case below leaves the query as it
 			// was. An empty list applies no ordering at all.
@@ -256,7 +256,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (paging.RecordCount % pageSize != 0)
 				paging.PageCount += 1;
 
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 
 			// Each entry's Ascending flag sets the direction for that field only.
 			foreach (var ordered in orderByList)

@@ -38,7 +38,7 @@ namespace VALTANIA.Domain.EFDAL
     			// Entity Framework only translates Skip over ordered input. orderByList must
     			// therefore hold at least one field matched by the switch below, or the page query
     			// fails when it runs.
-    			var query = item.Where(where);
+    			var query = item.Where(where).AsOrderByListQuery();
     
 				//Ordering must be done here to support paging properly
 				foreach (var orderedItem in orderByList)
@@ -259,7 +259,7 @@ namespace VALTANIA.Domain.EFDAL
     			paging.PageCount = paging.RecordCount / pageSize;
     			if ((paging.RecordCount % pageSize) != 0) paging.PageCount += 1;
             
-    			var query = item.Where(where);
+    			var query = item.Where(where).AsOrderByListQuery();
     
 				//Ordering must be done here to support paging properly
 				foreach (var orderedItem in orderByList)

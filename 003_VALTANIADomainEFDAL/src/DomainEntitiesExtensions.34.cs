@@ -68,7 +68,7 @@ using System.Data;
 		    paging.RecordCount = item.Count(where);
 		    paging.PageCount = paging.RecordCount / recordsPerPage;
 		    if ((paging.RecordCount % recordsPerPage) != 0) paging.PageCount += 1;
-		    var query = item.Where(where);
+		    var query = item.Where(where).AsOrderByListQuery();
 		    foreach(var order in orderByList)
 		    {
 		        // A field with no case here adds no ordering and is passed over without any error.

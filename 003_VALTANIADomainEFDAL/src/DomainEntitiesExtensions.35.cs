@@ -46,7 +46,7 @@ namespace VALTANIA.Domain.EFDAL
 				paging.PageCount += 1;
 
 			//Get the paged data
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			// Each spec is applied in list order with OrderBy or OrderByDescending on the query
 			// built so far. A field with no matching case below is skipped without error.
 			foreach (var spec in orderByList)

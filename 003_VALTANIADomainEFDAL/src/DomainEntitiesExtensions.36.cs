@@ -19,7 +19,7 @@ namespace VALTANIA.Domain.EFDAL
 		    paging.PageCount = paging.RecordCount/recordsPerPage;
 		    if(paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
 
-		    IQueryable<tipo_cliente> query = item.Where(where);
+		    var query = item.Where(where).AsOrderByListQuery();
 	        foreach (var orderByItem in orderByList)
 	        {
 	            switch (orderByItem.Field)
@@ -103,7 +103,7 @@ namespace VALTANIA.Domain.EFDAL
 		    paging.PageCount = paging.RecordCount/recordsPerPage;
 		    if(paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
 
-		    IQueryable<tipo_cuenta> query = item.Where(where);
+		    var query = item.Where(where).AsOrderByListQuery();
 	        foreach (var orderByItem in orderByList)
 	        {
 	            switch (orderByItem.Field)
@@ -187,7 +187,7 @@ namespace VALTANIA.Domain.EFDAL
 		    paging.PageCount = paging.RecordCount/recordsPerPage;
 		    if(paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
 
-		    IQueryable<tipo_descuento> query = item.Where(where);
+		    var query = item.Where(where).AsOrderByListQuery();
 	        foreach (var orderByItem in orderByList)
 	        {
 	            switch (orderByItem.Field)

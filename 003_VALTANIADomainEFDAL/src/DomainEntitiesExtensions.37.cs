@@ -63,7 +63,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if ((paging.RecordCount % pageSize) != 0) paging.PageCount = paging.PageCount + 1;
 
-			var localResult = item.Where(@where);
+			var localResult = item.Where(@where).AsOrderByListQuery();
 			// Each match calls OrderBy or OrderByDescending on localResult.
 			foreach (var orderByItem in orderByList)
 			{
@@ -163,7 +163,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if ((paging.RecordCount % pageSize) != 0) paging.PageCount = paging.PageCount + 1;
 
-			var localResult = item.Where(@where);
+			var localResult = item.Where(@where).AsOrderByListQuery();
 			foreach (var orderByItem in orderByList)
 			{
 				switch (orderByItem.Field) 
@@ -253,7 +253,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if ((paging.RecordCount % pageSize) != 0) paging.PageCount = paging.PageCount + 1;
 
-			var localResult = item.Where(@where);
+			var localResult = item.Where(@where).AsOrderByListQuery();
 			foreach (var orderByItem in orderByList)
 			{
 				switch (orderByItem.Field) 

@@ -74,7 +74,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if (paging.RecordCount % pageSize != 0) paging.PageCount += 1;
 	
-			var temp = item.Where(@where);
+			var temp = item.Where(@where).AsOrderByListQuery();
 			//Build the where field/order
 			foreach(var info in orderByList)
 			{
@@ -177,7 +177,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if (paging.RecordCount % pageSize != 0) paging.PageCount += 1;
 	
-			var temp = item.Where(@where);
+			var temp = item.Where(@where).AsOrderByListQuery();
 			//Build the where field/order
 			foreach(var info in orderByList)
 			{

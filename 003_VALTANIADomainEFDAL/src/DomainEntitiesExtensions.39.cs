@@ -98,7 +98,7 @@ namespace VALTANIA.Domain.EFDAL {
             if ((paging.RecordCount % pageSize) != 0)
                 paging.PageCount = paging.PageCount + 1;
             //Query the data
-            var query = item.Where(where);
+            var query = item.Where(where).AsOrderByListQuery();
             //Set the sort
 			foreach(var orderByItem in orderByList) {
                 //Add all the defined fields

@@ -24,7 +24,7 @@ namespace VALTANIA.Domain.EFDAL
         	paging.RecordCount = item.Count(where);
         	paging.PageCount = paging.RecordCount / recordsPerPage;
         	if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
-        	var z = item.Where(where);
+        	var z = item.Where(where).AsOrderByListQuery();
         	foreach (var o in orderByList)
         	{
                 switch(o.Field)

@@ -46,7 +46,7 @@ namespace VALTANIA.Domain.EFDAL
 				paging.PageCount = paging.PageCount + 1;
 			// Only the filter is applied here. Nothing runs against the database until ToList at
 			// the end.
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			// An empty orderByList leaves the query unsorted. LINQ to Entities then rejects the
 			// Skip call at the end, so callers must pass at least one field handled below.
 			foreach (var orderByItem in orderByList)

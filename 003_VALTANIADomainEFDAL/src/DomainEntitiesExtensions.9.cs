@@ -133,7 +133,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.almacen.FieldNameConstants field = (Entity.almacen.FieldNameConstants)Enum.Parse(typeof(Entity.almacen.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -163,7 +163,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.apertura_caja.FieldNameConstants field = (Entity.apertura_caja.FieldNameConstants)Enum.Parse(typeof(Entity.apertura_caja.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -193,7 +193,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.area.FieldNameConstants field = (Entity.area.FieldNameConstants)Enum.Parse(typeof(Entity.area.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -223,7 +223,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.aviso.FieldNameConstants field = (Entity.aviso.FieldNameConstants)Enum.Parse(typeof(Entity.aviso.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -253,7 +253,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.caja.FieldNameConstants field = (Entity.caja.FieldNameConstants)Enum.Parse(typeof(Entity.caja.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -283,7 +283,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.categoria.FieldNameConstants field = (Entity.categoria.FieldNameConstants)Enum.Parse(typeof(Entity.categoria.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -313,7 +313,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.cierre_caja.FieldNameConstants field = (Entity.cierre_caja.FieldNameConstants)Enum.Parse(typeof(Entity.cierre_caja.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -343,7 +343,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.cliente.FieldNameConstants field = (Entity.cliente.FieldNameConstants)Enum.Parse(typeof(Entity.cliente.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -373,7 +373,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.composicion.FieldNameConstants field = (Entity.composicion.FieldNameConstants)Enum.Parse(typeof(Entity.composicion.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -403,7 +403,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.configuracion.FieldNameConstants field = (Entity.configuracion.FieldNameConstants)Enum.Parse(typeof(Entity.configuracion.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -433,7 +433,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.conversion.FieldNameConstants field = (Entity.conversion.FieldNameConstants)Enum.Parse(typeof(Entity.conversion.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -463,7 +463,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.cuenta.FieldNameConstants field = (Entity.cuenta.FieldNameConstants)Enum.Parse(typeof(Entity.cuenta.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -493,7 +493,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.denominacion_moneda.FieldNameConstants field = (Entity.denominacion_moneda.FieldNameConstants)Enum.Parse(typeof(Entity.denominacion_moneda.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -523,7 +523,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.detalle_devolucion.FieldNameConstants field = (Entity.detalle_devolucion.FieldNameConstants)Enum.Parse(typeof(Entity.detalle_devolucion.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -553,7 +553,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.detalle_entrada.FieldNameConstants field = (Entity.detalle_entrada.FieldNameConstants)Enum.Parse(typeof(Entity.detalle_entrada.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -583,7 +583,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.devolucion_producto.FieldNameConstants field = (Entity.devolucion_producto.FieldNameConstants)Enum.Parse(typeof(Entity.devolucion_producto.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -613,7 +613,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.empleado.FieldNameConstants field = (Entity.empleado.FieldNameConstants)Enum.Parse(typeof(Entity.empleado.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -643,7 +643,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.entrada_producto.FieldNameConstants field = (Entity.entrada_producto.FieldNameConstants)Enum.Parse(typeof(Entity.entrada_producto.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -673,7 +673,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.estancia.FieldNameConstants field = (Entity.estancia.FieldNameConstants)Enum.Parse(typeof(Entity.estancia.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -703,7 +703,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.estancia_cargo_extra.FieldNameConstants field = (Entity.estancia_cargo_extra.FieldNameConstants)Enum.Parse(typeof(Entity.estancia_cargo_extra.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -733,7 +733,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.estancia_habitacion.FieldNameConstants field = (Entity.estancia_habitacion.FieldNameConstants)Enum.Parse(typeof(Entity.estancia_habitacion.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -763,7 +763,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.factura_pos.FieldNameConstants field = (Entity.factura_pos.FieldNameConstants)Enum.Parse(typeof(Entity.factura_pos.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion
@@ -793,7 +793,7 @@ namespace VALTANIA.Domain.EFDAL
 			string key = parts.Last();
 			Entity.fuente_negocio.FieldNameConstants field = (Entity.fuente_negocio.FieldNameConstants)Enum.Parse(typeof(Entity.fuente_negocio.FieldNameConstants), key, true);
 
-			item.SetValue(field, newValue);
+			item.SetValue(field, newValue, fixLength);
 		}
 	}
 	#endregion

@@ -65,7 +65,7 @@ namespace VALTANIA.Domain.EFDAL
             paging.RecordCount = item.Where(where).Count();
             paging.PageCount = (paging.RecordCount / recordsPerPage);
             if ((paging.RecordCount % recordsPerPage) != 0) paging.PageCount += 1;
-            var query = item.Where(where);
+            var query = item.Where(where).AsOrderByListQuery();
 			foreach(var thisSort in orderByList)
 			{
 				switch (thisSort.Field)
@@ -157,7 +157,7 @@ namespace VALTANIA.Domain.EFDAL
             paging.RecordCount = item.Where(where).Count();
             paging.PageCount = (paging.RecordCount / recordsPerPage);
             if ((paging.RecordCount % recordsPerPage) != 0) paging.PageCount += 1;
-            var query = item.Where(where);
+            var query = item.Where(where).AsOrderByListQuery();
 			foreach(var thisSort in orderByList)
 			{
 				switch (thisSort.Field)

@@ -17,7 +17,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if (paging.RecordCount % pageSize != 0) paging.PageCount++;
 
-			var retval = item.Where(where);
+			var retval = item.Where(where).AsOrderByListQuery();
 			foreach (var sortField in orderByList)
 			{
 				switch (sortField.Field)
@@ -216,7 +216,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / pageSize;
 			if (paging.RecordCount % pageSize != 0) paging.PageCount++;
 
-			var retval = item.Where(where);
+			var retval = item.Where(where).AsOrderByListQuery();
 			foreach (var sortField in orderByList)
 			{
 				switch (sortField.Field)

@@ -73,9 +73,9 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if (paging.RecordCount % recordsPerPage != 0)
 				paging.PageCount += 1;
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 
-			// Each entry calls OrderBy or OrderByDescending again instead of ThenBy.
+			// Each entry's OrderBy or OrderByDescending is added after the earlier entries (ThenBy).
 			foreach (var order in orderByList)
 			{
 				// Field values not listed below add no ordering.

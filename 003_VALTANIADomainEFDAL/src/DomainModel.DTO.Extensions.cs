@@ -43,7 +43,7 @@ namespace VALTANIA.Domain.EFDAL
 				if (paging.RecordCount % pageSize > 0)
 					paging.PageCount++;
 
-				var query = item.Where(where);
+				var query = item.Where(where).AsOrderByListQuery();
 				foreach (var loopOrderBy in orderByList)
 				{
 					// A field constant with no matching case is silently skipped and adds no
@@ -274,7 +274,7 @@ namespace VALTANIA.Domain.EFDAL
 				if (paging.RecordCount % pageSize > 0)
 					paging.PageCount++;
 
-				var query = item.Where(where);
+				var query = item.Where(where).AsOrderByListQuery();
 				foreach (var loopOrderBy in orderByList)
 				{
 					// Fields not handled by a case are ignored.

@@ -39,7 +39,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordPerPage;
 			if (paging.RecordCount % recordPerPage != 0) paging.PageCount += 1;
 
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			foreach (var xyz in orderByList)
 			{
 				switch (xyz.Field)
@@ -170,7 +170,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordPerPage;
 			if (paging.RecordCount % recordPerPage != 0) paging.PageCount += 1;
 
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			// Each entry applies OrderBy or OrderByDescending on its field, in the order the list
 			// gives. A field that matches no case adds no sorting.
 			foreach (var xyz in orderByList)
@@ -263,7 +263,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.PageCount = paging.RecordCount / recordPerPage;
 			if (paging.RecordCount % recordPerPage != 0) paging.PageCount += 1;
 
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 			foreach (var xyz in orderByList)
 			{
 				switch (xyz.Field)

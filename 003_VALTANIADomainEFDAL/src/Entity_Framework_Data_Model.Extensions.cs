@@ -36,7 +36,7 @@
 			if (paging.RecordCount % recordsPerPage != 0) paging.PageCount += 1;
 
 			//selection
-			var query = item.Where(@where);
+			var query = item.Where(@where).AsOrderByListQuery();
 
 			// LINQ to Entities accepts Skip only on sorted input. This loop must therefore leave
 			// at least one ordering in place, so the list needs at least one field handled below.

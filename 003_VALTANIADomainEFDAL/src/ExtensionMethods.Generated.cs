@@ -119,7 +119,7 @@ namespace VALTANIA.Domain.EFDAL
 			if ((paging.RecordCount % recordPerPage) != 0)
 				paging.PageCount += 1;
 
-			var query = item.Where(where);
+			var query = item.Where(where).AsOrderByListQuery();
 
 			//Add order by
 			foreach (var orderByWrapper in orderByList)

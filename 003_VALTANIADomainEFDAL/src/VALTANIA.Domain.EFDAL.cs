@@ -83,7 +83,7 @@ namespace VALTANIA.Domain.EFDAL
 			// 10, so there are 3 pages.
 			paging.PageCount = paging.RecordCount / recordsPerPage;
 			if ((paging.RecordCount % recordsPerPage) != 0) paging.PageCount += 1;
-			var orderedResult = item.Where(where);
+			var orderedResult = item.Where(where).AsOrderByListQuery();
 			// Applies each requested field in list order.
 			foreach (var orderBy in orderByList)
 			{
