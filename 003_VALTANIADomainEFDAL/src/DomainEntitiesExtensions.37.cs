@@ -64,7 +64,8 @@ namespace VALTANIA.Domain.EFDAL
 			if ((paging.RecordCount % pageSize) != 0) paging.PageCount = paging.PageCount + 1;
 
 			var localResult = item.Where(@where).AsOrderByListQuery();
-			// Each match calls OrderBy or OrderByDescending on localResult.
+			// The first match calls OrderBy or OrderByDescending on localResult; on this query later
+			// matches add ThenBy or ThenByDescending.
 			foreach (var orderByItem in orderByList)
 			{
 				// A field with no case below adds no ordering.
