@@ -171,8 +171,8 @@ namespace VALTANIA.Domain.EFDAL
 			if (paging.RecordCount % recordPerPage != 0) paging.PageCount += 1;
 
 			var query = item.Where(where).AsOrderByListQuery();
-			// Each entry applies OrderBy or OrderByDescending on its field, in the order the list
-			// gives. A field that matches no case adds no sorting.
+			// The first matched entry sorts on its field and each later one adds a further key, in
+			// the order the list gives. A field that matches no case adds no sorting.
 			foreach (var xyz in orderByList)
 			{
 				switch (xyz.Field)
