@@ -969,7 +969,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_MONITOR_COCINA.GetHashCode();
 		}
 
 		#endregion
