@@ -895,7 +895,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
             }
         }
 
-        public override int GetHashCode() => base.GetHashCode();
+        public override int GetHashCode() => System.Tuple.Create(this.ID_OPCION_COCINA, this.ID_VENTA_PRODUCTO).GetHashCode();
         #endregion
 
         #region IDataErrorInfo
