@@ -360,7 +360,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	
 		public override int GetHashCode() 
 		{
-			return base.GetHashCode();
+			return this.ID_USUARIO.GetHashCode();
 		}
 
 		#endregion
