@@ -89,10 +89,10 @@ namespace VALTANIA.Domain.EFDAL
 					fieldTable = this.GetRealTableName(leftTableName, leftField);
                     if (fieldTable != leftTableName)
                     {
-                        string fromTable = this.GetByTable(rightTableName).Alias;
+                        string fromTable = this.GetByTable(leftTableName).Alias;
                         string toTable = this.GetByTable(fieldTable).Alias;
                         //fix the clause to use the other table
-                        item.LinkClause = item.LinkClause.Replace("[" + fromTable + "]." + rightField, "[" + toTable + "]." + rightField);
+                        item.LinkClause = item.LinkClause.Replace("[" + fromTable + "]." + leftField, "[" + toTable + "]." + leftField);
                     }
 					
 					//Fix right side
