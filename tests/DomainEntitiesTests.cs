@@ -373,6 +373,7 @@ namespace VALTANIA.Tests
 					Assert.NotSame(loaded, copy);
 					Assert.Equal(EntityState.Detached, copy.EntityState);
 					Assert.True(copy.Equals(loaded));
+					Assert.Single(new HashSet<categoria> { loaded, copy });
 					Assert.True(loaded.IsEquivalent(copy));
 					copy.ORDEN = 5;
 					Assert.False(loaded.IsEquivalent(copy));

@@ -1375,7 +1375,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			public override int GetHashCode()
 			{
-			    return base.GetHashCode();
+			    return this.ID_ALMACEN.GetHashCode();
 			}
 
 			#endregion

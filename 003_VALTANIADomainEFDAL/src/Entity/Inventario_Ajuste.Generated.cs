@@ -1226,7 +1226,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.ID_INVENTARIO_AJUSTE.GetHashCode();
         }
 
         #endregion

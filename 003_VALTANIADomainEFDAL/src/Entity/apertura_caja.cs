@@ -1624,7 +1624,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_APERTURA_CAJA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

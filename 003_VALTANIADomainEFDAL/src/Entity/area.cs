@@ -1214,7 +1214,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.ID_AREA.GetHashCode();
         }
 
 		string System.ComponentModel.IDataErrorInfo.Error => this.GetObjectDataErrorInfo();

@@ -833,7 +833,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_AVISO.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -1077,7 +1077,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_CAJA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -845,7 +845,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		//This method should NOT be overridden
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_CATEGORIA.GetHashCode();
 		}
 	
 	

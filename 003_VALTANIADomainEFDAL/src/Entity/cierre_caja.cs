@@ -1216,7 +1216,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_CIERRE_CAJA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -3045,11 +3045,11 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		} // Equals
 		
 		/// <summary>
-		/// The hash comes from the base object, not from the fields that Equals compares.
+		/// The hash comes from the key, one of the fields that Equals compares.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_CLIENTE.GetHashCode();
 		} // GetHashCode
 		
 		#endregion

@@ -1741,7 +1741,7 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         /// <returns>Int32</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return System.Tuple.Create(this.ID_PRODUCTO, this.ID_PRODUCTO1).GetHashCode();
         }
 
         /// <summary>

@@ -1635,7 +1635,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_CONFIGURACION.GetHashCode();
 		}
 
 		#endregion

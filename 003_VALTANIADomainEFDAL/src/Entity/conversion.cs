@@ -400,7 +400,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 	
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_CONVERSION.GetHashCode();
 		}
 	
 		public override bool IsEquivalent(nHydrate.EFCore.DataAccess.INHEntityObject item)

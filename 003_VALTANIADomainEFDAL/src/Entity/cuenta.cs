@@ -2264,7 +2264,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_CUENTA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

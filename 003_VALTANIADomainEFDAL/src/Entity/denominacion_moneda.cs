@@ -964,7 +964,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_DENOMINACION_MONEDA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

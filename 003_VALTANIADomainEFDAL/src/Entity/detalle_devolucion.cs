@@ -1658,7 +1658,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_DETALLE_DEVOLUCION.GetHashCode();
 		}
 		
 		string System.ComponentModel.IDataErrorInfo.Error

@@ -1587,8 +1587,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			// The hash comes from the base object, not from the columns that Equals compares.
-			return base.GetHashCode();
+			// The hash comes from the key, one of the columns that Equals compares.
+			return this.ID_DETALLE_ENTRADA.GetHashCode();
 		}
 		#region IDataErrorInfo Implementation
 

@@ -1204,7 +1204,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_DEVOLUCION_PRODUCTO.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

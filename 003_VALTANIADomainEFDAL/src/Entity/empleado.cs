@@ -972,11 +972,11 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 
         /// <summary>
-        /// Returns the default hash code of the object.
+        /// Returns the hash code of the key.
         /// </summary>
 		public override int GetHashCode()
 		{
-		    return base.GetHashCode();
+		    return this.ID_EMPLEADO.GetHashCode();
 		}
 		
 		#endregion

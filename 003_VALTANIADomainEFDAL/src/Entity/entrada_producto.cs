@@ -1860,7 +1860,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_ENTRADA_PRODUCTO.GetHashCode();
 		}
 
 		#endregion

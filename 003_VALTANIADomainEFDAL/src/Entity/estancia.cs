@@ -2424,7 +2424,7 @@ Ifuente_negocio Iestancia.Agencia22fuente_negocio { get { return this.Agencia22f
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_ESTANCIA.GetHashCode();
 		}
 
 		#endregion

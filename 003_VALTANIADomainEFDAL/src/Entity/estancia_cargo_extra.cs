@@ -1672,7 +1672,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_ESTANCIA_CARGO_EXTRA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -1039,7 +1039,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return System.Tuple.Create(this.FECHA_INI, this.ID_ESTANCIA, this.ID_HAB).GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

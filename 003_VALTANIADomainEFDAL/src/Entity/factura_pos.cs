@@ -2449,7 +2449,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return base.GetHashCode();
+		return this.ID_FACTURA_POS.GetHashCode();
 	}
 
 		#endregion

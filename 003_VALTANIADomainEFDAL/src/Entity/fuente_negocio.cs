@@ -1824,7 +1824,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_AGENCIA.GetHashCode();
 		}
 		#endregion
 		#endregion

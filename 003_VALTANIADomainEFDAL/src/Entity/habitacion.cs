@@ -1285,7 +1285,7 @@ DomainEntities IEntityWithContext.Context {
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_HAB.GetHashCode();
 		}
 
 		#endregion

@@ -1071,7 +1071,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_IMAGEN_MESA.GetHashCode();
 		}
 		
 		#endregion

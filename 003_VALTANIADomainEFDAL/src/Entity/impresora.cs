@@ -1121,7 +1121,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_IMPRESORA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

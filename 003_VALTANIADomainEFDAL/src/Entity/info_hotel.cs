@@ -1816,7 +1816,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.id_info_hotel.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -1511,7 +1511,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return System.Tuple.Create(this.FECHA, this.ID_ALMACEN, this.ID_PRODUCTO).GetHashCode();
 		}
 		#endregion
 		

@@ -1279,7 +1279,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 	    
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_INVENTARIO_MERMA.GetHashCode();
 		}
 	    
 		#region IDataErrorInfo Interface

@@ -1186,7 +1186,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_LICENCIA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -1015,7 +1015,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_MAESTRO_INVENTARIO.GetHashCode();
 		}
 
 		/// <summary>

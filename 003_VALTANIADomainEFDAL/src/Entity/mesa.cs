@@ -1927,13 +1927,12 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 		
 		/// <summary>
-		/// The hash comes from the base class while Equals compares values. Two instances with
-		/// equal values may therefore hash differently, so do not use value equality to find a mesa
-		/// in a hash set or dictionary.
+		/// The hash comes from the key, one of the values that Equals compares, so instances with
+		/// equal values hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_MESA.GetHashCode();
 		}
 		
 		#endregion

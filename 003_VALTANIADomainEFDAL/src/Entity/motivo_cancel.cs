@@ -1322,7 +1322,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_MOTIVO_CANCEL.GetHashCode();
 		}
 
 		#endregion //Equals Override Methods

@@ -2076,11 +2076,11 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 	
 		/// <summary>
-		/// This keeps the base hash, so it does not follow the value comparison in Equals.
+		/// The hash comes from the key, which the value comparison in Equals includes.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_MOVIMIENTO_CAJA.GetHashCode();
 		}
 
 		#endregion

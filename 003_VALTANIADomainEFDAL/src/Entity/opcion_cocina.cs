@@ -864,7 +864,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_OPCION_COCINA.GetHashCode();
 		}
 		#endregion
 

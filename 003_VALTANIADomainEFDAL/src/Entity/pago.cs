@@ -3825,8 +3825,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			// The hash comes from the base class, not from the fields compared in Equals.
-			return base.GetHashCode();
+			// The hash comes from the key, one of the fields compared in Equals.
+			return this.ID_PAGO.GetHashCode();
 		}
 		#endregion
 

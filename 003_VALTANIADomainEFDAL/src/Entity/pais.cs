@@ -957,7 +957,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_PAIS.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -1080,7 +1080,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_PLANTILLA_TARJETA.GetHashCode();
 		}
 
 		/// <summary>

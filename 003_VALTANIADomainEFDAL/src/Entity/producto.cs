@@ -1792,7 +1792,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_PRODUCTO.GetHashCode();
 		}
 
 		#endregion

@@ -1255,7 +1255,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return System.Tuple.Create(this.ID_ALMACEN, this.ID_PRODUCTO).GetHashCode();
 		}
 
 		#endregion

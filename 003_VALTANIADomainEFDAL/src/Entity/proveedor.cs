@@ -1343,7 +1343,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_PROVEEDOR.GetHashCode();
 		}
     
     #endregion

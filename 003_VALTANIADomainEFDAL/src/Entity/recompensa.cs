@@ -1476,7 +1476,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();		
+			return this.ID_RECOMPENSA.GetHashCode();		
 		}
 
 		#endregion

@@ -2372,7 +2372,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.ID_RESERVA_POS.GetHashCode();
         }
 
         #endregion

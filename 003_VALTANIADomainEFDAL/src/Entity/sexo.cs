@@ -803,7 +803,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_SEXO.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -1996,7 +1996,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		}
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_TARJETA_LOYALTY.GetHashCode();
 		}
 		
 		string global::System.ComponentModel.IDataErrorInfo.Error

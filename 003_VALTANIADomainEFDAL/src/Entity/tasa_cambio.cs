@@ -1347,7 +1347,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_TASA_CAMBIO.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -2690,11 +2690,11 @@ public static Interfaces.Entity.Metadata.ticketMetadata GetMetadata()
 			return true;
 		}
 		/// <summary>
-		/// The hash comes from the base class, not from the columns compared in Equals.
+		/// The hash comes from the key, one of the columns compared in Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_TICKET.GetHashCode();
 		}
 		
 		#endregion

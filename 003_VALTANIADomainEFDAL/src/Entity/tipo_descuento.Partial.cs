@@ -1324,7 +1324,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_TIPO_DESCUENTO.GetHashCode();
 		}
 		#endregion
 

@@ -870,7 +870,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_TIPO_FUENTE_NEGOCIO.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -954,7 +954,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_TIPO_PAGO.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

@@ -870,7 +870,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_TITULO_CLIENTE.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo

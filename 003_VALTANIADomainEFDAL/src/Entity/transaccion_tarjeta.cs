@@ -1875,10 +1875,8 @@ public class transaccion_tarjeta : NHEntityObject, IBusinessObject, IReadOnlyBus
 
 	public override int GetHashCode()
 	{
-		// The hash stays reference-based while Equals compares by value. Two equal records can
-		// therefore have different hashes, so they should not be used as keys in a dictionary or a
-		// hash set.
-		return base.GetHashCode();
+		// The hash comes from the key, which Equals compares too, so equal records hash alike.
+		return this.ID_TRANSACCION_TARJETA.GetHashCode();
 	}
 
     string System.ComponentModel.IDataErrorInfo.Error

@@ -1505,11 +1505,11 @@ namespace VALTANIA.Domain.EFDAL.Entity
         }
 
 		/// <summary>
-		/// The hash comes from the base class and does not use the fields that Equals compares.
+		/// The hash comes from the key, one of the fields that Equals compares.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_TRANSFERENCIA_PRODUCTO.GetHashCode();
 		}
 
 		public static global::VALTANIA.Domain.EFDAL.Interfaces.Entity.Metadata.transferencia_productoMetadata GetMetadata()

@@ -2018,8 +2018,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-		   // The hash code comes from the base class, not from the fields that Equals compares.
-		   return base.GetHashCode();
+		   // The hash code comes from the key, one of the fields that Equals compares.
+		   return this.ID_USUARIO.GetHashCode();
 		}
 
 		#endregion

@@ -3375,7 +3375,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_VENTA.GetHashCode();
 		}
 		#endregion
 

@@ -2379,7 +2379,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();	}
+			return this.ID_VENTA_PRODUCTO.GetHashCode();	}
 		#endregion
 
 		#region IDataErrorInfo

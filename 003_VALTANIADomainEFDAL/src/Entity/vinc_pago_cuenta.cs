@@ -970,7 +970,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return this.ID_VINC_PAGO_CUENTA.GetHashCode();
 		}
 		#endregion
 		#region IDataErrorInfo
