@@ -25,8 +25,8 @@ start() {
     for _ in $(seq 1 60); do client -e "select 1" >/dev/null 2>&1 && break; sleep 0.5; done
   fi
   client -e "select 1" >/dev/null
-  load valtania "$root/003_VALTANIADomainEFDAL/Database/DomainEntities.MySql.sql"
-  load valtania_updater "$root/001_DbUpdater/Database/new214.MySql.sql"
+  load valtania "$root/VALTANIA.Domain.EFDAL/Database/DomainEntities.MySql.sql"
+  load valtania_updater "$root/DbUpdater/Database/new214.MySql.sql"
   client -e "CREATE USER IF NOT EXISTS 'valtania'@'127.0.0.1' IDENTIFIED BY 'valtania';
     CREATE USER IF NOT EXISTS 'valtania'@'localhost' IDENTIFIED BY 'valtania';
     GRANT ALL ON valtania.* TO 'valtania'@'127.0.0.1'; GRANT ALL ON valtania_updater.* TO 'valtania'@'127.0.0.1';
