@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts or stops the project's own MariaDB server on 127.0.0.1:3399 (data in .mariadb/ of the checkout),
-# and loads the schema scripts that ship with 003 and 001 into fresh databases.
+# and loads the schema scripts that ship with VALTANIA.Domain.EFDAL and DbUpdater into fresh databases.
 #   scripts/mariadb.sh start   - installs mariadb-server when missing, starts the server, (re)creates the databases
 #   scripts/mariadb.sh stop    - stops the server started here, by its PID
 set -euo pipefail

@@ -18,7 +18,7 @@ using Dto = VALTANIA.Domain.DataTransfer;
 namespace VALTANIA.Tests
 {
 	/// <summary>
-	/// The jobs DomainEntities (003) offers a caller, run as a program would against the valtania database
+	/// The jobs DomainEntities (VALTANIA.Domain.EFDAL) offers a caller, run as a program would against the valtania database
 	/// (scripts/mariadb.sh start). Every test names its rows with a tag of its own and removes them at the end.
 	/// </summary>
 	public class DomainEntitiesTests
