@@ -107,18 +107,18 @@ namespace VALTANIA.Domain.DataTransfer
     /// </summary>
     public virtual object Clone()
     {
-        inventario sw_CollectionBase = new inventario();
-        sw_CollectionBase.CANTIDAD = this.CANTIDAD;
-        sw_CollectionBase.COMENTARIO = this.COMENTARIO;
-        sw_CollectionBase.DIFERENCIA = this.DIFERENCIA;
-        sw_CollectionBase.EN_STOCK = this.EN_STOCK;
-        sw_CollectionBase.FECHA = this.FECHA;
-        sw_CollectionBase.ID_ALMACEN = this.ID_ALMACEN;
-        sw_CollectionBase.ID_MAESTRO_INVENTARIO = this.ID_MAESTRO_INVENTARIO;
-        sw_CollectionBase.ID_PRODUCTO = this.ID_PRODUCTO;
-        sw_CollectionBase.ID_USUARIO = this.ID_USUARIO;
-        sw_CollectionBase.PRECIO_COSTE = this.PRECIO_COSTE;
-        return sw_CollectionBase;
+        inventario clone = new inventario();
+        clone.CANTIDAD = this.CANTIDAD;
+        clone.COMENTARIO = this.COMENTARIO;
+        clone.DIFERENCIA = this.DIFERENCIA;
+        clone.EN_STOCK = this.EN_STOCK;
+        clone.FECHA = this.FECHA;
+        clone.ID_ALMACEN = this.ID_ALMACEN;
+        clone.ID_MAESTRO_INVENTARIO = this.ID_MAESTRO_INVENTARIO;
+        clone.ID_PRODUCTO = this.ID_PRODUCTO;
+        clone.ID_USUARIO = this.ID_USUARIO;
+        clone.PRECIO_COSTE = this.PRECIO_COSTE;
+        return clone;
     }
 
         /// <summary>
@@ -127,18 +127,18 @@ namespace VALTANIA.Domain.DataTransfer
         /// </summary>
         public static inventario Clone(VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario item)
         {
-            inventario sw_CollectionBase = new inventario();
-            sw_CollectionBase.CANTIDAD = item.CANTIDAD;
-            sw_CollectionBase.COMENTARIO = item.COMENTARIO;
-            sw_CollectionBase.DIFERENCIA = item.DIFERENCIA;
-            sw_CollectionBase.EN_STOCK = item.EN_STOCK;
-            sw_CollectionBase.FECHA = item.FECHA;
-            sw_CollectionBase.ID_ALMACEN = item.ID_ALMACEN;
-            sw_CollectionBase.ID_MAESTRO_INVENTARIO = item.ID_MAESTRO_INVENTARIO;
-            sw_CollectionBase.ID_PRODUCTO = item.ID_PRODUCTO;
-            sw_CollectionBase.ID_USUARIO = item.ID_USUARIO;
-            sw_CollectionBase.PRECIO_COSTE = item.PRECIO_COSTE;
-            return sw_CollectionBase;
+            inventario clone = new inventario();
+            clone.CANTIDAD = item.CANTIDAD;
+            clone.COMENTARIO = item.COMENTARIO;
+            clone.DIFERENCIA = item.DIFERENCIA;
+            clone.EN_STOCK = item.EN_STOCK;
+            clone.FECHA = item.FECHA;
+            clone.ID_ALMACEN = item.ID_ALMACEN;
+            clone.ID_MAESTRO_INVENTARIO = item.ID_MAESTRO_INVENTARIO;
+            clone.ID_PRODUCTO = item.ID_PRODUCTO;
+            clone.ID_USUARIO = item.ID_USUARIO;
+            clone.PRECIO_COSTE = item.PRECIO_COSTE;
+            return clone;
         }
     }
 }

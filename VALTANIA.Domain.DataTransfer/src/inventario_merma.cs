@@ -88,16 +88,16 @@ namespace VALTANIA.Domain.DataTransfer
     /// </summary>
     public virtual object Clone()
     {
-        inventario_merma sw_CollectionBase = new inventario_merma();
-        sw_CollectionBase.CANTIDAD = this.CANTIDAD;
-        sw_CollectionBase.COMENTARIO = this.COMENTARIO;
-        sw_CollectionBase.FECHA = this.FECHA;
-        sw_CollectionBase.ID_ALMACEN = this.ID_ALMACEN;
-        sw_CollectionBase.ID_CONVERSION = this.ID_CONVERSION;
-        sw_CollectionBase.ID_INVENTARIO_MERMA = this.ID_INVENTARIO_MERMA;
-        sw_CollectionBase.ID_PRODUCTO = this.ID_PRODUCTO;
-        sw_CollectionBase.ID_USUARIO = this.ID_USUARIO;
-        return sw_CollectionBase;
+        inventario_merma clone = new inventario_merma();
+        clone.CANTIDAD = this.CANTIDAD;
+        clone.COMENTARIO = this.COMENTARIO;
+        clone.FECHA = this.FECHA;
+        clone.ID_ALMACEN = this.ID_ALMACEN;
+        clone.ID_CONVERSION = this.ID_CONVERSION;
+        clone.ID_INVENTARIO_MERMA = this.ID_INVENTARIO_MERMA;
+        clone.ID_PRODUCTO = this.ID_PRODUCTO;
+        clone.ID_USUARIO = this.ID_USUARIO;
+        return clone;
     }
 
         /// <summary>
@@ -106,16 +106,16 @@ namespace VALTANIA.Domain.DataTransfer
         /// </summary>
         public static inventario_merma Clone(VALTANIA.Domain.EFDAL.Interfaces.Entity.Iinventario_merma item)
         {
-            inventario_merma sw_CollectionBase = new inventario_merma();
-            sw_CollectionBase.CANTIDAD = item.CANTIDAD;
-            sw_CollectionBase.COMENTARIO = item.COMENTARIO;
-            sw_CollectionBase.FECHA = item.FECHA;
-            sw_CollectionBase.ID_ALMACEN = item.ID_ALMACEN;
-            sw_CollectionBase.ID_CONVERSION = item.ID_CONVERSION;
-            sw_CollectionBase.ID_INVENTARIO_MERMA = item.ID_INVENTARIO_MERMA;
-            sw_CollectionBase.ID_PRODUCTO = item.ID_PRODUCTO;
-            sw_CollectionBase.ID_USUARIO = item.ID_USUARIO;
-            return sw_CollectionBase;
+            inventario_merma clone = new inventario_merma();
+            clone.CANTIDAD = item.CANTIDAD;
+            clone.COMENTARIO = item.COMENTARIO;
+            clone.FECHA = item.FECHA;
+            clone.ID_ALMACEN = item.ID_ALMACEN;
+            clone.ID_CONVERSION = item.ID_CONVERSION;
+            clone.ID_INVENTARIO_MERMA = item.ID_INVENTARIO_MERMA;
+            clone.ID_PRODUCTO = item.ID_PRODUCTO;
+            clone.ID_USUARIO = item.ID_USUARIO;
+            return clone;
         }
     }
 }

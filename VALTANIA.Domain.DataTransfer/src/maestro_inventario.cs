@@ -74,14 +74,14 @@ namespace VALTANIA.Domain.DataTransfer
     /// </summary>
     public virtual object Clone()
     {
-        maestro_inventario sw_CollectionBase = new maestro_inventario();
-        sw_CollectionBase.COMENTARIO = this.COMENTARIO;
-        sw_CollectionBase.FECHA = this.FECHA;
-        sw_CollectionBase.ID_ALMACEN = this.ID_ALMACEN;
-        sw_CollectionBase.ID_MAESTRO_INVENTARIO = this.ID_MAESTRO_INVENTARIO;
-        sw_CollectionBase.ID_USUARIO = this.ID_USUARIO;
-        sw_CollectionBase.TIMESPAN = this.TIMESPAN;
-        return sw_CollectionBase;
+        maestro_inventario clone = new maestro_inventario();
+        clone.COMENTARIO = this.COMENTARIO;
+        clone.FECHA = this.FECHA;
+        clone.ID_ALMACEN = this.ID_ALMACEN;
+        clone.ID_MAESTRO_INVENTARIO = this.ID_MAESTRO_INVENTARIO;
+        clone.ID_USUARIO = this.ID_USUARIO;
+        clone.TIMESPAN = this.TIMESPAN;
+        return clone;
     }
 
         /// <summary>
@@ -90,14 +90,14 @@ namespace VALTANIA.Domain.DataTransfer
         /// </summary>
         public static maestro_inventario Clone(VALTANIA.Domain.EFDAL.Interfaces.Entity.Imaestro_inventario item)
         {
-            maestro_inventario sw_CollectionBase = new maestro_inventario();
-            sw_CollectionBase.COMENTARIO = item.COMENTARIO;
-            sw_CollectionBase.FECHA = item.FECHA;
-            sw_CollectionBase.ID_ALMACEN = item.ID_ALMACEN;
-            sw_CollectionBase.ID_MAESTRO_INVENTARIO = item.ID_MAESTRO_INVENTARIO;
-            sw_CollectionBase.ID_USUARIO = item.ID_USUARIO;
-            sw_CollectionBase.TIMESPAN = item.TIMESPAN;
-            return sw_CollectionBase;
+            maestro_inventario clone = new maestro_inventario();
+            clone.COMENTARIO = item.COMENTARIO;
+            clone.FECHA = item.FECHA;
+            clone.ID_ALMACEN = item.ID_ALMACEN;
+            clone.ID_MAESTRO_INVENTARIO = item.ID_MAESTRO_INVENTARIO;
+            clone.ID_USUARIO = item.ID_USUARIO;
+            clone.TIMESPAN = item.TIMESPAN;
+            return clone;
         }
     }
 }

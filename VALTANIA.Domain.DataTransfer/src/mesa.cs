@@ -145,26 +145,26 @@ namespace VALTANIA.Domain.DataTransfer
     /// </summary>
     public virtual object Clone()
     {
-        mesa sw_CollectionBase = new mesa();
-        sw_CollectionBase.ACTIVO = this.ACTIVO;
-        sw_CollectionBase.ALINEACION = this.ALINEACION;
-        sw_CollectionBase.CAPACIDAD = this.CAPACIDAD;
-        sw_CollectionBase.COL_FONDO = this.COL_FONDO;
-        sw_CollectionBase.COL_TEXTO = this.COL_TEXTO;
-        sw_CollectionBase.ESTADO = this.ESTADO;
-        sw_CollectionBase.HEIGHT = this.HEIGHT;
-        sw_CollectionBase.ID_AREA = this.ID_AREA;
-        sw_CollectionBase.ID_IMAGEN_MESA = this.ID_IMAGEN_MESA;
-        sw_CollectionBase.ID_MESA = this.ID_MESA;
-        sw_CollectionBase.IZQ = this.IZQ;
-        sw_CollectionBase.MOSTRAR_TEXTO = this.MOSTRAR_TEXTO;
-        sw_CollectionBase.NOMBRE = this.NOMBRE;
-        sw_CollectionBase.NUMERO = this.NUMERO;
-        sw_CollectionBase.TAM_TEXTO = this.TAM_TEXTO;
-        sw_CollectionBase.TIMESPAN = this.TIMESPAN;
-        sw_CollectionBase.TOP = this.TOP;
-        sw_CollectionBase.WIDTH = this.WIDTH;
-        return sw_CollectionBase;
+        mesa clone = new mesa();
+        clone.ACTIVO = this.ACTIVO;
+        clone.ALINEACION = this.ALINEACION;
+        clone.CAPACIDAD = this.CAPACIDAD;
+        clone.COL_FONDO = this.COL_FONDO;
+        clone.COL_TEXTO = this.COL_TEXTO;
+        clone.ESTADO = this.ESTADO;
+        clone.HEIGHT = this.HEIGHT;
+        clone.ID_AREA = this.ID_AREA;
+        clone.ID_IMAGEN_MESA = this.ID_IMAGEN_MESA;
+        clone.ID_MESA = this.ID_MESA;
+        clone.IZQ = this.IZQ;
+        clone.MOSTRAR_TEXTO = this.MOSTRAR_TEXTO;
+        clone.NOMBRE = this.NOMBRE;
+        clone.NUMERO = this.NUMERO;
+        clone.TAM_TEXTO = this.TAM_TEXTO;
+        clone.TIMESPAN = this.TIMESPAN;
+        clone.TOP = this.TOP;
+        clone.WIDTH = this.WIDTH;
+        return clone;
     }
 
         /// <summary>
@@ -173,26 +173,26 @@ namespace VALTANIA.Domain.DataTransfer
         /// </summary>
         public static mesa Clone(VALTANIA.Domain.EFDAL.Interfaces.Entity.Imesa item)
         {
-            mesa sw_CollectionBase = new mesa();
-            sw_CollectionBase.ACTIVO = item.ACTIVO;
-            sw_CollectionBase.ALINEACION = item.ALINEACION;
-            sw_CollectionBase.CAPACIDAD = item.CAPACIDAD;
-            sw_CollectionBase.COL_FONDO = item.COL_FONDO;
-            sw_CollectionBase.COL_TEXTO = item.COL_TEXTO;
-            sw_CollectionBase.ESTADO = item.ESTADO;
-            sw_CollectionBase.HEIGHT = item.HEIGHT;
-            sw_CollectionBase.ID_AREA = item.ID_AREA;
-            sw_CollectionBase.ID_IMAGEN_MESA = item.ID_IMAGEN_MESA;
-            sw_CollectionBase.ID_MESA = item.ID_MESA;
-            sw_CollectionBase.IZQ = item.IZQ;
-            sw_CollectionBase.MOSTRAR_TEXTO = item.MOSTRAR_TEXTO;
-            sw_CollectionBase.NOMBRE = item.NOMBRE;
-            sw_CollectionBase.NUMERO = item.NUMERO;
-            sw_CollectionBase.TAM_TEXTO = item.TAM_TEXTO;
-            sw_CollectionBase.TIMESPAN = item.TIMESPAN;
-            sw_CollectionBase.TOP = item.TOP;
-            sw_CollectionBase.WIDTH = item.WIDTH;
-            return sw_CollectionBase;
+            mesa clone = new mesa();
+            clone.ACTIVO = item.ACTIVO;
+            clone.ALINEACION = item.ALINEACION;
+            clone.CAPACIDAD = item.CAPACIDAD;
+            clone.COL_FONDO = item.COL_FONDO;
+            clone.COL_TEXTO = item.COL_TEXTO;
+            clone.ESTADO = item.ESTADO;
+            clone.HEIGHT = item.HEIGHT;
+            clone.ID_AREA = item.ID_AREA;
+            clone.ID_IMAGEN_MESA = item.ID_IMAGEN_MESA;
+            clone.ID_MESA = item.ID_MESA;
+            clone.IZQ = item.IZQ;
+            clone.MOSTRAR_TEXTO = item.MOSTRAR_TEXTO;
+            clone.NOMBRE = item.NOMBRE;
+            clone.NUMERO = item.NUMERO;
+            clone.TAM_TEXTO = item.TAM_TEXTO;
+            clone.TIMESPAN = item.TIMESPAN;
+            clone.TOP = item.TOP;
+            clone.WIDTH = item.WIDTH;
+            return clone;
         }
     }
 }

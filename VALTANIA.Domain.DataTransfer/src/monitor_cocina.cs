@@ -58,12 +58,12 @@ namespace VALTANIA.Domain.DataTransfer
     /// </summary>
     public virtual object Clone()
     {
-        monitor_cocina sw_CollectionBase = new monitor_cocina();
-        sw_CollectionBase.DESCRIPCION = this.DESCRIPCION;
-        sw_CollectionBase.ID_MONITOR_COCINA = this.ID_MONITOR_COCINA;
-        sw_CollectionBase.NOMBRE = this.NOMBRE;
-        sw_CollectionBase.TIMESPAN = this.TIMESPAN;
-        return sw_CollectionBase;
+        monitor_cocina clone = new monitor_cocina();
+        clone.DESCRIPCION = this.DESCRIPCION;
+        clone.ID_MONITOR_COCINA = this.ID_MONITOR_COCINA;
+        clone.NOMBRE = this.NOMBRE;
+        clone.TIMESPAN = this.TIMESPAN;
+        return clone;
     }
 
         /// <summary>
@@ -72,12 +72,12 @@ namespace VALTANIA.Domain.DataTransfer
         /// </summary>
         public static monitor_cocina Clone(VALTANIA.Domain.EFDAL.Interfaces.Entity.Imonitor_cocina item)
         {
-            monitor_cocina sw_CollectionBase = new monitor_cocina();
-            sw_CollectionBase.DESCRIPCION = item.DESCRIPCION;
-            sw_CollectionBase.ID_MONITOR_COCINA = item.ID_MONITOR_COCINA;
-            sw_CollectionBase.NOMBRE = item.NOMBRE;
-            sw_CollectionBase.TIMESPAN = item.TIMESPAN;
-            return sw_CollectionBase;
+            monitor_cocina clone = new monitor_cocina();
+            clone.DESCRIPCION = item.DESCRIPCION;
+            clone.ID_MONITOR_COCINA = item.ID_MONITOR_COCINA;
+            clone.NOMBRE = item.NOMBRE;
+            clone.TIMESPAN = item.TIMESPAN;
+            return clone;
         }
     }
 }
