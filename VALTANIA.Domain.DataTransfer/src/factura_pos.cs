@@ -487,7 +487,9 @@ namespace VALTANIA.Domain.DataTransfer
          /// </summary>
          public static factura_pos Clone(Ifactura_pos item) 
         {
-            var Item = new factura_pos
+            // The result is a factura_pos even when item was another Ifactura_pos type. Anything
+            // the source holds beyond the properties listed below is not carried over.
+            return new factura_pos
 			{
                 BALANCE = item.BALANCE,
                                     CANCELADA = item.CANCELADA,
@@ -518,10 +520,6 @@ namespace VALTANIA.Domain.DataTransfer
                                     TOTAL_SERV_PRESTADO = item.TOTAL_SERV_PRESTADO,
                                                
             };
-            
-            // The result is a factura_pos even when item was another Ifactura_pos type. Anything
-            // the source holds beyond the properties listed above is not carried over.
-            return Item;
         }
     }
 }

@@ -297,7 +297,7 @@ namespace VALTANIA.Domain.DataTransfer
          /// </summary>
          public static fuente_negocio Clone(Ifuente_negocio item) 
         {
-            var Item = new fuente_negocio
+            return new fuente_negocio
 			{
                 APELLIDO_CONTACTO = item.APELLIDO_CONTACTO,
                                     CELULAR = item.CELULAR,
@@ -316,8 +316,6 @@ namespace VALTANIA.Domain.DataTransfer
                                     VALOR_PLAN_POS = item.VALOR_PLAN_POS,
                                                
             };
-            
-            return Item;
         }
     }
 }

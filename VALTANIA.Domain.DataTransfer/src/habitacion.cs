@@ -164,7 +164,7 @@ namespace VALTANIA.Domain.DataTransfer
          /// </summary>
          public static habitacion Clone(Ihabitacion item) 
         {
-            var Item = new habitacion
+            return new habitacion
 			{
                 ID_EST_HAB = item.ID_EST_HAB,
                                     ID_HAB = item.ID_HAB,
@@ -175,8 +175,6 @@ namespace VALTANIA.Domain.DataTransfer
                                     TIMESPAN = item.TIMESPAN,
                                                
             };
-            
-            return Item;
         }
     }
 }

@@ -114,7 +114,7 @@ namespace VALTANIA.Domain.DataTransfer
          /// </summary>
          public static imagen_mesa Clone(Iimagen_mesa item) 
         {
-            var Item = new imagen_mesa
+            return new imagen_mesa
 			{
                 ID_IMAGEN_MESA = item.ID_IMAGEN_MESA,
                                     IMAGEN = item.IMAGEN,
@@ -122,8 +122,6 @@ namespace VALTANIA.Domain.DataTransfer
                                     TIMESPAN = item.TIMESPAN,
                                                
             };
-            
-            return Item;
         }
     }
 }

@@ -132,7 +132,7 @@ namespace VALTANIA.Domain.DataTransfer
          /// </summary>
          public static impresora Clone(Iimpresora item) 
         {
-            var Item = new impresora
+            return new impresora
 			{
                 DESCRIPCION = item.DESCRIPCION,
                                     ID_IMPRESORA = item.ID_IMPRESORA,
@@ -141,8 +141,6 @@ namespace VALTANIA.Domain.DataTransfer
                                     TIMESPAN = item.TIMESPAN,
                                                
             };
-            
-            return Item;
         }
     }
 }

@@ -392,7 +392,10 @@ namespace VALTANIA.Domain.DataTransfer
 			// The order of assignments here does not matter, because no property depends on
 			// another. Keep the list alphabetical to match the declarations, so a missing flag is
 			// easy to spot.
-			var item = new privilegios_pos 
+			// The returned object shares no mutable state with this instance, since every copied
+			// member is a string or an int. Callers cast the result from object, as the ICloneable
+			// signature requires.
+			return new privilegios_pos 
 			{
 				
 				ADM_PUN_VENTA = this.ADM_PUN_VENTA, 
@@ -478,11 +481,6 @@ namespace VALTANIA.Domain.DataTransfer
 				VER_RESERV = this.VER_RESERV, 
 				VER_VEN_OT_USUARIOS = this.VER_VEN_OT_USUARIOS 
 			};
-			
-			// The returned object shares no mutable state with this instance, since every copied
-			// member is a string or an int. Callers cast the result from object, as the ICloneable
-			// signature requires.
-			return item;
         }
 
 		/// <summary>
@@ -494,7 +492,10 @@ namespace VALTANIA.Domain.DataTransfer
 		/// </summary>
 		public static privilegios_pos Clone(Iprivilegios_pos item)
         {
-			var newitem = new privilegios_pos 
+			// The return type is the concrete privilegios_pos, so callers can use the result
+			// without a cast. It turns any Iprivilegios_pos implementation, such as an entity,
+			// into a transfer object that can be serialized.
+			return new privilegios_pos 
 			{
 				
 				ADM_PUN_VENTA = item.ADM_PUN_VENTA, 
@@ -580,11 +581,6 @@ namespace VALTANIA.Domain.DataTransfer
 				VER_RESERV = item.VER_RESERV, 
 				VER_VEN_OT_USUARIOS = item.VER_VEN_OT_USUARIOS 
 			};
-			
-			// The return type is the concrete privilegios_pos, so callers can use the result
-			// without a cast. It turns any Iprivilegios_pos implementation, such as an entity,
-			// into a transfer object that can be serialized.
-			return newitem;
         }
 
         #endregion
