@@ -40,48 +40,48 @@ namespace VALTANIA.Domain.EFDAL
 			if (paging.RecordCount % recordPerPage != 0) paging.PageCount += 1;
 
 			var query = item.Where(where).AsOrderByListQuery();
-			foreach (var xyz in orderByList)
+			foreach (var orderByItem in orderByList)
 			{
-				switch (xyz.Field)
+				switch (orderByItem.Field)
 				{
 					case VALTANIA.Domain.EFDAL.Entity.area.FieldNameConstants.ACTIVO:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.ACTIVO);
 						else
 							query = query.OrderByDescending(x => x.ACTIVO);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.area.FieldNameConstants.COL_FONDO:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.COL_FONDO);
 						else
 							query = query.OrderByDescending(x => x.COL_FONDO);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.area.FieldNameConstants.COL_TEXTO:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.COL_TEXTO);
 						else
 							query = query.OrderByDescending(x => x.COL_TEXTO);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.area.FieldNameConstants.ID_AREA:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.ID_AREA);
 						else
 							query = query.OrderByDescending(x => x.ID_AREA);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.area.FieldNameConstants.IMAGEN:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.IMAGEN);
 						else
 							query = query.OrderByDescending(x => x.IMAGEN);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.area.FieldNameConstants.NOMBRE:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.NOMBRE);
 						else
 							query = query.OrderByDescending(x => x.NOMBRE);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.area.FieldNameConstants.TIMESPAN:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.TIMESPAN);
 						else
 							query = query.OrderByDescending(x => x.TIMESPAN);
@@ -173,24 +173,24 @@ namespace VALTANIA.Domain.EFDAL
 			var query = item.Where(where).AsOrderByListQuery();
 			// The first matched entry sorts on its field and each later one adds a further key, in
 			// the order the list gives. A field that matches no case adds no sorting.
-			foreach (var xyz in orderByList)
+			foreach (var orderByItem in orderByList)
 			{
-				switch (xyz.Field)
+				switch (orderByItem.Field)
 				{
 					case VALTANIA.Domain.EFDAL.Entity.aviso.FieldNameConstants.AVISO_PARA:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.AVISO_PARA);
 						else
 							query = query.OrderByDescending(x => x.AVISO_PARA);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.aviso.FieldNameConstants.ID_AVISO:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.ID_AVISO);
 						else
 							query = query.OrderByDescending(x => x.ID_AVISO);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.aviso.FieldNameConstants.NOTICE:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.NOTICE);
 						else
 							query = query.OrderByDescending(x => x.NOTICE);
@@ -264,30 +264,30 @@ namespace VALTANIA.Domain.EFDAL
 			if (paging.RecordCount % recordPerPage != 0) paging.PageCount += 1;
 
 			var query = item.Where(where).AsOrderByListQuery();
-			foreach (var xyz in orderByList)
+			foreach (var orderByItem in orderByList)
 			{
-				switch (xyz.Field)
+				switch (orderByItem.Field)
 				{
 					case VALTANIA.Domain.EFDAL.Entity.caja.FieldNameConstants.DESCRIPCION:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.DESCRIPCION);
 						else
 							query = query.OrderByDescending(x => x.DESCRIPCION);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.caja.FieldNameConstants.ID_CAJA:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.ID_CAJA);
 						else
 							query = query.OrderByDescending(x => x.ID_CAJA);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.caja.FieldNameConstants.NOMBRE:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.NOMBRE);
 						else
 							query = query.OrderByDescending(x => x.NOMBRE);
 						break;
 					case VALTANIA.Domain.EFDAL.Entity.caja.FieldNameConstants.TIMESPAN:
-						if (xyz.Ascending)
+						if (orderByItem.Ascending)
 							query = query.OrderBy(x => x.TIMESPAN);
 						else
 							query = query.OrderByDescending(x => x.TIMESPAN);
