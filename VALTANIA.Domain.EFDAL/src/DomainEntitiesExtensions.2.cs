@@ -34,44 +34,44 @@ namespace VALTANIA.Domain.EFDAL
 
 			// The default is boxed to object so the lookup hands back the raw field value, or that
 			// default, as an untyped object for the steps below to convert.
-			var selector = item.GetValue(field, (object)defaultValue);
+			var value = item.GetValue(field, (object)defaultValue);
 			// A null field value falls back to the caller's default. For a string T with no
 			// default given, the result is null.
-			if (selector == null) return defaultValue;
+			if (value == null) return defaultValue;
 
 			// A value already of type T is returned unchanged, skipping Convert and its culture
 			// and rounding rules.
-			if (selector is T)
-				return (T)selector;
+			if (value is T)
+				return (T)value;
 
 			// Each branch uses System.Convert. It throws FormatException for unparsable strings,
 			// InvalidCastException where no conversion exists, and OverflowException when the
 			// value does not fit, for example 300 read as byte.
 			if (typeof(T) == typeof(bool))
-				return (T)(object)Convert.ToBoolean(selector);
+				return (T)(object)Convert.ToBoolean(value);
 			if (typeof(T) == typeof(byte))
-				return (T)(object)Convert.ToByte(selector);
+				return (T)(object)Convert.ToByte(value);
 			if (typeof(T) == typeof(char))
-				return (T)(object)Convert.ToChar(selector);
+				return (T)(object)Convert.ToChar(value);
 			// String values are parsed with the current thread culture, so the same text can give
 			// different dates on machines with different settings.
 			if (typeof(T) == typeof(DateTime))
-				return (T)(object)Convert.ToDateTime(selector);
+				return (T)(object)Convert.ToDateTime(value);
 			if (typeof(T) == typeof(decimal))
-				return (T)(object)Convert.ToDecimal(selector);
+				return (T)(object)Convert.ToDecimal(value);
 			if (typeof(T) == typeof(double))
-				return (T)(object)Convert.ToDouble(selector);
+				return (T)(object)Convert.ToDouble(value);
 			// Fractional values are rounded to the nearest even integer, so 2.5 becomes 2 and 3.5
 			// becomes 4. ToByte and ToInt64 round the same way.
 			if (typeof(T) == typeof(int))
-				return (T)(object)Convert.ToInt32(selector);
+				return (T)(object)Convert.ToInt32(value);
 			if (typeof(T) == typeof(long))
-				return (T)(object)Convert.ToInt64(selector);
+				return (T)(object)Convert.ToInt64(value);
 			if (typeof(T) == typeof(float))
-				return (T)(object)Convert.ToSingle(selector);
+				return (T)(object)Convert.ToSingle(value);
 			// Numbers and dates are formatted with the current thread culture.
 			if (typeof(T) == typeof(string))
-				return (T)(object)Convert.ToString(selector);
+				return (T)(object)Convert.ToString(value);
 
 			// Every type allowed by the check at the top has a branch above. This line is reached
 			// only if a type is added to that check without a matching branch.
@@ -142,32 +142,32 @@ namespace VALTANIA.Domain.EFDAL
 				throw new Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 			}
 
-			var selector = item.GetValue(field, (object)defaultValue);
-			if (selector == null) return defaultValue;
+			var value = item.GetValue(field, (object)defaultValue);
+			if (value == null) return defaultValue;
 
-			if (selector is T)
-				return (T)selector;
+			if (value is T)
+				return (T)value;
 
 			if (typeof(T) == typeof(bool))
-				return (T)(object)Convert.ToBoolean(selector);
+				return (T)(object)Convert.ToBoolean(value);
 			if (typeof(T) == typeof(byte))
-				return (T)(object)Convert.ToByte(selector);
+				return (T)(object)Convert.ToByte(value);
 			if (typeof(T) == typeof(char))
-				return (T)(object)Convert.ToChar(selector);
+				return (T)(object)Convert.ToChar(value);
 			if (typeof(T) == typeof(DateTime))
-				return (T)(object)Convert.ToDateTime(selector);
+				return (T)(object)Convert.ToDateTime(value);
 			if (typeof(T) == typeof(decimal))
-				return (T)(object)Convert.ToDecimal(selector);
+				return (T)(object)Convert.ToDecimal(value);
 			if (typeof(T) == typeof(double))
-				return (T)(object)Convert.ToDouble(selector);
+				return (T)(object)Convert.ToDouble(value);
 			if (typeof(T) == typeof(int))
-				return (T)(object)Convert.ToInt32(selector);
+				return (T)(object)Convert.ToInt32(value);
 			if (typeof(T) == typeof(long))
-				return (T)(object)Convert.ToInt64(selector);
+				return (T)(object)Convert.ToInt64(value);
 			if (typeof(T) == typeof(float))
-				return (T)(object)Convert.ToSingle(selector);
+				return (T)(object)Convert.ToSingle(value);
 			if (typeof(T) == typeof(string))
-				return (T)(object)Convert.ToString(selector);
+				return (T)(object)Convert.ToString(value);
 
 			throw new Exception("Cannot convert object!");
 		}
@@ -226,32 +226,32 @@ namespace VALTANIA.Domain.EFDAL
 				throw new Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 			}
 
-			var selector = item.GetValue(field, (object)defaultValue);
-			if (selector == null) return defaultValue;
+			var value = item.GetValue(field, (object)defaultValue);
+			if (value == null) return defaultValue;
 
-			if (selector is T)
-				return (T)selector;
+			if (value is T)
+				return (T)value;
 
 			if (typeof(T) == typeof(bool))
-				return (T)(object)Convert.ToBoolean(selector);
+				return (T)(object)Convert.ToBoolean(value);
 			if (typeof(T) == typeof(byte))
-				return (T)(object)Convert.ToByte(selector);
+				return (T)(object)Convert.ToByte(value);
 			if (typeof(T) == typeof(char))
-				return (T)(object)Convert.ToChar(selector);
+				return (T)(object)Convert.ToChar(value);
 			if (typeof(T) == typeof(DateTime))
-				return (T)(object)Convert.ToDateTime(selector);
+				return (T)(object)Convert.ToDateTime(value);
 			if (typeof(T) == typeof(decimal))
-				return (T)(object)Convert.ToDecimal(selector);
+				return (T)(object)Convert.ToDecimal(value);
 			if (typeof(T) == typeof(double))
-				return (T)(object)Convert.ToDouble(selector);
+				return (T)(object)Convert.ToDouble(value);
 			if (typeof(T) == typeof(int))
-				return (T)(object)Convert.ToInt32(selector);
+				return (T)(object)Convert.ToInt32(value);
 			if (typeof(T) == typeof(long))
-				return (T)(object)Convert.ToInt64(selector);
+				return (T)(object)Convert.ToInt64(value);
 			if (typeof(T) == typeof(float))
-				return (T)(object)Convert.ToSingle(selector);
+				return (T)(object)Convert.ToSingle(value);
 			if (typeof(T) == typeof(string))
-				return (T)(object)Convert.ToString(selector);
+				return (T)(object)Convert.ToString(value);
 
 			throw new Exception("Cannot convert object!");
 		}
@@ -310,32 +310,32 @@ namespace VALTANIA.Domain.EFDAL
 				throw new Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 			}
 
-			var selector = item.GetValue(field, (object)defaultValue);
-			if (selector == null) return defaultValue;
+			var value = item.GetValue(field, (object)defaultValue);
+			if (value == null) return defaultValue;
 
-			if (selector is T)
-				return (T)selector;
+			if (value is T)
+				return (T)value;
 
 			if (typeof(T) == typeof(bool))
-				return (T)(object)Convert.ToBoolean(selector);
+				return (T)(object)Convert.ToBoolean(value);
 			if (typeof(T) == typeof(byte))
-				return (T)(object)Convert.ToByte(selector);
+				return (T)(object)Convert.ToByte(value);
 			if (typeof(T) == typeof(char))
-				return (T)(object)Convert.ToChar(selector);
+				return (T)(object)Convert.ToChar(value);
 			if (typeof(T) == typeof(DateTime))
-				return (T)(object)Convert.ToDateTime(selector);
+				return (T)(object)Convert.ToDateTime(value);
 			if (typeof(T) == typeof(decimal))
-				return (T)(object)Convert.ToDecimal(selector);
+				return (T)(object)Convert.ToDecimal(value);
 			if (typeof(T) == typeof(double))
-				return (T)(object)Convert.ToDouble(selector);
+				return (T)(object)Convert.ToDouble(value);
 			if (typeof(T) == typeof(int))
-				return (T)(object)Convert.ToInt32(selector);
+				return (T)(object)Convert.ToInt32(value);
 			if (typeof(T) == typeof(long))
-				return (T)(object)Convert.ToInt64(selector);
+				return (T)(object)Convert.ToInt64(value);
 			if (typeof(T) == typeof(float))
-				return (T)(object)Convert.ToSingle(selector);
+				return (T)(object)Convert.ToSingle(value);
 			if (typeof(T) == typeof(string))
-				return (T)(object)Convert.ToString(selector);
+				return (T)(object)Convert.ToString(value);
 
 			throw new Exception("Cannot convert object!");
 		}
@@ -394,32 +394,32 @@ namespace VALTANIA.Domain.EFDAL
 				throw new Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 			}
 
-			var selector = item.GetValue(field, (object)defaultValue);
-			if (selector == null) return defaultValue;
+			var value = item.GetValue(field, (object)defaultValue);
+			if (value == null) return defaultValue;
 
-			if (selector is T)
-				return (T)selector;
+			if (value is T)
+				return (T)value;
 
 			if (typeof(T) == typeof(bool))
-				return (T)(object)Convert.ToBoolean(selector);
+				return (T)(object)Convert.ToBoolean(value);
 			if (typeof(T) == typeof(byte))
-				return (T)(object)Convert.ToByte(selector);
+				return (T)(object)Convert.ToByte(value);
 			if (typeof(T) == typeof(char))
-				return (T)(object)Convert.ToChar(selector);
+				return (T)(object)Convert.ToChar(value);
 			if (typeof(T) == typeof(DateTime))
-				return (T)(object)Convert.ToDateTime(selector);
+				return (T)(object)Convert.ToDateTime(value);
 			if (typeof(T) == typeof(decimal))
-				return (T)(object)Convert.ToDecimal(selector);
+				return (T)(object)Convert.ToDecimal(value);
 			if (typeof(T) == typeof(double))
-				return (T)(object)Convert.ToDouble(selector);
+				return (T)(object)Convert.ToDouble(value);
 			if (typeof(T) == typeof(int))
-				return (T)(object)Convert.ToInt32(selector);
+				return (T)(object)Convert.ToInt32(value);
 			if (typeof(T) == typeof(long))
-				return (T)(object)Convert.ToInt64(selector);
+				return (T)(object)Convert.ToInt64(value);
 			if (typeof(T) == typeof(float))
-				return (T)(object)Convert.ToSingle(selector);
+				return (T)(object)Convert.ToSingle(value);
 			if (typeof(T) == typeof(string))
-				return (T)(object)Convert.ToString(selector);
+				return (T)(object)Convert.ToString(value);
 
 			throw new Exception("Cannot convert object!");
 		}
@@ -478,32 +478,32 @@ namespace VALTANIA.Domain.EFDAL
 				throw new Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 			}
 
-			var selector = item.GetValue(field, (object)defaultValue);
-			if (selector == null) return defaultValue;
+			var value = item.GetValue(field, (object)defaultValue);
+			if (value == null) return defaultValue;
 
-			if (selector is T)
-				return (T)selector;
+			if (value is T)
+				return (T)value;
 
 			if (typeof(T) == typeof(bool))
-				return (T)(object)Convert.ToBoolean(selector);
+				return (T)(object)Convert.ToBoolean(value);
 			if (typeof(T) == typeof(byte))
-				return (T)(object)Convert.ToByte(selector);
+				return (T)(object)Convert.ToByte(value);
 			if (typeof(T) == typeof(char))
-				return (T)(object)Convert.ToChar(selector);
+				return (T)(object)Convert.ToChar(value);
 			if (typeof(T) == typeof(DateTime))
-				return (T)(object)Convert.ToDateTime(selector);
+				return (T)(object)Convert.ToDateTime(value);
 			if (typeof(T) == typeof(decimal))
-				return (T)(object)Convert.ToDecimal(selector);
+				return (T)(object)Convert.ToDecimal(value);
 			if (typeof(T) == typeof(double))
-				return (T)(object)Convert.ToDouble(selector);
+				return (T)(object)Convert.ToDouble(value);
 			if (typeof(T) == typeof(int))
-				return (T)(object)Convert.ToInt32(selector);
+				return (T)(object)Convert.ToInt32(value);
 			if (typeof(T) == typeof(long))
-				return (T)(object)Convert.ToInt64(selector);
+				return (T)(object)Convert.ToInt64(value);
 			if (typeof(T) == typeof(float))
-				return (T)(object)Convert.ToSingle(selector);
+				return (T)(object)Convert.ToSingle(value);
 			if (typeof(T) == typeof(string))
-				return (T)(object)Convert.ToString(selector);
+				return (T)(object)Convert.ToString(value);
 
 			throw new Exception("Cannot convert object!");
 		}
@@ -562,32 +562,32 @@ namespace VALTANIA.Domain.EFDAL
 				throw new Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 			}
 
-			var selector = item.GetValue(field, (object)defaultValue);
-			if (selector == null) return defaultValue;
+			var value = item.GetValue(field, (object)defaultValue);
+			if (value == null) return defaultValue;
 
-			if (selector is T)
-				return (T)selector;
+			if (value is T)
+				return (T)value;
 
 			if (typeof(T) == typeof(bool))
-				return (T)(object)Convert.ToBoolean(selector);
+				return (T)(object)Convert.ToBoolean(value);
 			if (typeof(T) == typeof(byte))
-				return (T)(object)Convert.ToByte(selector);
+				return (T)(object)Convert.ToByte(value);
 			if (typeof(T) == typeof(char))
-				return (T)(object)Convert.ToChar(selector);
+				return (T)(object)Convert.ToChar(value);
 			if (typeof(T) == typeof(DateTime))
-				return (T)(object)Convert.ToDateTime(selector);
+				return (T)(object)Convert.ToDateTime(value);
 			if (typeof(T) == typeof(decimal))
-				return (T)(object)Convert.ToDecimal(selector);
+				return (T)(object)Convert.ToDecimal(value);
 			if (typeof(T) == typeof(double))
-				return (T)(object)Convert.ToDouble(selector);
+				return (T)(object)Convert.ToDouble(value);
 			if (typeof(T) == typeof(int))
-				return (T)(object)Convert.ToInt32(selector);
+				return (T)(object)Convert.ToInt32(value);
 			if (typeof(T) == typeof(long))
-				return (T)(object)Convert.ToInt64(selector);
+				return (T)(object)Convert.ToInt64(value);
 			if (typeof(T) == typeof(float))
-				return (T)(object)Convert.ToSingle(selector);
+				return (T)(object)Convert.ToSingle(value);
 			if (typeof(T) == typeof(string))
-				return (T)(object)Convert.ToString(selector);
+				return (T)(object)Convert.ToString(value);
 
 			throw new Exception("Cannot convert object!");
 		}
