@@ -22,23 +22,23 @@ namespace VALTANIA.Domain.EFDAL
         public static T GetValue<T>(this inventario_ajuste item, inventario_ajuste.FieldNameConstants field, T defaultValue)
         {
             //List of supported types
-            var done = false;
+            var supported = false;
             // Only these ten exact types pass; short, Guid, enums and byte arrays all fail the
             // check.
-            if (typeof(T) == typeof(bool)) done = true;
-            if (typeof(T) == typeof(byte)) done = true;
-            if (typeof(T) == typeof(char)) done = true;
-            if (typeof(T) == typeof(DateTime)) done = true;
-            if (typeof(T) == typeof(decimal)) done = true;
-            if (typeof(T) == typeof(double)) done = true;
-            if (typeof(T) == typeof(int)) done = true;
-            if (typeof(T) == typeof(long)) done = true;
-            if (typeof(T) == typeof(float)) done = true;
-            if (typeof(T) == typeof(string)) done = true;
+            if (typeof(T) == typeof(bool)) supported = true;
+            if (typeof(T) == typeof(byte)) supported = true;
+            if (typeof(T) == typeof(char)) supported = true;
+            if (typeof(T) == typeof(DateTime)) supported = true;
+            if (typeof(T) == typeof(decimal)) supported = true;
+            if (typeof(T) == typeof(double)) supported = true;
+            if (typeof(T) == typeof(int)) supported = true;
+            if (typeof(T) == typeof(long)) supported = true;
+            if (typeof(T) == typeof(float)) supported = true;
+            if (typeof(T) == typeof(string)) supported = true;
             // The type check runs before the field is read, so an unsupported T throws even when
             // the stored value is null and the default would otherwise come back. Nullable types
             // such as int? are rejected as well, because typeof(int?) is not typeof(int).
-            if (!done) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
+            if (!supported) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 
             // The default goes in boxed as object and the result comes back as object; everything
             // after this line narrows it to T.
@@ -160,18 +160,18 @@ namespace VALTANIA.Domain.EFDAL
         public static T GetValue<T>(this inventario_merma item, inventario_merma.FieldNameConstants field, T defaultValue)
         {
             //List of supported types
-            var done = false;
-            if (typeof(T) == typeof(bool)) done = true;
-            if (typeof(T) == typeof(byte)) done = true;
-            if (typeof(T) == typeof(char)) done = true;
-            if (typeof(T) == typeof(DateTime)) done = true;
-            if (typeof(T) == typeof(decimal)) done = true;
-            if (typeof(T) == typeof(double)) done = true;
-            if (typeof(T) == typeof(int)) done = true;
-            if (typeof(T) == typeof(long)) done = true;
-            if (typeof(T) == typeof(float)) done = true;
-            if (typeof(T) == typeof(string)) done = true;
-            if (!done) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
+            var supported = false;
+            if (typeof(T) == typeof(bool)) supported = true;
+            if (typeof(T) == typeof(byte)) supported = true;
+            if (typeof(T) == typeof(char)) supported = true;
+            if (typeof(T) == typeof(DateTime)) supported = true;
+            if (typeof(T) == typeof(decimal)) supported = true;
+            if (typeof(T) == typeof(double)) supported = true;
+            if (typeof(T) == typeof(int)) supported = true;
+            if (typeof(T) == typeof(long)) supported = true;
+            if (typeof(T) == typeof(float)) supported = true;
+            if (typeof(T) == typeof(string)) supported = true;
+            if (!supported) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 
             // Only a null result falls back to the default; anything else must be T or convertible
             // to it below.
@@ -264,19 +264,19 @@ namespace VALTANIA.Domain.EFDAL
         public static T GetValue<T>(this licencia item, licencia.FieldNameConstants field, T defaultValue)
         {
             //List of supported types
-            var done = false;
-            if (typeof(T) == typeof(bool)) done = true;
-            if (typeof(T) == typeof(byte)) done = true;
-            if (typeof(T) == typeof(char)) done = true;
-            if (typeof(T) == typeof(DateTime)) done = true;
-            if (typeof(T) == typeof(decimal)) done = true;
-            if (typeof(T) == typeof(double)) done = true;
-            if (typeof(T) == typeof(int)) done = true;
-            if (typeof(T) == typeof(long)) done = true;
-            if (typeof(T) == typeof(float)) done = true;
-            if (typeof(T) == typeof(string)) done = true;
+            var supported = false;
+            if (typeof(T) == typeof(bool)) supported = true;
+            if (typeof(T) == typeof(byte)) supported = true;
+            if (typeof(T) == typeof(char)) supported = true;
+            if (typeof(T) == typeof(DateTime)) supported = true;
+            if (typeof(T) == typeof(decimal)) supported = true;
+            if (typeof(T) == typeof(double)) supported = true;
+            if (typeof(T) == typeof(int)) supported = true;
+            if (typeof(T) == typeof(long)) supported = true;
+            if (typeof(T) == typeof(float)) supported = true;
+            if (typeof(T) == typeof(string)) supported = true;
             // Unsupported T, nullable types included, fails here before the record is touched.
-            if (!done) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
+            if (!supported) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 
             var tempResult = item.GetValue(field, (object)defaultValue);
 
@@ -365,19 +365,19 @@ namespace VALTANIA.Domain.EFDAL
         public static T GetValue<T>(this maestro_inventario item, maestro_inventario.FieldNameConstants field, T defaultValue)
         {
             //List of supported types
-            var done = false;
-            if (typeof(T) == typeof(bool)) done = true;
-            if (typeof(T) == typeof(byte)) done = true;
-            if (typeof(T) == typeof(char)) done = true;
-            if (typeof(T) == typeof(DateTime)) done = true;
-            if (typeof(T) == typeof(decimal)) done = true;
-            if (typeof(T) == typeof(double)) done = true;
-            if (typeof(T) == typeof(int)) done = true;
-            if (typeof(T) == typeof(long)) done = true;
-            if (typeof(T) == typeof(float)) done = true;
-            if (typeof(T) == typeof(string)) done = true;
+            var supported = false;
+            if (typeof(T) == typeof(bool)) supported = true;
+            if (typeof(T) == typeof(byte)) supported = true;
+            if (typeof(T) == typeof(char)) supported = true;
+            if (typeof(T) == typeof(DateTime)) supported = true;
+            if (typeof(T) == typeof(decimal)) supported = true;
+            if (typeof(T) == typeof(double)) supported = true;
+            if (typeof(T) == typeof(int)) supported = true;
+            if (typeof(T) == typeof(long)) supported = true;
+            if (typeof(T) == typeof(float)) supported = true;
+            if (typeof(T) == typeof(string)) supported = true;
             // The check covers ten exact types; any other T throws whatever the stored value.
-            if (!done) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
+            if (!supported) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 
             var tempResult = item.GetValue(field, (object)defaultValue);
 
@@ -464,18 +464,18 @@ namespace VALTANIA.Domain.EFDAL
         public static T GetValue<T>(this mesa item, mesa.FieldNameConstants field, T defaultValue)
         {
             //List of supported types
-            var done = false;
-            if (typeof(T) == typeof(bool)) done = true;
-            if (typeof(T) == typeof(byte)) done = true;
-            if (typeof(T) == typeof(char)) done = true;
-            if (typeof(T) == typeof(DateTime)) done = true;
-            if (typeof(T) == typeof(decimal)) done = true;
-            if (typeof(T) == typeof(double)) done = true;
-            if (typeof(T) == typeof(int)) done = true;
-            if (typeof(T) == typeof(long)) done = true;
-            if (typeof(T) == typeof(float)) done = true;
-            if (typeof(T) == typeof(string)) done = true;
-            if (!done) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
+            var supported = false;
+            if (typeof(T) == typeof(bool)) supported = true;
+            if (typeof(T) == typeof(byte)) supported = true;
+            if (typeof(T) == typeof(char)) supported = true;
+            if (typeof(T) == typeof(DateTime)) supported = true;
+            if (typeof(T) == typeof(decimal)) supported = true;
+            if (typeof(T) == typeof(double)) supported = true;
+            if (typeof(T) == typeof(int)) supported = true;
+            if (typeof(T) == typeof(long)) supported = true;
+            if (typeof(T) == typeof(float)) supported = true;
+            if (typeof(T) == typeof(string)) supported = true;
+            if (!supported) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 
             // The value comes back as object and is narrowed below; only a null reference takes
             // the default.
@@ -564,19 +564,19 @@ namespace VALTANIA.Domain.EFDAL
         public static T GetValue<T>(this monitor_cocina item, monitor_cocina.FieldNameConstants field, T defaultValue)
         {
             //List of supported types
-            var done = false;
-            if (typeof(T) == typeof(bool)) done = true;
-            if (typeof(T) == typeof(byte)) done = true;
-            if (typeof(T) == typeof(char)) done = true;
-            if (typeof(T) == typeof(DateTime)) done = true;
-            if (typeof(T) == typeof(decimal)) done = true;
-            if (typeof(T) == typeof(double)) done = true;
-            if (typeof(T) == typeof(int)) done = true;
-            if (typeof(T) == typeof(long)) done = true;
-            if (typeof(T) == typeof(float)) done = true;
-            if (typeof(T) == typeof(string)) done = true;
+            var supported = false;
+            if (typeof(T) == typeof(bool)) supported = true;
+            if (typeof(T) == typeof(byte)) supported = true;
+            if (typeof(T) == typeof(char)) supported = true;
+            if (typeof(T) == typeof(DateTime)) supported = true;
+            if (typeof(T) == typeof(decimal)) supported = true;
+            if (typeof(T) == typeof(double)) supported = true;
+            if (typeof(T) == typeof(int)) supported = true;
+            if (typeof(T) == typeof(long)) supported = true;
+            if (typeof(T) == typeof(float)) supported = true;
+            if (typeof(T) == typeof(string)) supported = true;
             // Nullable and other unlisted types are rejected before any read.
-            if (!done) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
+            if (!supported) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 
             var tempResult = item.GetValue(field, (object)defaultValue);
 
@@ -662,19 +662,19 @@ namespace VALTANIA.Domain.EFDAL
         public static T GetValue<T>(this motivo_cancel item, motivo_cancel.FieldNameConstants field, T defaultValue)
         {
             //List of supported types
-            var done = false;
-            if (typeof(T) == typeof(bool)) done = true;
-            if (typeof(T) == typeof(byte)) done = true;
-            if (typeof(T) == typeof(char)) done = true;
-            if (typeof(T) == typeof(DateTime)) done = true;
-            if (typeof(T) == typeof(decimal)) done = true;
-            if (typeof(T) == typeof(double)) done = true;
-            if (typeof(T) == typeof(int)) done = true;
-            if (typeof(T) == typeof(long)) done = true;
-            if (typeof(T) == typeof(float)) done = true;
-            if (typeof(T) == typeof(string)) done = true;
+            var supported = false;
+            if (typeof(T) == typeof(bool)) supported = true;
+            if (typeof(T) == typeof(byte)) supported = true;
+            if (typeof(T) == typeof(char)) supported = true;
+            if (typeof(T) == typeof(DateTime)) supported = true;
+            if (typeof(T) == typeof(decimal)) supported = true;
+            if (typeof(T) == typeof(double)) supported = true;
+            if (typeof(T) == typeof(int)) supported = true;
+            if (typeof(T) == typeof(long)) supported = true;
+            if (typeof(T) == typeof(float)) supported = true;
+            if (typeof(T) == typeof(string)) supported = true;
             // Every T outside the ten listed types throws, even when the field is null.
-            if (!done) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
+            if (!supported) throw new System.Exception("Cannot convert object to type '" + typeof(T).ToString() + "'!");
 
             var tempResult = item.GetValue(field, (object)defaultValue);
 
