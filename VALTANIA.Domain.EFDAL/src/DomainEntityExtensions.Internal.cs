@@ -309,21 +309,21 @@ namespace VALTANIA.Domain.EFDAL
 		/// <param name="y">The second Guid to compare to.</param>
 		public static int SqlCompare(Guid x, Guid y)
 		{
-			var myIndex = 0;
+			var result = 0;
 			var intPlace = SqlOrderMap.Length - 1;
 			var a = x.ToByteArray();
 			var b = y.ToByteArray();
 
 			//Compare from right to left
 			//The SqlGuid.CompareTo method will compare from right to left.
-			for (; myIndex == 0 && intPlace >= 0; intPlace--)
+			for (; result == 0 && intPlace >= 0; intPlace--)
 			{
-				myIndex = a[SqlOrderMap[intPlace]].CompareTo(b[SqlOrderMap[intPlace]]);
+				result = a[SqlOrderMap[intPlace]].CompareTo(b[SqlOrderMap[intPlace]]);
 			}
 
 			// Zero only when all 16 bytes are equal. Otherwise the sign comes from the most
 			// significant differing byte.
-			return myIndex;
+			return result;
 		}
 
 	}
