@@ -89,12 +89,11 @@ namespace VALTANIA.Domain.EFDAL
         /// </summary>
         public static System.Collections.Generic.IEnumerable<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja> GetPagedResults<TKey>(this System.Data.Objects.ObjectSet<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja> item, System.Linq.Expressions.Expression<System.Func<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja, TKey>> orderBy, nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var p = item;
             var param = System.Linq.Expressions.Expression.Parameter(typeof(global::VALTANIA.Domain.EFDAL.Entity.apertura_caja), "x");
             // A lambda whose body is the constant true matches every row, so this unfiltered
             // overload can reuse the filtered one.
             Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja, bool>> where = System.Linq.Expressions.Expression.Lambda<Func<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja, bool>>(System.Linq.Expressions.Expression.Constant(true, typeof(bool)), param);
-            return GetPagedResults<TKey>(p, where, orderBy, true, paging);
+            return GetPagedResults<TKey>(item, where, orderBy, true, paging);
         }
 
         /// <summary>
@@ -110,10 +109,9 @@ namespace VALTANIA.Domain.EFDAL
         /// </summary>
         public static System.Collections.Generic.IEnumerable<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja> GetPagedResults<TKey>(this System.Data.Objects.ObjectSet<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja> item, System.Linq.Expressions.Expression<System.Func<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja, TKey>> orderBy, bool orderAscending, nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var p = item;
             var param = System.Linq.Expressions.Expression.Parameter(typeof(global::VALTANIA.Domain.EFDAL.Entity.apertura_caja), "x");
             Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja, bool>> where = System.Linq.Expressions.Expression.Lambda<Func<global::VALTANIA.Domain.EFDAL.Entity.apertura_caja, bool>>(System.Linq.Expressions.Expression.Constant(true, typeof(bool)), param);
-            return GetPagedResults<TKey>(p, where, orderBy, orderAscending, paging);
+            return GetPagedResults<TKey>(item, where, orderBy, orderAscending, paging);
         }
 
         /// <summary>
@@ -266,12 +264,11 @@ namespace VALTANIA.Domain.EFDAL
         /// </summary>
         public static System.Collections.Generic.IEnumerable<global::VALTANIA.Domain.EFDAL.Entity.area> GetPagedResults<TKey>(this System.Data.Objects.ObjectSet<global::VALTANIA.Domain.EFDAL.Entity.area> item, System.Linq.Expressions.Expression<System.Func<global::VALTANIA.Domain.EFDAL.Entity.area, TKey>> orderBy, nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var p = item;
             var param = System.Linq.Expressions.Expression.Parameter(typeof(global::VALTANIA.Domain.EFDAL.Entity.area), "x");
             // An always-true predicate stands for "no filter" so the filtered overload can handle
             // this case.
             Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.area, bool>> where = System.Linq.Expressions.Expression.Lambda<Func<global::VALTANIA.Domain.EFDAL.Entity.area, bool>>(System.Linq.Expressions.Expression.Constant(true, typeof(bool)), param);
-            return GetPagedResults<TKey>(p, where, orderBy, true, paging);
+            return GetPagedResults<TKey>(item, where, orderBy, true, paging);
         }
 
         /// <summary>
@@ -287,10 +284,9 @@ namespace VALTANIA.Domain.EFDAL
         /// </summary>
         public static System.Collections.Generic.IEnumerable<global::VALTANIA.Domain.EFDAL.Entity.area> GetPagedResults<TKey>(this System.Data.Objects.ObjectSet<global::VALTANIA.Domain.EFDAL.Entity.area> item, System.Linq.Expressions.Expression<System.Func<global::VALTANIA.Domain.EFDAL.Entity.area, TKey>> orderBy, bool orderAscending, nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var p = item;
             var param = System.Linq.Expressions.Expression.Parameter(typeof(global::VALTANIA.Domain.EFDAL.Entity.area), "x");
             Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.area, bool>> where = System.Linq.Expressions.Expression.Lambda<Func<global::VALTANIA.Domain.EFDAL.Entity.area, bool>>(System.Linq.Expressions.Expression.Constant(true, typeof(bool)), param);
-            return GetPagedResults<TKey>(p, where, orderBy, orderAscending, paging);
+            return GetPagedResults<TKey>(item, where, orderBy, orderAscending, paging);
         }
 
         /// <summary>

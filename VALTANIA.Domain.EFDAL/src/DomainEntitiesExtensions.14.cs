@@ -19,10 +19,9 @@ namespace VALTANIA.Domain.EFDAL
 			Expression<Func<VALTANIA.Domain.EFDAL.Entity.configuracion, TKey>> orderBy,
 			nHydrate.EFCore.DataAccess.Paging paging)
 		{
-			var y = item;
 			var x = Expression.Parameter(typeof(VALTANIA.Domain.EFDAL.Entity.configuracion), "x");
 			var where = Expression.Lambda<Func<VALTANIA.Domain.EFDAL.Entity.configuracion, bool>>(Expression.Constant(true, typeof(bool)), new ParameterExpression[] { x });
-			return y.GetPagedResults(where, orderBy, true, paging);
+			return item.GetPagedResults(where, orderBy, true, paging);
 		}
 
 		public static IEnumerable<VALTANIA.Domain.EFDAL.Entity.configuracion> GetPagedResults<TKey>(
@@ -40,10 +39,9 @@ namespace VALTANIA.Domain.EFDAL
 			bool orderAscending, 
 			nHydrate.EFCore.DataAccess.Paging paging)
 		{
-			var y = item;
 			var x = Expression.Parameter(typeof(VALTANIA.Domain.EFDAL.Entity.configuracion), "x");
 			var where = Expression.Lambda<Func<VALTANIA.Domain.EFDAL.Entity.configuracion, bool>>(Expression.Constant(true, typeof(bool)), new ParameterExpression[] { x });
-			return y.GetPagedResults(where, orderBy, orderAscending, paging);
+			return item.GetPagedResults(where, orderBy, orderAscending, paging);
 		}
 
 		public static IEnumerable<VALTANIA.Domain.EFDAL.Entity.configuracion> GetPagedResults<TKey>(
@@ -299,10 +297,9 @@ namespace VALTANIA.Domain.EFDAL
 			Expression<Func<VALTANIA.Domain.EFDAL.Entity.conversion, TKey>> orderBy,
 			nHydrate.EFCore.DataAccess.Paging paging)
 		{
-			var y = item;
 			var x = Expression.Parameter(typeof(VALTANIA.Domain.EFDAL.Entity.conversion), "x");
 			var where = Expression.Lambda<Func<VALTANIA.Domain.EFDAL.Entity.conversion, bool>>(Expression.Constant(true, typeof(bool)), new ParameterExpression[] { x });
-			return y.GetPagedResults(where, orderBy, true, paging);
+			return item.GetPagedResults(where, orderBy, true, paging);
 		}
 
 		public static IEnumerable<VALTANIA.Domain.EFDAL.Entity.conversion> GetPagedResults<TKey>(
@@ -320,10 +317,9 @@ namespace VALTANIA.Domain.EFDAL
 			bool orderAscending, 
 			nHydrate.EFCore.DataAccess.Paging paging)
 		{
-			var y = item;
 			var x = Expression.Parameter(typeof(VALTANIA.Domain.EFDAL.Entity.conversion), "x");
 			var where = Expression.Lambda<Func<VALTANIA.Domain.EFDAL.Entity.conversion, bool>>(Expression.Constant(true, typeof(bool)), new ParameterExpression[] { x });
-			return y.GetPagedResults(where, orderBy, orderAscending, paging);
+			return item.GetPagedResults(where, orderBy, orderAscending, paging);
 		}
 
 		public static IEnumerable<VALTANIA.Domain.EFDAL.Entity.conversion> GetPagedResults<TKey>(

@@ -181,11 +181,10 @@ namespace VALTANIA.Domain.EFDAL
 			System.Linq.Expressions.Expression<System.Func<cuenta, TKey>> orderBy,
 			nHydrate.EFCore.DataAccess.Paging paging)
 		{
-			var x = item;
 			var parameter = System.Linq.Expressions.Expression.Parameter(typeof(cuenta), "x");
 			// An always-true predicate, so every row is counted and paged.
 			var where = System.Linq.Expressions.Expression.Lambda<System.Func<cuenta, bool>>((Expression)Expression.Constant(true, typeof(bool)), parameter);
-			return GetPagedResults(x, where, orderBy, true, paging);
+			return GetPagedResults(item, where, orderBy, true, paging);
 		}
 		
 		public static System.Collections.Generic.IEnumerable<cuenta> GetPagedResults<TKey>(
@@ -204,10 +203,9 @@ namespace VALTANIA.Domain.EFDAL
 			bool orderAscending,
 			nHydrate.EFCore.DataAccess.Paging paging)
 		{
-			var x = item;
 			var parameter = System.Linq.Expressions.Expression.Parameter(typeof(cuenta), "x");
 			var where = System.Linq.Expressions.Expression.Lambda<System.Func<cuenta, bool>>((Expression)Expression.Constant(true, typeof(bool)), parameter);
-			return GetPagedResults(x, where, orderBy, orderAscending, paging);
+			return GetPagedResults(item, where, orderBy, orderAscending, paging);
 		}
 		
 		public static System.Collections.Generic.IEnumerable<cuenta> GetPagedResults<TKey>(

@@ -60,10 +60,8 @@ namespace VALTANIA.Domain.EFDAL
 			// least one field handled by the switch. For example, page 3 at 10 per page skips 20
 			// rows and takes up to 10. A page past the end returns an empty list while RecordCount
 			// and PageCount are still set.
-			var retval = resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
-
 			// The list is already loaded, so enumerating it later runs no further query.
-			return retval;
+			return resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
 		} //GetPagedResults()
 
 		#endregion
@@ -148,9 +146,7 @@ namespace VALTANIA.Domain.EFDAL
 
 			// (pageIndex - 1) * recordsPerPage is the number of rows before the requested page.
 			// Page 1 always skips 0.
-			var retval = resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
-
-			return retval;
+			return resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
 		} //GetPagedResults()
 
 		/// <summary>
@@ -238,9 +234,7 @@ namespace VALTANIA.Domain.EFDAL
 			} //foreach
 			// As with empleado, Skip needs at least one sort from the switch above. A page past
 			// the end yields an empty list.
-			var retval = resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
-
-			return retval;
+			return resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
 		} //GetPagedResults()
 
 		#endregion
@@ -321,9 +315,7 @@ namespace VALTANIA.Domain.EFDAL
 				resultsFilter = resultsFilter.OrderByDescending(orderBy);
 
 			// ToList runs the query now, so the rows are loaded before the method returns.
-			var retval = resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
-
-			return retval;
+			return resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
 		} //GetPagedResults()
 
 		#endregion

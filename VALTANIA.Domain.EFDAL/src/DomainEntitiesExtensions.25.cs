@@ -124,11 +124,10 @@ namespace VALTANIA.Domain.EFDAL
 		
         public static IEnumerable<Entity.maestro_inventario> GetPagedResults<TKey>(this ObjectSet<Entity.maestro_inventario> item, Expression<Func<Entity.maestro_inventario, TKey>> orderBy, nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var t = item;
             var p = Expression.Parameter(typeof(Entity.maestro_inventario), "x");
 			var b = Expression.Constant(true);
 			var exp = Expression.Lambda<Func<Entity.maestro_inventario, bool>>(b, p);
-			return GetPagedResults(t, exp, orderBy, true, paging);
+			return GetPagedResults(item, exp, orderBy, true, paging);
         }
 		
         public static IEnumerable<Entity.maestro_inventario> GetPagedResults<TKey>(this ObjectSet<Entity.maestro_inventario> item, Expression<Func<Entity.maestro_inventario, bool>> where, Expression<Func<Entity.maestro_inventario, TKey>> orderBy, nHydrate.EFCore.DataAccess.Paging paging)
@@ -138,11 +137,10 @@ namespace VALTANIA.Domain.EFDAL
 		
         public static IEnumerable<Entity.maestro_inventario> GetPagedResults<TKey>(this ObjectSet<Entity.maestro_inventario> item, Expression<Func<Entity.maestro_inventario, TKey>> orderBy, bool orderAscending, nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var t = item;
             var p = Expression.Parameter(typeof(Entity.maestro_inventario), "x");
 			var b = Expression.Constant(true);
 			var exp = Expression.Lambda<Func<Entity.maestro_inventario, bool>>(b, p);
-			return GetPagedResults(t, exp, orderBy, orderAscending, paging);
+			return GetPagedResults(item, exp, orderBy, orderAscending, paging);
         }
 		
         public static IEnumerable<Entity.maestro_inventario> GetPagedResults<TKey>(this ObjectSet<Entity.maestro_inventario> item, Expression<Func<Entity.maestro_inventario, bool>> where, Expression<Func<Entity.maestro_inventario, TKey>> orderBy, bool orderAscending, nHydrate.EFCore.DataAccess.Paging paging)
@@ -227,11 +225,10 @@ namespace VALTANIA.Domain.EFDAL
 		
         public static IEnumerable<Entity.mesa> GetPagedResults<TKey>(this ObjectSet<Entity.mesa> item, Expression<Func<Entity.mesa, TKey>> orderBy, nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var t = item;
             var p = Expression.Parameter(typeof(Entity.mesa), "x");
 			var b = Expression.Constant(true);
 			var exp = Expression.Lambda<Func<Entity.mesa, bool>>(b, p);
-			return GetPagedResults(t, exp, orderBy, true, paging);
+			return GetPagedResults(item, exp, orderBy, true, paging);
         }
 		
         public static IEnumerable<Entity.mesa> GetPagedResults<TKey>(this ObjectSet<Entity.mesa> item, Expression<Func<Entity.mesa, bool>> where, Expression<Func<Entity.mesa, TKey>> orderBy, nHydrate.EFCore.DataAccess.Paging paging)
@@ -241,11 +238,10 @@ namespace VALTANIA.Domain.EFDAL
 		
         public static IEnumerable<Entity.mesa> GetPagedResults<TKey>(this ObjectSet<Entity.mesa> item, Expression<Func<Entity.mesa, TKey>> orderBy, bool orderAscending, nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var t = item;
             var p = Expression.Parameter(typeof(Entity.mesa), "x");
 			var b = Expression.Constant(true);
 			var exp = Expression.Lambda<Func<Entity.mesa, bool>>(b, p);
-			return GetPagedResults(t, exp, orderBy, orderAscending, paging);
+			return GetPagedResults(item, exp, orderBy, orderAscending, paging);
         }
 		
         public static IEnumerable<Entity.mesa> GetPagedResults<TKey>(this ObjectSet<Entity.mesa> item, Expression<Func<Entity.mesa, bool>> where, Expression<Func<Entity.mesa, TKey>> orderBy, bool orderAscending, nHydrate.EFCore.DataAccess.Paging paging)

@@ -125,14 +125,13 @@ namespace VALTANIA.Domain.EFDAL
         /// <param name="paging">The paging object used to fetch the results.</param>
         public static IEnumerable<global::VALTANIA.Domain.EFDAL.Entity.movimiento_caja> GetPagedResults<TKey>(this ObjectSet<global::VALTANIA.Domain.EFDAL.Entity.movimiento_caja> item, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.movimiento_caja, TKey>> orderBy, global::nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var set = item;
             // Builds the filter x => true so the checked overload can be reused with every row
             // kept.
             var parm = System.Linq.Expressions.Expression.Parameter(typeof(VALTANIA.Domain.EFDAL.Entity.movimiento_caja), "x");
             var exp1 = System.Linq.Expressions.Expression.Constant(true, typeof(bool));
             var lambda = System.Linq.Expressions.Expression.Lambda<System.Func<VALTANIA.Domain.EFDAL.Entity.movimiento_caja, bool>>(exp1, new ParameterExpression[] { parm });
             // Always sorts ascending.
-            return GetPagedResults<TKey>(set, lambda, orderBy, true, paging);
+            return GetPagedResults<TKey>(item, lambda, orderBy, true, paging);
         }
 
         /// <summary>
@@ -158,13 +157,12 @@ namespace VALTANIA.Domain.EFDAL
         /// <param name="paging">The paging object used to fetch the results.</param>
         public static IEnumerable<global::VALTANIA.Domain.EFDAL.Entity.movimiento_caja> GetPagedResults<TKey>(this ObjectSet<global::VALTANIA.Domain.EFDAL.Entity.movimiento_caja> item, Expression<Func<global::VALTANIA.Domain.EFDAL.Entity.movimiento_caja, TKey>> orderBy, bool orderAscending, global::nHydrate.EFCore.DataAccess.Paging paging)
         {
-            var set = item;
             // Same keep-every-row filter as the ascending-only overload above.
             var parm = System.Linq.Expressions.Expression.Parameter(typeof(VALTANIA.Domain.EFDAL.Entity.movimiento_caja), "x");
             var exp1 = System.Linq.Expressions.Expression.Constant(true, typeof(bool));
             var lambda = System.Linq.Expressions.Expression.Lambda<System.Func<VALTANIA.Domain.EFDAL.Entity.movimiento_caja, bool>>(exp1, new ParameterExpression[] { parm });
             // Passes the caller's sort direction through unchanged.
-            return GetPagedResults<TKey>(set, lambda, orderBy, orderAscending, paging);
+            return GetPagedResults<TKey>(item, lambda, orderBy, orderAscending, paging);
         }
 
         /// <summary>

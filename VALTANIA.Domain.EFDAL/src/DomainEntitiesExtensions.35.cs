@@ -244,12 +244,11 @@ namespace VALTANIA.Domain.EFDAL
 		/// </summary>
 		public static System.Collections.Generic.IEnumerable<VALTANIA.Domain.EFDAL.Entity.tipo_cliente> GetPagedResults<TKey>(this System.Data.Objects.ObjectSet<VALTANIA.Domain.EFDAL.Entity.tipo_cliente> item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.tipo_cliente, TKey>> orderBy, nHydrate.EFCore.DataAccess.Paging paging)
 		{
-			var area = item;
 			// The parameter is never used in the body, but Expression.Lambda still needs it so the
 			// lambda matches Func<tipo_cliente, bool>.
 			var parameter = System.Linq.Expressions.Expression.Parameter(typeof(VALTANIA.Domain.EFDAL.Entity.tipo_cliente), "x");
 			var expr2 = System.Linq.Expressions.Expression.Constant(true, typeof(bool));
-			return area.GetPagedResults(System.Linq.Expressions.Expression.Lambda<System.Func<VALTANIA.Domain.EFDAL.Entity.tipo_cliente, bool>>(expr2, parameter), orderBy, paging);
+			return item.GetPagedResults(System.Linq.Expressions.Expression.Lambda<System.Func<VALTANIA.Domain.EFDAL.Entity.tipo_cliente, bool>>(expr2, parameter), orderBy, paging);
 		}
 
 		public static System.Collections.Generic.IEnumerable<VALTANIA.Domain.EFDAL.Entity.tipo_cliente> GetPagedResults<TKey>(this System.Data.Objects.ObjectSet<VALTANIA.Domain.EFDAL.Entity.tipo_cliente> item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.tipo_cliente, bool>> where, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.tipo_cliente, TKey>> orderBy, nHydrate.EFCore.DataAccess.Paging paging)
@@ -264,10 +263,9 @@ namespace VALTANIA.Domain.EFDAL
 		/// </summary>
 		public static System.Collections.Generic.IEnumerable<VALTANIA.Domain.EFDAL.Entity.tipo_cliente> GetPagedResults<TKey>(this System.Data.Objects.ObjectSet<VALTANIA.Domain.EFDAL.Entity.tipo_cliente> item, System.Linq.Expressions.Expression<System.Func<VALTANIA.Domain.EFDAL.Entity.tipo_cliente, TKey>> orderBy, bool orderAscending, nHydrate.EFCore.DataAccess.Paging paging)
 		{
-			var area = item;
 			var parameter = System.Linq.Expressions.Expression.Parameter(typeof(VALTANIA.Domain.EFDAL.Entity.tipo_cliente), "x");
 			var expr2 = System.Linq.Expressions.Expression.Constant(true, typeof(bool));
-			return area.GetPagedResults(System.Linq.Expressions.Expression.Lambda<System.Func<VALTANIA.Domain.EFDAL.Entity.tipo_cliente, bool>>(expr2, parameter), orderBy, orderAscending, paging);
+			return item.GetPagedResults(System.Linq.Expressions.Expression.Lambda<System.Func<VALTANIA.Domain.EFDAL.Entity.tipo_cliente, bool>>(expr2, parameter), orderBy, orderAscending, paging);
 		}
 
 		/// <summary>
