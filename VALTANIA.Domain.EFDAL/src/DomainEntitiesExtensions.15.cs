@@ -38,7 +38,7 @@ namespace VALTANIA.Domain.EFDAL
 			paging.RecordCount = item.Count(where);
 			// Ceiling division. For example, 25 records at 10 per page gives 2 here, and the
 			// remainder of 5 adds a third page. Zero records gives zero pages.
-			paging.PageCount = (int)(paging.RecordCount / rpp);
+			paging.PageCount = paging.RecordCount / rpp;
 			if ((paging.RecordCount % rpp) != 0)
 				paging.PageCount++;
 
@@ -183,7 +183,7 @@ namespace VALTANIA.Domain.EFDAL
 		{
 			var parameter = System.Linq.Expressions.Expression.Parameter(typeof(cuenta), "x");
 			// An always-true predicate, so every row is counted and paged.
-			var where = System.Linq.Expressions.Expression.Lambda<System.Func<cuenta, bool>>((Expression)Expression.Constant(true, typeof(bool)), parameter);
+			var where = System.Linq.Expressions.Expression.Lambda<System.Func<cuenta, bool>>(Expression.Constant(true, typeof(bool)), parameter);
 			return GetPagedResults(item, where, orderBy, true, paging);
 		}
 		
@@ -204,7 +204,7 @@ namespace VALTANIA.Domain.EFDAL
 			nHydrate.EFCore.DataAccess.Paging paging)
 		{
 			var parameter = System.Linq.Expressions.Expression.Parameter(typeof(cuenta), "x");
-			var where = System.Linq.Expressions.Expression.Lambda<System.Func<cuenta, bool>>((Expression)Expression.Constant(true, typeof(bool)), parameter);
+			var where = System.Linq.Expressions.Expression.Lambda<System.Func<cuenta, bool>>(Expression.Constant(true, typeof(bool)), parameter);
 			return GetPagedResults(item, where, orderBy, orderAscending, paging);
 		}
 		
@@ -235,7 +235,7 @@ namespace VALTANIA.Domain.EFDAL
 			if (rpp < 1)
 				rpp = 1;
 			paging.RecordCount = item.Count(where);
-			paging.PageCount = (int)(paging.RecordCount / rpp);
+			paging.PageCount = paging.RecordCount / rpp;
 			if ((paging.RecordCount % rpp) != 0)
 				paging.PageCount++;
 

@@ -49,7 +49,7 @@ namespace VALTANIA.Domain.EFDAL
 				paging.RecordCount = item.Count(where);
 				// Page count rounds up. For example, 45 records at 20 per page gives 45 / 20 = 2,
 				// plus one for the remainder of 5, so 3 pages. No matching records gives 0 pages.
-				paging.PageCount = (int)(paging.RecordCount / count);
+				paging.PageCount = paging.RecordCount / count;
 				if ((paging.RecordCount % count) != 0) paging.PageCount += 1;
 				
 				// The count above and this query use the same filter, so RecordCount matches the
@@ -326,7 +326,7 @@ namespace VALTANIA.Domain.EFDAL
 				paging.RecordCount = item.Count(where);
 				// Rounds up as above. For example, 41 records at 10 per page gives 4 full pages
 				// plus 1 for the remainder, so 5 pages.
-				paging.PageCount = (int)(paging.RecordCount / count);
+				paging.PageCount = paging.RecordCount / count;
 				if ((paging.RecordCount % count) != 0) paging.PageCount += 1;
 				
 				//Sort the list

@@ -393,7 +393,7 @@ namespace VALTANIA.Domain.EFDAL
                 if (field.GetType() != typeof(FieldNameConstants))
                     throw new Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type '" + this.GetType().ToString() + ".FieldNameConstants'.");
 
-                return (object)this.GetValue((FieldNameConstants)field, defaultValue);
+                return this.GetValue((FieldNameConstants)field, defaultValue);
             }
 
             /// <summary>
