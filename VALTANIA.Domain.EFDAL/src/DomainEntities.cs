@@ -3738,8 +3738,8 @@ namespace VALTANIA.Domain.EFDAL
 			var deletedObjects = this.ObjectStateManager.GetObjectStateEntries(EntityState.Deleted);
 			foreach (var deletedEntity in deletedObjects)
 			{
-				var entiy = deletedEntity.Entity as nHydrate.EFCore.DataAccess.IAuditable;
-				if ((entiy != null) && entiy.IsModifyAuditImplemented &&  (entiy.ModifiedBy != this.ContextStartup.Modifer))
+				var entity = deletedEntity.Entity as nHydrate.EFCore.DataAccess.IAuditable;
+				if ((entity != null) && entity.IsModifyAuditImplemented &&  (entity.ModifiedBy != this.ContextStartup.Modifer))
 				{
 					System.Data.SqlClient.SqlConnection conn = null;
 						try
