@@ -317,9 +317,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <returns>Type of the field</returns>
 		public static System.Type GetFieldType(FieldNameConstants field)
 		{
-			if (((object)field).GetType() != typeof(imagen_mesa.FieldNameConstants))
+			if (field.GetType() != typeof(imagen_mesa.FieldNameConstants))
             {
-                throw new Exception("The '" + ((object)field).GetType().ReflectedType + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.imagen_mesa.FieldNameConstants'.");
+                throw new Exception("The '" + field.GetType().ReflectedType + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.imagen_mesa.FieldNameConstants'.");
             }
 			
 			switch (field)

@@ -279,8 +279,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <returns></returns>
 		public static int GetMaxLength(maestro_inventario.FieldNameConstants field)
 		{
-			var e = field;
-			switch (e) {
+			switch (field) {
 			
 				case FieldNameConstants.COMENTARIO: return int.MaxValue;
 				case FieldNameConstants.FECHA: return 0;
@@ -318,11 +317,10 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// <returns></returns>
 		public static Type GetFieldType(FieldNameConstants field)
 		{
-			if(((object)field).GetType() != typeof(FieldNameConstants))
-				throw new Exception("The '" + ((object)field).GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.maestro_inventario.FieldNameConstants'.");
+			if(field.GetType() != typeof(FieldNameConstants))
+				throw new Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.maestro_inventario.FieldNameConstants'.");
 
-			var e = (FieldNameConstants)field;
-			switch (e) {
+			switch (field) {
 			
 				case FieldNameConstants.COMENTARIO: return typeof(string);
 				case FieldNameConstants.FECHA: return typeof(DateTime);
@@ -931,7 +929,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		internal static string GetDatabaseFieldName(maestro_inventario.FieldNameConstants field)
 		{
-			return GetDatabaseFieldName(((object)field).ToString());
+			return GetDatabaseFieldName(field.ToString());
 		}
 		
 		internal static string GetDatabaseFieldName(string field)

@@ -233,8 +233,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				throw new Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.privilegios_pos.FieldNameConstants'.");
 			}
 
-			var fn = (privilegios_pos.FieldNameConstants)(object)field;
-			switch (fn)
+			switch (field)
 			{
 				case privilegios_pos.FieldNameConstants.ADM_PUN_VENTA:
 					return typeof(System.String);

@@ -925,7 +925,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
                 throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.reserva_pos.FieldNameConstants'.");
 			}
 
-			switch ((VALTANIA.Domain.EFDAL.Entity.reserva_pos.FieldNameConstants)field)
+			switch (field)
 			{
 				case reserva_pos.FieldNameConstants.ALERTA:
 					return typeof(System.String);

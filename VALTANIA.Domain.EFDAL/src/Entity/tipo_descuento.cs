@@ -195,8 +195,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		public static int GetMaxLength(FieldNameConstants field)
 		{
-			var fld = field;
-			switch (fld)
+			switch (field)
 			{
 				case FieldNameConstants.ID_TIPO:
 					return 0;
@@ -229,8 +228,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			if (field.GetType() != typeof(FieldNameConstants))
 				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.tipo_descuento.FieldNameConstants'.");
-			var fld = field;
-			switch (fld)
+			switch (field)
 			{
 				case FieldNameConstants.ID_TIPO:
 					return typeof(int);
