@@ -299,7 +299,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		
 		int global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject.GetMaxLength(global::System.Enum field)
         {
-			return imagen_mesa.GetMaxLength((FieldNameConstants)(object)field);
+			return imagen_mesa.GetMaxLength((FieldNameConstants)field);
         }
 				
 		global::System.Type global::nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject.GetFieldNameConstants()
@@ -344,7 +344,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
             {
                 throw new Exception("The '" + field.GetType().ReflectedType + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.imagen_mesa.FieldNameConstants'.");
             }
-            return imagen_mesa.GetFieldType((FieldNameConstants)(object)field);
+            return imagen_mesa.GetFieldType((FieldNameConstants)field);
         }
 		#endregion /GetFieldType
 		
@@ -400,7 +400,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
             {
                 throw new Exception("The '" + field.GetType().ReflectedType + ".FieldNameConstants' value is not valid. The field parameter must be of type '" + this.GetType() + ".FieldNameConstants'.");
             }
-            return this.GetValue((FieldNameConstants)(object)field, defaultValue);
+            return this.GetValue((FieldNameConstants)field, defaultValue);
         }
 				
 		#endregion /GetValue
@@ -465,7 +465,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
             {
                 throw new Exception("The '" + field.GetType().ReflectedType + ".FieldNameConstants' value is not valid. The field parameter must be of type '" + this.GetType() + ".FieldNameConstants'.");
             }
-            this.SetValue((FieldNameConstants)(object)field, newValue);
+            this.SetValue((FieldNameConstants)field, newValue);
         }
 				
 		#endregion /SetValue

@@ -130,7 +130,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		   }
 		}
 
-		int IReadOnlyBusinessObject.GetMaxLength(Enum field) => GetMaxLength((FieldNameConstants)((object)field));
+		int IReadOnlyBusinessObject.GetMaxLength(Enum field) => GetMaxLength((FieldNameConstants)field);
 
 		Type IReadOnlyBusinessObject.GetFieldNameConstants() => typeof(FieldNameConstants);
 		public static Type GetFieldType(FieldNameConstants field)
@@ -218,7 +218,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		   if (field.GetType() != typeof(FieldNameConstants))
 				throw new Exception($@"The '{field.GetType().ReflectedType.ToString()}.FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.plantilla_tarjeta.FieldNameConstants'.");
 
-		   return GetFieldType((FieldNameConstants)((object)field));
+		   return GetFieldType((FieldNameConstants)field);
 		}
 
 		#endregion
@@ -1103,7 +1103,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		   if (field.GetType() != typeof(FieldNameConstants))
 				throw new Exception($@"The '{field.GetType().ReflectedType.ToString()}.FieldNameConstants' value is not valid. The field parameter must be of type '{this.GetType().ToString()}.FieldNameConstants'.");
 
-			return GetValue((FieldNameConstants)((object)field), defaultValue);
+			return GetValue((FieldNameConstants)field, defaultValue);
 		}
 
 		public object GetValue(FieldNameConstants field) => GetValue(field, null);
@@ -1170,7 +1170,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		   if (field.GetType() != typeof(FieldNameConstants))
 				throw new Exception($@"The '{field.GetType().ReflectedType.ToString()}.FieldNameConstants' value is not valid. The field parameter must be of type '{this.GetType().ToString()}.FieldNameConstants'.");
 
-			SetValue((FieldNameConstants)((object)field), newValue);
+			SetValue((FieldNameConstants)field, newValue);
 		}
 
 		public virtual void SetValue(FieldNameConstants field, object newValue) => SetValue(field, newValue, false);

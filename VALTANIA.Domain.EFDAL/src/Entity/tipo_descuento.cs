@@ -216,7 +216,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 		int nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject.GetMaxLength(System.Enum field)
 		{
-			return GetMaxLength((FieldNameConstants)(object)field);
+			return GetMaxLength((FieldNameConstants)field);
 		}
 
 		System.Type nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject.GetFieldNameConstants()
@@ -251,7 +251,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			if (field.GetType() != typeof(FieldNameConstants))
 				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type 'VALTANIA.Domain.EFDAL.Entity.tipo_descuento.FieldNameConstants'.");
-			return GetFieldType((FieldNameConstants)(object)field);
+			return GetFieldType((FieldNameConstants)field);
 		}
 
 		object nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject.GetValue(System.Enum field)
@@ -263,14 +263,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		{
 			if (field.GetType() != typeof(FieldNameConstants))
 				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type '" + this.GetType().ToString() + ".FieldNameConstants'.");
-			return this.GetValue((FieldNameConstants)(object)field, defaultValue);
+			return this.GetValue((FieldNameConstants)field, defaultValue);
 		}
 
 		void nHydrate.EFCore.DataAccess.IBusinessObject.SetValue(System.Enum field, object newValue)
 		{
 			if (field.GetType() != typeof(FieldNameConstants))
 				throw new System.Exception("The '" + field.GetType().ReflectedType.ToString() + ".FieldNameConstants' value is not valid. The field parameter must be of type '" + this.GetType().ToString() + ".FieldNameConstants'.");
-			this.SetValue((FieldNameConstants)(object)field, newValue);
+			this.SetValue((FieldNameConstants)field, newValue);
 		}
 
 		nHydrate.EFCore.DataAccess.IPrimaryKey nHydrate.EFCore.DataAccess.IReadOnlyBusinessObject.PrimaryKey
