@@ -1411,39 +1411,39 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			{
 				case cliente.FieldNameConstants.APELLIDOS:
 					{
-						this.APELLIDOS = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.APELLIDOS = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.CALLE:
 					{
-						this.CALLE = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.CALLE = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.CIUDAD:
 					{
-						this.CIUDAD = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.CIUDAD = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.COD_POSTAL:
 					{
-						this.COD_POSTAL = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.COD_POSTAL = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.CORREO:
 					{
-						this.CORREO = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.CORREO = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.DIRECCION:
 					{
-						this.DIRECCION = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.DIRECCION = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.DOCUMENTO:
 					{
-						this.DOCUMENTO = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.DOCUMENTO = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.ESTADO:
 					{
-						this.ESTADO = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.ESTADO = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.FECHA_NAC:
 					{
-						this.FECHA_NAC = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.FECHA_NAC = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.ID_CLIENTE:
 					{
@@ -1482,23 +1482,23 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					} break;
 				case cliente.FieldNameConstants.MOVIL:
 					{
-						this.MOVIL = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.MOVIL = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.MUNICIPIO:
 					{
-						this.MUNICIPIO = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.MUNICIPIO = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.NOMBRE:
 					{
-						this.NOMBRE = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.NOMBRE = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.OBSERVACIONES:
 					{
-						this.OBSERVACIONES = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.OBSERVACIONES = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				case cliente.FieldNameConstants.TELEFONO:
 					{
-						this.TELEFONO = (string)GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
+						this.TELEFONO = GlobalValues.SetValueHelperInternal((string)newValue, fixLength, GetMaxLength(field));
 					} break;
 				// Conversion of the boxed value to a nullable date is left to the helper. The
 				// TIMESPAN setter then applies the MIN and MAX bounds.
