@@ -1096,7 +1096,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 						cm.CommandTimeout = 30;
 						var cmdText = cm.CommandText;
 		
-						var sql = LinqSQLParser.Create(cmdText, LinqSQLParser.ObjectTypeConstants.Table);
+						var parser = LinqSQLParser.Create(cmdText, LinqSQLParser.ObjectTypeConstants.Table);
 						// The bulk delete runs in two statements. The first copies the keys of
 						// every matching row into the temp table #t, using the FROM and WHERE that
 						// LINQ to SQL generated for the predicate. LINQ to SQL names its first
@@ -1104,8 +1104,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 						// SELECT INTO fails if #t already exists in the session, and each call
 						// opens its own connection for this.
 						var sqlDelete = "SELECT [t0].[ID_DETALLE_DEVOLUCION] INTO #t\r\n";
-						sqlDelete += sql.GetFromClause(optimizer) + "\r\n";
-						sqlDelete += sql.GetWhereClause();
+						sqlDelete += parser.GetFromClause(optimizer) + "\r\n";
+						sqlDelete += parser.GetWhereClause();
 						sqlDelete += "\r\n";
 							var withNoLock = string.Empty;
 							if (optimizer.NoLocking)

@@ -659,7 +659,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					// The generated command text is only parsed here for its FROM and WHERE parts.
 					// The command object is reused below with replaced text, so the generated
 					// SELECT never runs.
-					var objectString = LinqSQLParser.Create(command.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
+					var parser = LinqSQLParser.Create(command.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
 
 					// Keys of the matching rows are first copied into the temporary table #t, so
 					// the FROM and WHERE produced by LINQ to SQL, which refer to the alias [t0],
@@ -668,8 +668,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					var selectClause = "SELECT [t0].[ID_IMAGEN_MESA] INTO #t\r\n";
 
 					var sql = selectClause;
-					sql += objectString.GetFromClause(optimizer) + "\r\n";
-					sql += objectString.GetWhereClause();
+					sql += parser.GetFromClause(optimizer) + "\r\n";
+					sql += parser.GetWhereClause();
 					sql += "\r\n";
             
 					// The real table is deleted through an inner join to #t, so only keys the

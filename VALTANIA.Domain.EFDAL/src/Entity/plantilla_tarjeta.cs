@@ -1653,11 +1653,11 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					{
 						cmd.CommandTimeout = 30;
 						//Optimize
-						var sql = LinqSQLParser.Create(cmd.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
+						var parser = LinqSQLParser.Create(cmd.CommandText, LinqSQLParser.ObjectTypeConstants.Table);
 						var linqSql = $@"SELECT [t0].[ID_PLANTILLA_TARJETA] INTO #t" + "\r\n";
 
-						linqSql = linqSql + sql.GetFromClause(optimizer) + "\r\n";
-						linqSql += sql.GetWhereClause();
+						linqSql = linqSql + parser.GetFromClause(optimizer) + "\r\n";
+						linqSql += parser.GetWhereClause();
 						linqSql += "\r\n";
 
 						var nolock = string.Empty;

@@ -969,10 +969,10 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					using (var cmd = BusinessEntityQuery.GetCommand<proveedorQuery>(context, table, where))
 					{
 						cmd.CommandTimeout = 30;
-						var pks = LinqSQLParser.Create(cmd.CommandText,LinqSQLParser.ObjectTypeConstants.Table);
+						var parser = LinqSQLParser.Create(cmd.CommandText,LinqSQLParser.ObjectTypeConstants.Table);
 						var s = "SELECT [t0].[ID_PROVEEDOR] INTO #t\r\n";
-						s += pks.GetFromClause(optimizer) + "\r\n";
-						s += pks.GetWhereClause();
+						s += parser.GetFromClause(optimizer) + "\r\n";
+						s += parser.GetWhereClause();
 						s += "\r\n";
 						var deltable = string.Empty;
 						deltable = (optimizer.NoLocking) ? "WITH (NOLOCK) " : string.Empty;
