@@ -1045,25 +1045,25 @@ namespace VALTANIA.Domain.EFDAL.Entity {
                         // ID_PRODUCTO1 are captured because the key has two parts. A row is
                         // removed only when both values match. The column list uses alias [t0], so
                         // the FROM clause returned by the parser must alias composicion as [t0].
-                        var fromClause = "SELECT [t0].[ID_PRODUCTO], [t0].[ID_PRODUCTO1] INTO #t\r\n";
-                        fromClause += parser.GetFromClause(optimizer) + "\r\n";
-                        fromClause += parser.GetWhereClause();
-                        fromClause += "\r\n";
+                        var sql = "SELECT [t0].[ID_PRODUCTO], [t0].[ID_PRODUCTO1] INTO #t\r\n";
+                        sql += parser.GetFromClause(optimizer) + "\r\n";
+                        sql += parser.GetWhereClause();
+                        sql += "\r\n";
                         var options = string.Empty;
                         options = optimizer.NoLocking ? "WITH (NOLOCK) " : string.Empty;
 
                         // The NOLOCK hint is placed only when optimizer.NoLocking is set.
                         // Otherwise the options string stays empty and the statement text is
                         // unchanged.
-                        fromClause += @"DELETE [composicion] FROM [dbo].[composicion] " + options +
+                        sql += @"DELETE [composicion] FROM [dbo].[composicion] " + options +
                                       "INNER JOIN #t ON [dbo].[composicion].[ID_PRODUCTO] = #t.[ID_PRODUCTO] AND [dbo].[composicion].[ID_PRODUCTO1] = #t.[ID_PRODUCTO1]\r\n";
                         // The SELECT must come straight after the DELETE, because @@rowcount
                         // reports only the statement just run. If another statement came in
                         // between, ExecuteScalar would return that statement's count instead. For
                         // example, three matching rows yield 3.
-                        fromClause += ";select @@rowcount";
+                        sql += ";select @@rowcount";
 
-                        command.CommandText = fromClause;
+                        command.CommandText = sql;
                         // The connection is opened explicitly for ExecuteScalar. If the call
                         // throws, Close is skipped, but the outer using still disposes the
                         // connection, and with it the session's #t.

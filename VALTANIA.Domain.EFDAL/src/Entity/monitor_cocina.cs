@@ -530,11 +530,11 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			{
 				using (var dc = new DataContext(connection))
 				{
-					var template = dc.GetTable<monitor_cocinaQuery>();
+					var table = dc.GetTable<monitor_cocinaQuery>();
 					// The command is built only to get LINQ to SQL's SQL text for the where
 					// expression. Its text is replaced before execution, but its parameters are
 					// kept.
-					using (var cmd = BusinessEntityQuery.GetCommand<monitor_cocinaQuery>(dc, template, where))
+					using (var cmd = BusinessEntityQuery.GetCommand<monitor_cocinaQuery>(dc, table, where))
 					{
 						// Fixed at 30 seconds for the whole batch, the key selection and the
 						// delete together.

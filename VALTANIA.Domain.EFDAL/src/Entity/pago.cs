@@ -3241,14 +3241,14 @@ namespace VALTANIA.Domain.EFDAL.Entity
 						// LINQ to SQL produced for the predicate. Then the DELETE joins on #t. The
 						// SELECT INTO has to come first, because the DELETE has no WHERE of its
 						// own and removes exactly the rows that #t holds.
-						var cte = @"SELECT [t0].[ID_PAGO] INTO #t" + "\r\n";
+						var sql = @"SELECT [t0].[ID_PAGO] INTO #t" + "\r\n";
 						// The FROM clause comes from the parsed LINQ command, so any join aliases
 						// the predicate needs (such as [t0]) are already declared here.
-						cte += parser.GetFromClause(optimizer) + "\r\n";
+						sql += parser.GetFromClause(optimizer) + "\r\n";
 						// If the predicate matches nothing, #t is empty, the join deletes no rows
 						// and the batch returns 0.
-						cte += parser.GetWhereClause();
-						cte += "\r\n";
+						sql += parser.GetWhereClause();
+						sql += "\r\n";
 
 						var nolock = string.Empty;
 						// NoLocking adds a WITH (NOLOCK) hint to the DELETE target. The SELECT
@@ -3261,15 +3261,15 @@ namespace VALTANIA.Domain.EFDAL.Entity
 
 						// The join key is ID_PAGO, the primary key, so each matched payment is
 						// deleted once even if the FROM clause repeated it in #t.
-						cte += @"DELETE [pago] FROM [dbo].[pago] " + nolock + @"INNER JOIN #t ON [dbo].[pago].[ID_PAGO] = #t.[ID_PAGO]" + "\r\n";
+						sql += @"DELETE [pago] FROM [dbo].[pago] " + nolock + @"INNER JOIN #t ON [dbo].[pago].[ID_PAGO] = #t.[ID_PAGO]" + "\r\n";
 						// @@rowcount is read right after the DELETE, so ExecuteScalar returns the
 						// number of pago rows deleted, not the number inserted into #t.
-						cte += @";select @@rowcount";
+						sql += @";select @@rowcount";
 
 						// The text built above replaces the SELECT that GetCommand generated. The
 						// command keeps its parameters, so values captured in the predicate still
 						// bind by name.
-						command.CommandText = cte;
+						command.CommandText = sql;
 
 						context.Connection.Open();
 						

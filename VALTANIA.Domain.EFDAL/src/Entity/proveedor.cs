@@ -974,9 +974,9 @@ namespace VALTANIA.Domain.EFDAL.Entity
 						s += parser.GetFromClause(optimizer) + "\r\n";
 						s += parser.GetWhereClause();
 						s += "\r\n";
-						var deltable = string.Empty;
-						deltable = (optimizer.NoLocking) ? "WITH (NOLOCK) " : string.Empty;
-						s += "DELETE [proveedor] FROM [dbo].[proveedor] " + deltable + "INNER JOIN #t ON [dbo].[proveedor].[ID_PROVEEDOR] = #t.[ID_PROVEEDOR]\r\n";
+						var lockHint = string.Empty;
+						lockHint = (optimizer.NoLocking) ? "WITH (NOLOCK) " : string.Empty;
+						s += "DELETE [proveedor] FROM [dbo].[proveedor] " + lockHint + "INNER JOIN #t ON [dbo].[proveedor].[ID_PROVEEDOR] = #t.[ID_PROVEEDOR]\r\n";
 						s += ";select @@rowcount";
 						cmd.CommandText = s;
 						context.Connection.Open();

@@ -2245,13 +2245,13 @@ namespace VALTANIA.Domain.EFDAL.Entity
                         // Only the execution is timed. Parsing and building the SQL fall outside
                         // t1..t2.
                         var t1 = DateTime.Now;
-	                    var dt = command.ExecuteScalar();
+	                    var rowCount = command.ExecuteScalar();
                         var t2 = DateTime.Now;
                         optimizer.TotalMilliseconds = (long)t2.Subtract(t1).TotalMilliseconds;
                         context.Connection.Close();
                         // ExecuteScalar returns the @@rowcount value as a boxed int, which is why
                         // the cast is direct.
-                        return (int)dt;
+                        return (int)rowCount;
                     }
                 }
             }
