@@ -838,8 +838,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				var al = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<almacen>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk1_venta_producto_almacen", "Ta_producto_fk1almacen");
-				al.Value = value;
+				var reference = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<almacen>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk1_venta_producto_almacen", "Ta_producto_fk1almacen");
+				reference.Value = value;
 			}
 		}
 		
@@ -893,8 +893,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				var al = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<categoria>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk_venta_producto_categoria", "Ta_producto_fkcategoria");
-				al.Value = value;
+				var reference = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<categoria>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk_venta_producto_categoria", "Ta_producto_fkcategoria");
+				reference.Value = value;
 			}
 		}
 		
@@ -948,8 +948,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				var al = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<factura_pos>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk3_venta_producto_factura_pos", "Ta_producto_fk3factura_pos");
-				al.Value = value;
+				var reference = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<factura_pos>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk3_venta_producto_factura_pos", "Ta_producto_fk3factura_pos");
+				reference.Value = value;
 			}
 		}
 		
@@ -1003,8 +1003,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				var al = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<reserva_pos>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk2_venta_producto_reserva_pos", "Ta_producto_fk2reserva_pos");
-				al.Value = value;
+				var reference = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<reserva_pos>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk2_venta_producto_reserva_pos", "Ta_producto_fk2reserva_pos");
+				reference.Value = value;
 			}
 		}
 		
@@ -1058,8 +1058,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				var al = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<usuario>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk40_venta_producto_usuario", "Ta_producto_fk40usuario");
-				al.Value = value;
+				var reference = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<usuario>("VALTANIA.Domain.EFDAL.Entity.FK_Ta_producto_fk40_venta_producto_usuario", "Ta_producto_fk40usuario");
+				reference.Value = value;
 			}
 		}
 		
@@ -1113,8 +1113,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				var al = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<venta>("VALTANIA.Domain.EFDAL.Entity.FK_Venta88_venta_producto_venta", "Venta88venta");
-				al.Value = value;
+				var reference = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<venta>("VALTANIA.Domain.EFDAL.Entity.FK_Venta88_venta_producto_venta", "Venta88venta");
+				reference.Value = value;
 			}
 		}
 		
@@ -1168,8 +1168,8 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			}
 			set
 			{
-				var al = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<producto>("VALTANIA.Domain.EFDAL.Entity.FK_Producto89_venta_producto_producto", "Producto89producto");
-				al.Value = value;
+				var reference = ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<producto>("VALTANIA.Domain.EFDAL.Entity.FK_Producto89_venta_producto_producto", "Producto89producto");
+				reference.Value = value;
 			}
 		}
 		
