@@ -1706,10 +1706,10 @@ namespace VALTANIA.Domain.EFDAL.Entity {
         {
             // The attribute is looked up on the concrete type, with inheritance included.
             object[] attributes = typeof(VALTANIA.Domain.EFDAL.Entity.composicion).GetCustomAttributes(typeof(global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute), true);
-            object foo = attributes.FirstOrDefault();
+            object attribute = attributes.FirstOrDefault();
             // With no MetadataTypeAttribute present, the method returns null instead of throwing.
-            if (foo == null) return null;               
-            Type metadata = ((global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute)foo).MetadataClassType;
+            if (attribute == null) return null;               
+            Type metadata = ((global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute)attribute).MetadataClassType;
             if (metadata == null) return null;                
             // A new metadata instance is created on every call. If the type is not
             // composicionMetadata, the as-casts give null.

@@ -1568,20 +1568,20 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// Only detalle_entrada instances can be equal. Every scalar column must match,
 			// including the key, so two unsaved copies with key 0 and the same values compare
 			// equal; navigation references are not compared.
-			var myType = obj as detalle_entrada;
-			if (myType == null) return false;
-			if (!global::System.Object.Equals(this.ACT_COSTE, myType.ACT_COSTE)) return false;
-			if (!global::System.Object.Equals(this.CANTIDAD, myType.CANTIDAD)) return false;
-			if (!global::System.Object.Equals(this.ID_ALMACEN, myType.ID_ALMACEN)) return false;
-			if (!global::System.Object.Equals(this.ID_CATEGORIA, myType.ID_CATEGORIA)) return false;
-			if (!global::System.Object.Equals(this.ID_CONVERSION, myType.ID_CONVERSION)) return false;
-			if (!global::System.Object.Equals(this.ID_DETALLE_ENTRADA, myType.ID_DETALLE_ENTRADA)) return false;
-			if (!global::System.Object.Equals(this.ID_ENTRADA_PRODUCTO, myType.ID_ENTRADA_PRODUCTO)) return false;
-			if (!global::System.Object.Equals(this.ID_PRODUCTO, myType.ID_PRODUCTO)) return false;
-			if (!global::System.Object.Equals(this.ID_USUARIO, myType.ID_USUARIO)) return false;
-			if (!global::System.Object.Equals(this.IMPUESTO, myType.IMPUESTO)) return false;
-			if (!global::System.Object.Equals(this.PRECIO_COMPRA, myType.PRECIO_COMPRA)) return false;
-			if (!global::System.Object.Equals(this.TOTAL, myType.TOTAL)) return false;
+			var other = obj as detalle_entrada;
+			if (other == null) return false;
+			if (!global::System.Object.Equals(this.ACT_COSTE, other.ACT_COSTE)) return false;
+			if (!global::System.Object.Equals(this.CANTIDAD, other.CANTIDAD)) return false;
+			if (!global::System.Object.Equals(this.ID_ALMACEN, other.ID_ALMACEN)) return false;
+			if (!global::System.Object.Equals(this.ID_CATEGORIA, other.ID_CATEGORIA)) return false;
+			if (!global::System.Object.Equals(this.ID_CONVERSION, other.ID_CONVERSION)) return false;
+			if (!global::System.Object.Equals(this.ID_DETALLE_ENTRADA, other.ID_DETALLE_ENTRADA)) return false;
+			if (!global::System.Object.Equals(this.ID_ENTRADA_PRODUCTO, other.ID_ENTRADA_PRODUCTO)) return false;
+			if (!global::System.Object.Equals(this.ID_PRODUCTO, other.ID_PRODUCTO)) return false;
+			if (!global::System.Object.Equals(this.ID_USUARIO, other.ID_USUARIO)) return false;
+			if (!global::System.Object.Equals(this.IMPUESTO, other.IMPUESTO)) return false;
+			if (!global::System.Object.Equals(this.PRECIO_COMPRA, other.PRECIO_COMPRA)) return false;
+			if (!global::System.Object.Equals(this.TOTAL, other.TOTAL)) return false;
 			return true;
 		}
 
