@@ -361,7 +361,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
                 case area.FieldNameConstants.ID_AREA:
                     return 0;
                 case area.FieldNameConstants.IMAGEN:
-                    return 2147483647;
+                    return int.MaxValue;
                 case area.FieldNameConstants.NOMBRE:
                     return 50;
                 case area.FieldNameConstants.TIMESPAN:

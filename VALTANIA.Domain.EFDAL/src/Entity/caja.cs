@@ -199,7 +199,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 		/// </summary>
 		public static int GetMaxLength(FieldNameConstants field)
 		{
-			if (field == FieldNameConstants.DESCRIPCION) return 2147483647;
+			if (field == FieldNameConstants.DESCRIPCION) return int.MaxValue;
 			if (field == FieldNameConstants.ID_CAJA) return 0;
 			if (field == FieldNameConstants.NOMBRE) return 50;
 			if (field == FieldNameConstants.TIMESPAN) return 0;

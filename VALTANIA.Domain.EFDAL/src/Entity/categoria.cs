@@ -380,7 +380,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				case FieldNameConstants.ID_CATEGORIA:
 					return 0;
 				case FieldNameConstants.IMAGEN:
-					return 2147483647;
+					return int.MaxValue;
 				case FieldNameConstants.NOMBRE:
 					return 50;
 				case FieldNameConstants.ORDEN:

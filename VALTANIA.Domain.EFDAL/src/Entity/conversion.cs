@@ -833,7 +833,7 @@ namespace VALTANIA.Domain.EFDAL.Entity{
 				case conversion.FieldNameConstants.NOMBRE_ENG:
 					return 50;
 				case conversion.FieldNameConstants.OBSERVACIONES:
-					return 2147483647;
+					return int.MaxValue;
 				case conversion.FieldNameConstants.SIMBOLO:
 					return 10;
 				case conversion.FieldNameConstants.SIMBOLO_2:

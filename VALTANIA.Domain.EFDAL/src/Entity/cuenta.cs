@@ -889,7 +889,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			if (field == FieldNameConstants.MUNICIPIO) return 50;
 			if (field == FieldNameConstants.NOMBRE) return 50;
 			if (field == FieldNameConstants.NOMBRE_CUENTA) return 100;
-			if (field == FieldNameConstants.OBSERVACIONES) return 2147483647;
+			if (field == FieldNameConstants.OBSERVACIONES) return int.MaxValue;
 			if (field == FieldNameConstants.REGISTRO_1) return 50;
 			if (field == FieldNameConstants.TELEFONO) return 20;
 			if (field == FieldNameConstants.TIMESPAN) return 0;

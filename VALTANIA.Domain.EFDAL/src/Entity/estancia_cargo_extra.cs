@@ -620,7 +620,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			if (field == FieldNameConstants.ID_TRANSFER) return 0;
 			if (field == FieldNameConstants.IMPORTE) return 0;
 			if (field == FieldNameConstants.IMPUESTO) return 0;
-			if (field == FieldNameConstants.OBSERVACIONES) return 2147483647;
+			if (field == FieldNameConstants.OBSERVACIONES) return int.MaxValue;
 			if (field == FieldNameConstants.PROPINA) return 0;
 			if (field == FieldNameConstants.SUBTOTAL) return 0;
 			if (field == FieldNameConstants.TIMESPAN) return 0;

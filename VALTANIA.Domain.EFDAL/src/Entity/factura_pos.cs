@@ -1030,7 +1030,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				case FieldNameConstants.NO_FACTURA:
 					return 100;
 				case FieldNameConstants.OBSERVACIONES:
-					return 2147483647;
+					return int.MaxValue;
 				case FieldNameConstants.PAGADA:
 					return 1;
 				case FieldNameConstants.SERV_PRESTADO:

@@ -499,7 +499,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				case FieldNameConstants.OBSERVACIONES: //STRING
 					// OBSERVACIONES uses int.MaxValue. No string can be longer than that, so its
 					// setter check never throws.
-					return 2147483647;
+					return int.MaxValue;
 				case FieldNameConstants.TELEFONO: //STRING
 					return 30;
 				case FieldNameConstants.TIMESPAN: //DATETIME

@@ -262,7 +262,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			// The values are in characters. DESCRIPCION gets int.MaxValue, which means no
 			// practical limit. Non-string fields return 0, and the setters never consult it for
 			// them.
-			if (field == FieldNameConstants.DESCRIPCION) return 2147483647;
+			if (field == FieldNameConstants.DESCRIPCION) return int.MaxValue;
 			if (field == FieldNameConstants.ID_IMPRESORA) return 0;
 			if (field == FieldNameConstants.MAPEO_IMP) return 100;
 			if (field == FieldNameConstants.NOMBRE) return 100;

@@ -760,7 +760,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			if (field == FieldNameConstants.FAX) return 50;
 			if (field == FieldNameConstants.id_info_hotel) return 0;
 			if (field == FieldNameConstants.ID_PAIS) return 0;
-			if (field == FieldNameConstants.LOGO) return 2147483647;
+			if (field == FieldNameConstants.LOGO) return int.MaxValue;
 			if (field == FieldNameConstants.nombre) return 50;
 			if (field == FieldNameConstants.REGISTRO) return 100;
 			if (field == FieldNameConstants.REGISTRO_2) return 100;

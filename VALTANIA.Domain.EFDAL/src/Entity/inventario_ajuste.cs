@@ -298,7 +298,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
         {
             switch (field)
             {
-                case FieldNameConstants.COMENTARIO: return 2147483647;
+                case FieldNameConstants.COMENTARIO: return int.MaxValue;
                 default:
                     return 0;
             }

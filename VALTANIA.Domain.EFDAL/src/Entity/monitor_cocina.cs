@@ -223,7 +223,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
             switch (field)
             {
                 case FieldNameConstants.DESCRIPCION:
-                    return 2147483647;
+                    return int.MaxValue;
                 case FieldNameConstants.ID_MONITOR_COCINA:
                     return 0;
                 case FieldNameConstants.NOMBRE:

@@ -676,7 +676,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
     		switch(field)
 			{
 				case movimiento_caja.FieldNameConstants.DESCRIPCION:
-					return 2147483647;
+					return int.MaxValue;
 				case movimiento_caja.FieldNameConstants.FECHA:
 					return 0;
 				case movimiento_caja.FieldNameConstants.FECHA_BUSQUEDA:

@@ -1581,7 +1581,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				case FieldNameConstants.NOMB_TITULAR: { return 100; }
 				case FieldNameConstants.NUM_TARJ_CHEQ: { return 100; }
 				// 2147483647 is int.MaxValue, used as "no length limit" for OBSERVACIONES.
-				case FieldNameConstants.OBSERVACIONES: { return 2147483647; }
+				case FieldNameConstants.OBSERVACIONES: { return int.MaxValue; }
 				case FieldNameConstants.TIMESPAN: { return 0; }
 				case FieldNameConstants.TOTAL: { return 0; }
 				case FieldNameConstants.TOTAL_BASE: { return 0; }

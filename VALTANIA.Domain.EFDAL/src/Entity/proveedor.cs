@@ -468,7 +468,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				case FieldNameConstants.ID_PROVEEDOR:	return 00;
 				case FieldNameConstants.MOVIL:	return 30;
 				case FieldNameConstants.NOMBRE:	return 50;
-				case FieldNameConstants.OBSERVACIONES:	return 2147483647;
+				case FieldNameConstants.OBSERVACIONES:	return int.MaxValue;
 				case FieldNameConstants.PERS_CONTACTO:	return 50;
 				case FieldNameConstants.TELEFONO:	return 30;
 				case FieldNameConstants.TIMESPAN:	return 00;

@@ -855,7 +855,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				case reserva_pos.FieldNameConstants.CANT_PER:
 					return 0;
 				case reserva_pos.FieldNameConstants.COMENTARIO:
-					return 2147483647;
+					return int.MaxValue;
 				case reserva_pos.FieldNameConstants.CONTACTO:
 					return 50;
 				case reserva_pos.FieldNameConstants.CORREO:

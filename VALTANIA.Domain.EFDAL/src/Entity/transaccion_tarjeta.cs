@@ -713,7 +713,7 @@ public class transaccion_tarjeta : NHEntityObject, IBusinessObject, IReadOnlyBus
 					    // This is int.MaxValue, which marks COMENTARIO as an unbounded text
 					    // column. The length checks in the setter and in SetValue's fixLength path
 					    // never cut a value below this limit.
-					    return 2147483647;
+					    return int.MaxValue;
                     default:
                         // A return of 0 means the field has no length limit because it is not a
                         // string. Callers must not treat it as a maximum length of zero.

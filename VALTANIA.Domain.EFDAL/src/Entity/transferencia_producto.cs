@@ -1361,7 +1361,7 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				case transferencia_producto.FieldNameConstants.ID_USUARIO:
 					return 0;
 				case transferencia_producto.FieldNameConstants.OBSERVACIONES:
-					return 2147483647;
+					return int.MaxValue;
 				case transferencia_producto.FieldNameConstants.TIMESPAN:
 					return 0;
 				default:
