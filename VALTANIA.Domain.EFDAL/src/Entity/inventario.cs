@@ -1532,7 +1532,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					return string.Empty;
 			
 				var errorMsg = this.GetObjectPropertyDataErrorInfo(columnName);
-				var isValid = string.IsNullOrEmpty(errorMsg);
 				return errorMsg;
 			}
 		}
