@@ -56,7 +56,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				// An unchanged value returns early, so no PropertyChanging or PropertyChanged is
 				// raised and the entity is not marked modified.
 				if (value == _a_DEVOLVER) return;
-				var oldValue = _a_DEVOLVER;
 				// The value stored is e.Value, not value. A change made through the event args
 				// would be the one that lands in the field.
 				var e = new ChangingEventArgs<decimal>(value, "A_DEVOLVER");
@@ -91,7 +90,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				    throw new System.Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "ANULADO", GetMaxLength(FieldNameConstants.ANULADO)));
 				
 				if (value == _aNULADO) return;
-				var oldValue = _aNULADO;
 				var e = new ChangingEventArgs<string>(value, "ANULADO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ANULADO");
@@ -118,7 +116,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _cANT_PER) return;
-				var oldValue = _cANT_PER;
 				var e = new ChangingEventArgs<System.Nullable<int>>(value, "CANT_PER");
 				if (e.Cancel) return;
 				ReportPropertyChanging("CANT_PER");
@@ -145,7 +142,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _dESCUENTO_VENTA) return;
-				var oldValue = _dESCUENTO_VENTA;
 				var e = new ChangingEventArgs<decimal>(value, "DESCUENTO_VENTA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("DESCUENTO_VENTA");
@@ -175,7 +171,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				    throw new System.Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "ESTADO", GetMaxLength(FieldNameConstants.ESTADO)));
 				
 				if (value == _eSTADO) return;
-				var oldValue = _eSTADO;
 				var e = new ChangingEventArgs<string>(value, "ESTADO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ESTADO");
@@ -202,7 +197,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _fECHA) return;
-				var oldValue = _fECHA;
 				var e = new ChangingEventArgs<System.DateTime>(value, "FECHA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("FECHA");
@@ -238,7 +232,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					throw new System.Exception(string.Format("The DateTime value '{0}' ({1}) cannot be greater than {2}", "FECHA_BUSQUEDA", value.ToString("yyyy-MM-dd HH:mm:ss"), GlobalValues.MAX_DATETIME.ToString()));
 				
 				if (value == _fECHA_BUSQUEDA) return;
-				var oldValue = _fECHA_BUSQUEDA;
 				var e = new ChangingEventArgs<System.DateTime>(value, "FECHA_BUSQUEDA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("FECHA_BUSQUEDA");
@@ -265,7 +258,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _hORA) return;
-				var oldValue = _hORA;
 				var e = new ChangingEventArgs<System.TimeSpan>(value, "HORA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("HORA");
@@ -292,7 +284,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _iD_APERTURA_CAJA) return;
-				var oldValue = _iD_APERTURA_CAJA;
 				var e = new ChangingEventArgs<int>(value, "ID_APERTURA_CAJA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ID_APERTURA_CAJA");
@@ -319,7 +310,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _iD_CAJA) return;
-				var oldValue = _iD_CAJA;
 				var e = new ChangingEventArgs<int>(value, "ID_CAJA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ID_CAJA");
@@ -346,7 +336,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _iD_CLIENTE) return;
-				var oldValue = _iD_CLIENTE;
 				var e = new ChangingEventArgs<System.Nullable<int>>(value, "ID_CLIENTE");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ID_CLIENTE");
@@ -373,7 +362,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _iD_HAB) return;
-				var oldValue = _iD_HAB;
 				var e = new ChangingEventArgs<System.Nullable<int>>(value, "ID_HAB");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ID_HAB");
@@ -400,7 +388,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _iD_MESA) return;
-				var oldValue = _iD_MESA;
 				var e = new ChangingEventArgs<System.Nullable<int>>(value, "ID_MESA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ID_MESA");
@@ -427,7 +414,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _iD_MOTIVO_CANCEL) return;
-				var oldValue = _iD_MOTIVO_CANCEL;
 				var e = new ChangingEventArgs<System.Nullable<int>>(value, "ID_MOTIVO_CANCEL");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ID_MOTIVO_CANCEL");
@@ -483,7 +469,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _iD_USUARIO) return;
-				var oldValue = _iD_USUARIO;
 				var e = new ChangingEventArgs<System.Nullable<int>>(value, "ID_USUARIO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ID_USUARIO");
@@ -510,7 +495,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _iD_VENTA) return;
-				var oldValue = _iD_VENTA;
 				var e = new ChangingEventArgs<int>(value, "ID_VENTA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("ID_VENTA");
@@ -540,7 +524,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				    throw new System.Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "LIQUIDADA", GetMaxLength(FieldNameConstants.LIQUIDADA)));
 				
 				if (value == _lIQUIDADA) return;
-				var oldValue = _lIQUIDADA;
 				var e = new ChangingEventArgs<string>(value, "LIQUIDADA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("LIQUIDADA");
@@ -570,7 +553,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				    throw new System.Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "OBSERVACIONES", GetMaxLength(FieldNameConstants.OBSERVACIONES)));
 				
 				if (value == _oBSERVACIONES) return;
-				var oldValue = _oBSERVACIONES;
 				var e = new ChangingEventArgs<string>(value, "OBSERVACIONES");
 				if (e.Cancel) return;
 				ReportPropertyChanging("OBSERVACIONES");
@@ -597,7 +579,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _pAGADO) return;
-				var oldValue = _pAGADO;
 				var e = new ChangingEventArgs<decimal>(value, "PAGADO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("PAGADO");
@@ -624,7 +605,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _sERV_PRESTADO) return;
-				var oldValue = _sERV_PRESTADO;
 				var e = new ChangingEventArgs<System.Nullable<decimal>>(value, "SERV_PRESTADO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("SERV_PRESTADO");
@@ -651,7 +631,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _sUBTOTAL) return;
-				var oldValue = _sUBTOTAL;
 				var e = new ChangingEventArgs<decimal>(value, "SUBTOTAL");
 				if (e.Cancel) return;
 				ReportPropertyChanging("SUBTOTAL");
@@ -685,7 +664,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 					throw new System.Exception(string.Format("The DateTime value '{0}' ({1}) cannot be greater than {2}", "TIMESPAN", value.Value.ToString("yyyy-MM-dd HH:mm:ss"), GlobalValues.MAX_DATETIME.ToString()));
 				
 				if (value == _tIMESPAN) return;
-				var oldValue = _tIMESPAN;
 				var e = new ChangingEventArgs<System.Nullable<System.DateTime>>(value, "TIMESPAN");
 				if (e.Cancel) return;
 				ReportPropertyChanging("TIMESPAN");
@@ -712,7 +690,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _tIPO_SERV_PRESTADO) return;
-				var oldValue = _tIPO_SERV_PRESTADO;
 				var e = new ChangingEventArgs<System.Nullable<int>>(value, "TIPO_SERV_PRESTADO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("TIPO_SERV_PRESTADO");
@@ -739,7 +716,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _tOTAL) return;
-				var oldValue = _tOTAL;
 				var e = new ChangingEventArgs<decimal>(value, "TOTAL");
 				if (e.Cancel) return;
 				ReportPropertyChanging("TOTAL");
@@ -766,7 +742,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _tOTAL_IMPUESTO) return;
-				var oldValue = _tOTAL_IMPUESTO;
 				var e = new ChangingEventArgs<decimal>(value, "TOTAL_IMPUESTO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("TOTAL_IMPUESTO");
@@ -793,7 +768,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _tOTAL_SERV_PRESTADO) return;
-				var oldValue = _tOTAL_SERV_PRESTADO;
 				var e = new ChangingEventArgs<System.Nullable<decimal>>(value, "TOTAL_SERV_PRESTADO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("TOTAL_SERV_PRESTADO");
@@ -820,7 +794,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 			set
 			{
 				if (value == _vALOR_DESCUENTO) return;
-				var oldValue = _vALOR_DESCUENTO;
 				var e = new ChangingEventArgs<decimal>(value, "VALOR_DESCUENTO");
 				if (e.Cancel) return;
 				ReportPropertyChanging("VALOR_DESCUENTO");
@@ -850,7 +823,6 @@ namespace VALTANIA.Domain.EFDAL.Entity
 				    throw new System.Exception(string.Format("The data '{0}' is too large for the {1} field which has a length of {2}.", value, "VENTA_CERRADA", GetMaxLength(FieldNameConstants.VENTA_CERRADA)));
 				
 				if (value == _vENTA_CERRADA) return;
-				var oldValue = _vENTA_CERRADA;
 				var e = new ChangingEventArgs<string>(value, "VENTA_CERRADA");
 				if (e.Cancel) return;
 				ReportPropertyChanging("VENTA_CERRADA");
