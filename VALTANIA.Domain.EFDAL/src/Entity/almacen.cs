@@ -303,7 +303,7 @@ namespace VALTANIA.Domain.EFDAL
 						return 50;
 					case FieldNameConstants.OBSERVACIONES:
 						// int.MaxValue (2147483647) marks this column as effectively unbounded.
-						return 2147483647;
+						return int.MaxValue;
 					case FieldNameConstants.TIMESPAN:
 						return 0;
 					default:
