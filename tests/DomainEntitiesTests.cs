@@ -482,6 +482,8 @@ namespace VALTANIA.Tests
 					};
 					var page = context.caja.GetPagedResults(x => x.NOMBRE.StartsWith(tag), orderBy, new Paging { PageIndex = 1, RecordsperPage = 10 });
 					Assert.Equal(new[] { "A3", "A1", "B2" }, page.Select(x => x.NOMBRE.Substring(tag.Length) + x.DESCRIPCION));
+					var unsorted = context.caja.GetPagedResults(x => x.NOMBRE.StartsWith(tag), new OrderedWrapper<caja.FieldNameConstants>[0], new Paging { PageIndex = 2, RecordsperPage = 2 });
+					Assert.Single(unsorted);
 				}
 			}
 			finally

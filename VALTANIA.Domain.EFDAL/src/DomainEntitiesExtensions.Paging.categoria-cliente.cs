@@ -146,8 +146,8 @@ namespace VALTANIA.Domain.EFDAL
 				}
 			}
 
-			// LINQ to Entities only allows Skip on sorted input, so orderByList must hold at least
-			// one recognised field, or this line throws when the query runs.
+			// With no recognised field in orderByList the rows are paged in the order the provider
+			// returns them.
 			var query = results.Skip((pageIndex - 1) * pageSize).Take(pageSize);
 			return query.ToList();
 		}

@@ -166,8 +166,8 @@ namespace VALTANIA.Domain.EFDAL
 				}
 			}
 
-			// LINQ to Entities needs an ordered query before Skip. If orderByList is empty or
-			// matches no field, this call throws instead of returning a page.
+			// If orderByList is empty or matches no field, the rows are paged in the order the
+			// provider returns them.
 			return result.Skip((pi - 1) * rpp).Take(rpp).ToList();
 		}
 		#endregion

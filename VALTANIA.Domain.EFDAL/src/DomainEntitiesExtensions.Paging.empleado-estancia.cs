@@ -56,8 +56,8 @@ namespace VALTANIA.Domain.EFDAL
 						break;
 				} //switch
 			} //foreach
-			// Skip needs an ordered query under Entity Framework, so orderByList should hold at
-			// least one field handled by the switch. For example, page 3 at 10 per page skips 20
+			// Without a field handled by the switch the rows are paged in the order the provider
+			// returns them. For example, page 3 at 10 per page skips 20
 			// rows and takes up to 10. A page past the end returns an empty list while RecordCount
 			// and PageCount are still set.
 			// The list is already loaded, so enumerating it later runs no further query.
@@ -232,8 +232,8 @@ namespace VALTANIA.Domain.EFDAL
 						break;
 				} //switch
 			} //foreach
-			// As with empleado, Skip needs at least one sort from the switch above. A page past
-			// the end yields an empty list.
+			// As with empleado, without a sort from the switch above the rows are paged in the
+			// order the provider returns them. A page past the end yields an empty list.
 			return resultsFilter.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
 		} //GetPagedResults()
 

@@ -57,9 +57,8 @@ namespace VALTANIA.Domain.EFDAL
 			// the rows this query pages through.
 			var q1 = item.Where(where).AsOrderByListQuery();
 
-			// Callers should pass at least one field that matches a case below, because Entity
-			// Framework accepts Skip only on a sorted query. Fields with no matching case add no
-			// ordering.
+			// Fields with no matching case add no ordering. Without one that matches, the rows
+			// are paged in the order the provider returns them.
 			foreach (var orderClause in orderByList)
 			{
 				switch (orderClause.Field)
@@ -258,8 +257,8 @@ namespace VALTANIA.Domain.EFDAL
 
 			var q1 = item.Where(where).AsOrderByListQuery();
 
-			// Callers should pass at least one field that matches a case below, because Entity
-			// Framework accepts Skip only on a sorted query.
+			// Without a field that matches a case below, the rows are paged in the order the
+			// provider returns them.
 			foreach (var orderClause in orderByList)
 			{
 				switch (orderClause.Field)

@@ -150,9 +150,8 @@ namespace VALTANIA.Domain.EFDAL
                 }
             }
             
-            // LINQ to Entities accepts Skip only on ordered input, so orderByList must contain at
-            // least one field the switch recognises. An empty list, or one holding only unmatched
-            // fields, reaches this line unordered and the query throws when ToList runs it.
+            // An empty list, or one holding only unmatched fields, reaches this line unordered,
+            // and the rows are paged in the order the provider returns them.
             items = items.Skip((pageIndex - 1) * pageCount).Take(pageCount);
             
             return items.ToList();
@@ -282,8 +281,8 @@ namespace VALTANIA.Domain.EFDAL
                         else
                             items = items.OrderByDescending(x => x.ID_USUARIO);
                         break;
-                    // Unmatched fields add no ordering. Skip below needs at least one recognised
-                    // field, or LINQ to Entities throws when the query runs.
+                    // Unmatched fields add no ordering. Without a recognised field, Skip below
+                    // pages the rows in the order the provider returns them.
                     default:
                         break;
                 }

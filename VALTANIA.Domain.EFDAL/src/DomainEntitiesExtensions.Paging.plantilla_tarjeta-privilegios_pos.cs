@@ -183,8 +183,8 @@ namespace VALTANIA.Domain.EFDAL
 				}
 			}
 
-			// LINQ to Entities accepts Skip only on ordered input, so the list needs at least one
-			// recognized field. Page 3 at 10 per page skips 20 rows and takes 10. An index past
+			// Without a recognized field the rows are paged in the order the provider returns
+			// them. Page 3 at 10 per page skips 20 rows and takes 10. An index past
 			// the last page yields an empty list. ToList runs the query before returning.
 			return queryable.Skip((currentPageIndex - 1)* pageSize).Take(pageSize).ToList();
 		}

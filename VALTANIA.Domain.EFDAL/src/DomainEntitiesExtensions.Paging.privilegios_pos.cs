@@ -60,9 +60,9 @@ namespace VALTANIA.Domain.EFDAL
                 // Each entry in orderByList applies OrderBy or OrderByDescending after the earlier
                 // ones, so when several fields are listed, a later entry is a tie-breaker for the
                 // earlier ones. There is no default case, so a FieldNameConstants value without a matching
-                // case leaves the query as it was. LINQ to Entities only supports Skip on sorted
-                // input. The list should therefore hold at least one field that matches a case
-                // below, otherwise the paging step at the end runs on unsorted input.
+                // case leaves the query as it was. Without a field that matches a case below, the
+                // paging step at the end runs on unsorted input, in the order the provider returns
+                // the rows.
                 switch (orderedField.Field)
                 {
                     // Each case maps one FieldNameConstants value to the entity property of the

@@ -35,9 +35,8 @@ namespace VALTANIA.Domain.EFDAL
     			paging.PageCount = paging.RecordCount / pageSize;
     			if ((paging.RecordCount % pageSize) != 0) paging.PageCount += 1;
             
-    			// Entity Framework only translates Skip over ordered input. orderByList must
-    			// therefore hold at least one field matched by the switch below, or the page query
-    			// fails when it runs.
+    			// Without a field matched by the switch below, the rows are paged in the order the
+    			// provider returns them.
     			var query = item.Where(where).AsOrderByListQuery();
     
 				//Ordering must be done here to support paging properly

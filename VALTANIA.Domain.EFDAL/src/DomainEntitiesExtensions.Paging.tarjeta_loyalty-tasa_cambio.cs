@@ -172,8 +172,8 @@ using System.Data;
                         break;
                     }
 		    }
-            // LINQ to Entities accepts Skip only on a sorted query, so orderByList must hold at
-            // least one field that the switch handles, or this throws NotSupportedException.
+            // Without a field that the switch handles, the rows are paged in the order the
+            // provider returns them.
             return query.Skip((pageIndex - 1) * recordsPerPage).Take(recordsPerPage).ToList();
 		}
               #endregion

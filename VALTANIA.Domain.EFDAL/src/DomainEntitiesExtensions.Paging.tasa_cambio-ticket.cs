@@ -38,8 +38,8 @@
 			//selection
 			var query = item.Where(@where).AsOrderByListQuery();
 
-			// LINQ to Entities accepts Skip only on sorted input. This loop must therefore leave
-			// at least one ordering in place, so the list needs at least one field handled below.
+			// If this loop leaves no ordering in place, the rows are paged in the order the
+			// provider returns them.
 			foreach (var c in orderByList)
 			{
 				// A field with no matching case adds no ordering.

@@ -232,8 +232,8 @@ namespace VALTANIA.Domain.EFDAL
 				}
 			}
 
-			// LINQ to Entities only allows Skip on ordered input, so an empty orderByList makes
-			// this throw. ToList runs the query here, so the caller gets loaded rows, not a
+			// An empty orderByList pages the rows in the order the provider returns them. ToList
+			// runs the query here, so the caller gets loaded rows, not a
 			// deferred query. A pageIndex past PageCount gives an empty list.
 			return query.Skip((pageIndex - 1)*pageSize).Take(pageSize).ToList();
 		}

@@ -51,7 +51,7 @@ namespace VALTANIA.Domain.EFDAL
 
 		/// <summary>
 		/// Same paging as the single-key overload, with the sort built from a list of field
-		/// constants. The list must produce at least one ordering, or Skip runs on unsorted input.
+		/// constants. If the list produces no ordering, Skip runs on unsorted input.
 		/// </summary>
 		public static IEnumerable<VALTANIA.Domain.EFDAL.Entity.tipo_documento> GetPagedResults(this System.Data.Objects.ObjectSet<VALTANIA.Domain.EFDAL.Entity.tipo_documento> item, Expression<Func<VALTANIA.Domain.EFDAL.Entity.tipo_documento, bool>> @where, IEnumerable<OrderedWrapper<VALTANIA.Domain.EFDAL.Entity.tipo_documento.FieldNameConstants>> orderByList, nHydrate.EFCore.DataAccess.Paging paging) 
 		{

@@ -47,8 +47,8 @@ namespace VALTANIA.Domain.EFDAL
 			// Only the filter is applied here. Nothing runs against the database until ToList at
 			// the end.
 			var query = item.Where(where).AsOrderByListQuery();
-			// An empty orderByList leaves the query unsorted. LINQ to Entities then rejects the
-			// Skip call at the end, so callers must pass at least one field handled below.
+			// An empty orderByList leaves the query unsorted, and the Skip call at the end pages
+			// the rows in the order the provider returns them.
 			foreach (var orderByItem in orderByList)
 			{
 				// A field with no case here falls through the switch and leaves the query as it
@@ -315,10 +315,10 @@ namespace VALTANIA.Domain.EFDAL
 						break;
 				}
 			}
-			// Skip and Take become part of the SQL, so only one page of rows is read. Page 3 at 10
-			// per page skips 20 rows and returns rows 21 to 30. A page past PageCount returns an
-			// empty list. ToList runs the query before returning, so enumerating the result does
-			// not hit the database again.
+			// Once sorted, Skip and Take become part of the SQL, so only one page of rows is read.
+			// Page 3 at 10 per page skips 20 rows and returns rows 21 to 30. A page past PageCount
+			// returns an empty list. ToList runs the query before returning, so enumerating the
+			// result does not hit the database again.
 			return query.Skip((_pageIndex - 1) * _recordPerPage).Take(_recordPerPage).ToList();
 		}//function
 	}//	End Generated Extensions

@@ -9,7 +9,8 @@ namespace VALTANIA.Domain.EFDAL
 	/// <summary>
 	/// The query that GetPagedResults sorts by the entries of an orderByList. The first OrderBy or
 	/// OrderByDescending sets the first sort key and each later one adds the next key (ThenBy), so
-	/// the rows follow the fields in list order.
+	/// the rows follow the fields in list order. With no sort key LINQ to Entities rejects Skip, so an
+	/// unsorted query skips its rows as the provider returns them.
 	/// </summary>
 	internal class OrderByListQuery<T> : IQueryable<T>
 	{
@@ -34,7 +35,7 @@ namespace VALTANIA.Domain.EFDAL
 
 		public OrderByListQuery<T> Skip(int count)
 		{
-			return new OrderByListQuery<T>(_query.Skip(count), _ordered);
+			return new OrderByListQuery<T>(_ordered ? _query.Skip(count) : _query.AsEnumerable().Skip(count).AsQueryable(), _ordered);
 		}
 
 		public OrderByListQuery<T> Take(int count)
